@@ -1,0 +1,30 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+[RequireComponent(typeof(Button))]
+public class LoadRoomButton : MonoBehaviour 
+{
+
+    private Button bt;
+    public float FadeDuration = 0.3f;
+    public bool DoFade = true;
+
+	// Use this for initialization
+	void Start () 
+    {
+        bt = GetComponent<Button>();
+	}
+	
+   public void OnClick(string room)
+    {
+        // The button is disabled first so a second click cannot start another load.
+        bt.enabled = false;
+        GameManager.Instance.Logic.StartCutscene();
+        // Without a fade no room is loaded, although the cutscene has already started.
+        if (DoFade)
+        {
+            GameManager.Instance.SetFadeDuration(FadeDuration);
+            GameManager.Instance.LoadRoom(room,DoFade);
+        }
+    }
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+#if UNITY_IOS || UNITY_ANDROID
+
+public enum UniRateMarketType
+{
+  GooglePlay,
+  AmazonAppstore
+}
+#endif
