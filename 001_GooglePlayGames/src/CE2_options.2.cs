@@ -1,5 +1,4 @@
 using System;
-using TLDEngine;
 using UnityEngine;
 
 [AddComponentMenu("uScript/Graphs/CE2_options")]

@@ -353,7 +353,7 @@ public class CE2_options : uScriptLogic {
    /// same handlers. All the Relay_Finished_* targets are empty, so the labels are drawn only by
    /// the synchronous chain that starts in Relay_In_7, not by these callbacks.
    /// </summary>
-   void Awake()
+   public void Awake()
    {
       this.logic_uScriptAct_ShowFloatingText_uScriptAct_ShowFloatingText_1.Finished += uScriptAct_ShowFloatingText_Finished_1;
       this.logic_uScriptAct_ShowFloatingText_uScriptAct_ShowFloatingText_4.Finished += uScriptAct_ShowFloatingText_Finished_4;
@@ -378,7 +378,7 @@ public class CE2_options : uScriptLogic {
    /// By the time Start runs, OnEnable has usually set the flag already. SyncUnityHooks therefore
    /// resubscribes only if no master was found earlier.
    /// </summary>
-   void Start()
+   public void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
@@ -389,7 +389,7 @@ public class CE2_options : uScriptLogic {
    /// m_RegisteredForEvents is still false, and the flag is set afterwards. Setting the flag before
    /// RegisterForUnityHooks would skip the subscription whenever a master was already cached.
    /// </summary>
-   void OnEnable()
+   public void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
@@ -399,7 +399,7 @@ public class CE2_options : uScriptLogic {
    /// Removes the four room handlers and clears the flag. The next OnEnable or Update then
    /// subscribes again instead of trusting the cached master.
    /// </summary>
-   void OnDisable()
+   public void OnDisable()
    {
       this.UnregisterEventListeners();
       m_RegisteredForEvents = false;
@@ -409,7 +409,7 @@ public class CE2_options : uScriptLogic {
    /// Polls every frame, so that a master created after this component still gets subscribed. It
    /// costs only a null and flag check once registered.
    /// </summary>
-   void Update()
+   public void Update()
    {
       this.SyncEventListeners();
    }

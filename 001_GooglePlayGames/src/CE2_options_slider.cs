@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections; // required for Coroutines
 using UnityEngine; // required for Unity
-using TLD; // TLD namespace
 
 ///<summary>
 ///Generation Time: 02/28/2015 00:30:15

@@ -73,7 +73,7 @@ public class Controller : MonoBehaviour
 
         // These textures are passed by position, so their order must match SetCursorTextures.
         GameManager.Instance.Input.SetCursorTextures(CursorNormal, CursorDoor, CursorFastTravel, CursorInvalidAction, CursorHand, CursorHandClicked, CursorInspect, CursorDialog, MobileAddendum);
-        GameManager.Instance.Input.SetCursorMode(InputManager.CursorModes.Crosshair);
+        GameManager.Instance.Input.SetCursorMode(InputManager.CursorModes.CrossOnly);
 
         // Escape polling starts only when PAUSE_ENABLED is set.
         if (GameManager.PAUSE_ENABLED != false)

@@ -1,4 +1,3 @@
-using TLDEngine.Localization;
 using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using TLD.Action;
-using TLD.Condition;
 
 using UnityEngine;
 using ScriptableObject=UnityEngine.ScriptableObject;

@@ -1,7 +1,5 @@
 using System;
 
-using TLD.Action;
-using TLD.Condition;
 
 using UnityEngine;
 using ScriptableObject=UnityEngine.ScriptableObject;

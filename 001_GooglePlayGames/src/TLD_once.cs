@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
-using UnityEngine.Serialization;
-using UnityEngine.Rendering;
 using UnityEngine.Events;
-using UnityEngine.Audio;
 using Object = UnityEngine.Object;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;

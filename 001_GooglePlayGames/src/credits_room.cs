@@ -52,7 +52,7 @@ public class credits_room : uScriptLogic
    private float logic_uScriptAct_StopSong_fadeTime_6 = 0.1f;
    private bool logic_uScriptAct_StopSong_Out_6 = true;
    private uScriptAct_SetCursorState logic_uScriptAct_SetCursorState_uScriptAct_SetCursorState_7 = new uScriptAct_SetCursorState();
-   private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_7 = InputManager.CursorModes.Menu;
+   private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_7 = InputManager.CursorModes.Custom;
    private bool logic_uScriptAct_SetCursorState_Out_7 = true;
    private uScript_CondIsMobile logic_uScript_CondIsMobile_uScript_CondIsMobile_9 = new uScript_CondIsMobile();
    private bool logic_uScript_CondIsMobile_True_9 = true;

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
-using uScriptConditional;
 
 [NodePath("Graphs")]
 [FriendlyName("Untitled","")]

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
 
 [AddComponentMenu("uScript/Graphs/ep0_End")]
 public class ep0_End_Component : uScriptCode 

@@ -210,8 +210,8 @@ public class ep0_stage_dish_react : uScriptLogic
     private uScriptAct_PlayCharacterAnimation logic_uScriptAct_PlayCharacterAnimation_uScriptAct_PlayCharacterAnimation_40 = new uScriptAct_PlayCharacterAnimation( );
     private System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_40 = string.Empty;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_40 = default(GameObject);
-    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_40 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)global::uScriptAct_PlayCharacterAnimation.AnimationActionStates.IDLE;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_40 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)global::uScriptAct_PlayCharacterAnimation.CharacterOrientation.FRONT;
+    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_40 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)global::uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_40 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)global::uScriptAct_PlayCharacterAnimation.CharacterOrientation.Normal;
     private System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_40 = (bool)true;
     private System.Single logic_uScriptAct_PlayCharacterAnimation_offset_40 = (float)0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_40 = true;
@@ -230,8 +230,8 @@ public class ep0_stage_dish_react : uScriptLogic
     private uScriptAct_PlayCharacterAnimation logic_uScriptAct_PlayCharacterAnimation_uScriptAct_PlayCharacterAnimation_44 = new uScriptAct_PlayCharacterAnimation( );
     private System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_44 = string.Empty;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_44 = default(GameObject);
-    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_44 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)global::uScriptAct_PlayCharacterAnimation.AnimationActionStates.IDLE;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_44 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)global::uScriptAct_PlayCharacterAnimation.CharacterOrientation.FRONT;
+    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_44 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)global::uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_44 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)global::uScriptAct_PlayCharacterAnimation.CharacterOrientation.Normal;
     private System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_44 = (bool)true;
     private System.Single logic_uScriptAct_PlayCharacterAnimation_offset_44 = (float)0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_44 = true;

@@ -395,6 +395,7 @@ logic_uScriptAct_DialogResume_uScriptAct_DialogResume_30.In();
 	UnityEngine.GameObject parentGameObject;
 	uScript_GUI thisScriptsOnGuiListener;
 	UnityEngine.GameObject owner_Connection_6 = null;
+	UnityEngine.GameObject owner_Connection_11 = null;
 	uScriptAct_DialogActorDone logic_uScriptAct_DialogActorDone_uScriptAct_DialogActorDone_1 = new uScriptAct_DialogActorDone( );
 	uScriptAct_PlayDialog logic_uScriptAct_PlayDialog_uScriptAct_PlayDialog_2 = new uScriptAct_PlayDialog( );
 	System.String logic_uScriptAct_PlayDialog_Conversation_2 = "ep5_talking_patient";

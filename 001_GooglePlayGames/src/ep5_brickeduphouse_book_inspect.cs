@@ -18,7 +18,7 @@ public class ep5_brickeduphouse_book_inspect : uScriptLogic
    bool logic_uScriptAct_Think_Out_5 = true;
    uScriptAct_ShowPaperUI logic_uScriptAct_ShowPaperUI_uScriptAct_ShowPaperUI_7 = new uScriptAct_ShowPaperUI( );
    System.String logic_uScriptAct_ShowPaperUI_Text_7 = string.Empty;
-   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_7 = uScriptAct_ShowPaperUI.PaperSound.Default;
+   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_7 = uScriptAct_ShowPaperUI.PaperSound.None;
    System.Boolean logic_uScriptAct_ShowPaperUI_HideOnSkip_7 = (bool)true;
    uScriptAct_CutsceneEnd logic_uScriptAct_CutsceneEnd_uScriptAct_CutsceneEnd_9 = new uScriptAct_CutsceneEnd( );
    bool logic_uScriptAct_CutsceneEnd_Out_9 = true;

@@ -35,7 +35,7 @@ public class ep5_brickeduphouse_cypherburnt_react : uScriptLogic
    /// held.
    /// </summary>
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_4 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Neutral;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = (bool)true;
    System.Single logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float)0;
    bool logic_uScriptAct_PlayCharacterAnimation_Out_4 = true;
@@ -47,7 +47,7 @@ public class ep5_brickeduphouse_cypherburnt_react : uScriptLogic
    /// line play.
    /// </summary>
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_5 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Neutral;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_5 = (bool)false;
    System.Single logic_uScriptAct_PlayCharacterAnimation_offset_5 = (float)0;
    bool logic_uScriptAct_PlayCharacterAnimation_Out_5 = true;

@@ -1,32 +1,4 @@
 using UnityEngine;
-using TLD.Mission;
-using TLD.Audio;
-using TLD.Gauges;
-using TLD.Flags;
-using TLD.Localization;
-using TLD.Gear;
-using TLD.Appearance;
-using TLD.Encumbrance;
-using TLD.Utilities;
-using TLD.Time;
-using TLD.Meshes;
-using TLD.Foliage;
-using TLD.Gameplay;
-using TLD.Screens;
-using TLD.Objectives;
-using TLD.Lights;
-using TLD.GUI;
-using TLD.Story;
-using TLD.Input;
-using TLD.Actions;
-using TLD.Scenes;
-using TLD.Construction;
-using TLD.Clothing;
-using TLD.Crafting;
-using TLD.Data;
-using TLD.Interfaces;
-using TLD.Routing;
-using TLDEngine.PolyNav2D;
 /// <summary>
 /// Graph bound to a locked door. Each lock event turns the player toward LookAtDoor, then branches
 /// on the SAFEBOX_CHECKED flag: set loads the room at once, unset runs the first-visit thought

@@ -1,32 +1,4 @@
 using UnityEngine;
-using TLD.Mission;
-using TLD.Audio;
-using TLD.Gauges;
-using TLD.Flags;
-using TLD.Localization;
-using TLD.Gear;
-using TLD.Appearance;
-using TLD.Encumbrance;
-using TLD.Utilities;
-using TLD.Time;
-using TLD.Meshes;
-using TLD.Foliage;
-using TLD.Gameplay;
-using TLD.Screens;
-using TLD.Objectives;
-using TLD.Lights;
-using TLD.GUI;
-using TLD.Story;
-using TLD.Input;
-using TLD.Actions;
-using TLD.Scenes;
-using TLD.Construction;
-using TLD.Clothing;
-using TLD.Crafting;
-using TLD.Data;
-using TLD.Interfaces;
-using TLD.Routing;
-using TLDEngine.PolyNav2D;
 /// <summary>
 /// Graph bound to an inspectable spot. An inspect event runs a thought cutscene, then disables this
 /// spot and enables the object named DOOR_BRICKEDUPHOUSE_SAFEBOX before the cutscene ends.

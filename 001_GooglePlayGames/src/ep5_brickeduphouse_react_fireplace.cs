@@ -29,7 +29,7 @@ public class ep5_brickeduphouse_react_fireplace : uScriptLogic
    System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_5 = System.String.Empty;
    UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_5 = default(UnityEngine.GameObject);
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_5 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Crouch;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_5 = (bool)false;
    System.Boolean logic_uScriptAct_PlayCharacterAnimation_Out_5 = true;
    System.Single logic_uScriptAct_PlayCharacterAnimation_offset_5 = (float)0;
@@ -56,7 +56,7 @@ public class ep5_brickeduphouse_react_fireplace : uScriptLogic
    System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_9 = System.String.Empty;
    UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_9 = default(UnityEngine.GameObject);
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_9 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RiseUp;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_9 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_9 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_9 = (bool)true;
    System.Boolean logic_uScriptAct_PlayCharacterAnimation_Out_9 = true;
    System.Single logic_uScriptAct_PlayCharacterAnimation_offset_9 = (float)0;

@@ -90,7 +90,7 @@ public class ep5_chapel_candle : uScriptLogic
     System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_11 = "";
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_11 = default(UnityEngine.GameObject);
     uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_11 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RiseUp;
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_11 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Towards_Player;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_11 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     /// <summary>
     /// RiseUp returns to idle, which ends the pose started by the crouch in node 35.
     /// </summary>
@@ -170,7 +170,7 @@ public class ep5_chapel_candle : uScriptLogic
     System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_35 = "";
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_35 = default(UnityEngine.GameObject);
     uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_35 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Crouch;
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_35 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Towards_Player;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_35 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     /// <summary>
     /// Stays crouched after the animation, so the objects are hidden while the character is down.
     /// Node 11 then rises.

@@ -277,7 +277,7 @@ public class ep5_chapel_planks : uScriptLogic
 	System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_5 = string.Empty;
 	GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_5 = default(GameObject);
 	uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_5 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Stationary;
+	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
 	System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_5 = (bool)false;
 	System.Single logic_uScriptAct_PlayCharacterAnimation_offset_5 = (float)0;
 	bool logic_uScriptAct_PlayCharacterAnimation_Out_5 = true;
@@ -296,7 +296,7 @@ public class ep5_chapel_planks : uScriptLogic
 	System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_10 = string.Empty;
 	GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_10 = default(GameObject);
 	uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_10 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_10 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Stationary;
+	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_10 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
 	/// <summary>
 	/// Only PickPong passes backToIdle true. PickPing passes false.
 	/// </summary>

@@ -95,7 +95,7 @@ public class ep5_coldOpening_int_plank : uScriptLogic
     System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_15 = "";
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_15 = null;
     uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_15 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_15 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Default;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_15 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_15 = (bool) false;
     System.Single logic_uScriptAct_PlayCharacterAnimation_offset_15 = (float) 0;
     System.Boolean logic_uScriptAct_PlayCharacterAnimation_Out_15 = true;
@@ -176,7 +176,7 @@ public class ep5_coldOpening_int_plank : uScriptLogic
     System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_37 = "";
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_37 = null;
     uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_37 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_37 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Default;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_37 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_37 = (bool) false;
     System.Single logic_uScriptAct_PlayCharacterAnimation_offset_37 = (float) 0;
     System.Boolean logic_uScriptAct_PlayCharacterAnimation_Out_37 = true;

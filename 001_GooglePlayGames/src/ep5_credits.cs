@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Rendering;
 
 using Object = UnityEngine.Object;
 [FriendlyName("Untitled")]

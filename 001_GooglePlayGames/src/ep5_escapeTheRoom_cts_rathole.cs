@@ -19,11 +19,11 @@ public class ep5_escapeTheRoom_cts_rathole : uScriptLogic
 
     //externally exposed nodes
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_4 = default(GameObject);
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Default;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = (bool) false;
     private System.Single logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float) 0;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_5 = default(GameObject);
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Default;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private System.Single logic_uScriptAct_PlayCharacterAnimation_offset_5 = (float) 0;
     private GameObject logic_uScriptAct_DisableObject_obj_7 = default(GameObject);
     private GameObject logic_uScriptAct_DisableObject_obj_8 = default(GameObject);

@@ -1,11 +1,8 @@
 using System;
 using UnityEngine;
-using TLDEngine.TLD;
 using System.Xml.Serialization;
 using UnityEngine.Purchasing;
-using TLDEngine.PolyNav2D;
 using UnityEngine.UI;
-using Stores;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 [System.Serializable]

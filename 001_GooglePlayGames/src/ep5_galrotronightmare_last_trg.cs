@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Stores;
 using UnityEngine.Purchasing;
 #pragma warning disable 219 // assigned but its value is never used
 #pragma warning disable 114 // new keyword hides inherited member

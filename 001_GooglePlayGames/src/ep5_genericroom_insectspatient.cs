@@ -1,4 +1,3 @@
-using TLDEngine;
 using UnityEngine;
 using System;
 

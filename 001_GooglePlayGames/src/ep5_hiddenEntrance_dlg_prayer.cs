@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using TLD_Namespace;
 
 /// <summary>
 /// Graph for the prayer shrine. A click on the owner starts a cutscene, turns toward LookAtPrayer

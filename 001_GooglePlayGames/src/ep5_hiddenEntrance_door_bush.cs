@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using TLD_Namespace;
 
 /// <summary>
 /// Graph for the bush passage. Opening it starts a cutscene and checks for INV_CANDLE. Without the

@@ -52,7 +52,7 @@ public class ep5_hiddenEntrance_react_prayer : uScriptLogic
     private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_11 = string.Empty;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_11 = null;
     private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_11 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_11 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Automatic;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_11 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_11 = false;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_11 = (float)0.0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_11 = true;
@@ -60,7 +60,7 @@ public class ep5_hiddenEntrance_react_prayer : uScriptLogic
     private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_12 = string.Empty;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_12 = null;
     private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_12 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_12 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Automatic;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_12 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_12 = (bool)true;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_12 = (float)0.0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_12 = true;

@@ -28,7 +28,7 @@ public class ep5_hideout_int_thing : uScriptLogic
     private GameObject owner_Connection_11 = null;
     private GameObject logic_uScriptAct_SetState_obj_4 = null;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_6 = null;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Player;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     /// <summary>
     /// The pick-up animation does not return to idle, because the character keeps its pose through
     /// the shutdown steps. Node 7 below sets this to true to end the pose.
@@ -36,7 +36,7 @@ public class ep5_hideout_int_thing : uScriptLogic
     private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_6 = false;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_6 = (float)0;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_7 = null;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_7 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Player;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_7 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_7 = (float)0;
     private GameObject logic_uScriptAct_DisableObject_obj_8 = null;
     private GameObject logic_uScriptAct_DisableObject_obj_13 = null;

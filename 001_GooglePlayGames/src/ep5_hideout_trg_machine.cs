@@ -2,7 +2,6 @@
 
 using System;
 using Random = System.Random;
-using TLDGuiScriptableObjects;
 
 /// <summary>
 /// Graph logic for a trigger zone on the parent object: the first enter plays the fear sound,

@@ -2,7 +2,6 @@
 
 using System;
 using Random = System.Random;
-using TLDGuiScriptableObjects;
 
 /// <summary>
 /// Room graph for the hideout: on room start it hides the inventory, runs a short cutscene with a

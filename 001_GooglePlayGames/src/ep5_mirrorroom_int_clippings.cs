@@ -3,7 +3,6 @@ using Object = UnityEngine.Object;
 using Random = UnityEngine.Random;
 using Rand = UnityEngine.Random;
 using Action = System.Action;
-using Void = System.Void;
 using UnityEngine;
 
 /// <summary>

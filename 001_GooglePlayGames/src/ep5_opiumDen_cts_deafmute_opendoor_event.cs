@@ -73,7 +73,7 @@ public class ep5_opiumDen_cts_deafmute_opendoor_event : uScriptLogic
    /// </summary>
    private System.Boolean logic_uScriptAct_Delay_DrivenDelay_28 = false;
    private UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_29 = default(UnityEngine.GameObject);
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_29 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RelaxedStanding;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_29 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
    private System.Single logic_uScriptAct_PlayCharacterAnimation_offset_29 = (float)0;
    private UnityEngine.GameObject logic_uScriptAct_CameraFollowObject_obj_30 = default(UnityEngine.GameObject);
    private System.Boolean logic_uScriptAct_CameraFollowObject_Inmediate_30 = (bool)false;

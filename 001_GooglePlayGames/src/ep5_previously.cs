@@ -39,7 +39,7 @@ public class ep5_previously : uScriptLogic
         private UnityEngine.GameObject logic_uScriptAct_ShowTextLabel_label_22 = default(UnityEngine.GameObject);
         private System.Boolean logic_uScriptAct_ShowTextLabel_changeColor_22 = (bool)false;
         private UnityEngine.Texture2D logic_uScriptAct_SetCursorState_cursor_23 = default(UnityEngine.Texture2D);
-        private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_28 = InputManager.CursorModes.Default;
+        private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_28 = InputManager.CursorModes.None;
         private UnityEngine.Texture2D logic_uScriptAct_SetCursorState_cursor_28 = default(UnityEngine.Texture2D);
         private GameObject event_UnityEngine_GameObject_Instance_0 = default(GameObject);
         
@@ -117,7 +117,7 @@ public class ep5_previously : uScriptLogic
         /// Desktop cursor mode while the recap plays; the mobile branch uses the Default mode
         /// instead.
         /// </summary>
-        private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_23 = InputManager.CursorModes.NoControl;
+        private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_23 = InputManager.CursorModes.Custom;
         private System.Boolean logic_uScriptAct_SetCursorState_Out_23 = true;
         private uScriptAct_WaitForClickUI logic_uScriptAct_WaitForClickUI_uScriptAct_WaitForClickUI_25 = new uScriptAct_WaitForClickUI( );
         private System.Boolean logic_uScriptAct_WaitForClickUI_Out_25 = true;

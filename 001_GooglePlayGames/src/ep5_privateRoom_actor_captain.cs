@@ -19,13 +19,13 @@ public class ep5_privateRoom_actor_captain : uScriptLogic {
   private GameObject wp_captain_end_previous;
   private GameObject owner_Connection_2;
   private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_4 = default(GameObject);
-  private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.CameraFacingRelative;
+  private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
   private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = true;
   private float logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float)0;
   private GameObject logic_uScriptAct_SetState_obj_5 = default(GameObject);
   private GameObject logic_uScriptAct_SetState_obj_6 = default(GameObject);
   private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_8 = default(GameObject);
-  private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_8 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.CameraFacingRelative;
+  private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_8 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
   private float logic_uScriptAct_PlayCharacterAnimation_offset_8 = (float)0;
   private GameObject logic_uScriptAct_MoveCharacter_CharacterObject_20 = default(GameObject);
   private GameObject logic_uScriptAct_MoveCharacter_WayPoint_20 = default(GameObject);

@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System;
-using TLD;
 
 /// <summary>
 /// Room graph for the east hill entrance. Awake hands over the getable objects and spawns the hero

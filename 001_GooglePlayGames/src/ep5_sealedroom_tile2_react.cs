@@ -56,7 +56,7 @@ public class ep5_sealedroom_tile2_react : uScriptLogic
 	/// so the crouch pose is held until the RiseUp node later in the scene.
 	/// </summary>
 	uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_9 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Crouch;
-	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_9 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_9 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
 	bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_9 = (bool)false;
 	float logic_uScriptAct_PlayCharacterAnimation_offset_9 = (float)0;
 	bool logic_uScriptAct_PlayCharacterAnimation_Out_9 = true;
@@ -68,7 +68,7 @@ public class ep5_sealedroom_tile2_react : uScriptLogic
 	/// the story flags are written.
 	/// </summary>
 	uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_10 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RiseUp;
-	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_10 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+	uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_10 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
 	bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_10 = (bool)true;
 	float logic_uScriptAct_PlayCharacterAnimation_offset_10 = (float)0;
 	bool logic_uScriptAct_PlayCharacterAnimation_Out_10 = true;

@@ -1,8 +1,6 @@
-using TLDEngine.TLD;
 using System;
 using UnityEngine;
 using UnityEngine.UI;
-using Stores;
 
 /// <summary>
 /// Scene graph for the bedroom mentor. Custom events named for looking right or left run a short

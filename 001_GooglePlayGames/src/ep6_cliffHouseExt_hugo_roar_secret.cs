@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using uScript;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 

@@ -14,13 +14,13 @@ public class ep6_combo_basementkey_cmb_door_kitchen_basement : uScriptLogic
    bool logic_uScriptAct_Delay_SingleFrame_0 = (bool) false;
    bool logic_uScriptAct_Delay_DrivenDelay_0 = false; /* WARNING! FOR GENERATOR USE ONLY */
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_1 = (GameObject) null;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.SourceOrientation;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_1 = (bool) false;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_1 = (float) 0f;
    bool logic_uScriptAct_Delay_SingleFrame_4 = (bool) false;
    bool logic_uScriptAct_Delay_DrivenDelay_4 = false; /* WARNING! FOR GENERATOR USE ONLY */
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_6 = (GameObject) null;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.SourceOrientation;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_6 = (bool) false;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_6 = (float) 0f;
    private AudioClip logic_uScriptAct_TLDPlaySound_clip_12 = (AudioClip) null;

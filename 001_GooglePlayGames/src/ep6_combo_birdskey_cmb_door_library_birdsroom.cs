@@ -26,7 +26,7 @@ public class ep6_combo_birdskey_cmb_door_library_birdsroom : uScriptLogic
     private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_1 = (string)"";
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_1 = (GameObject)null;
     private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_1 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_1 = (bool)false;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_1 = (float)0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_1 = true;
@@ -54,7 +54,7 @@ public class ep6_combo_birdskey_cmb_door_library_birdsroom : uScriptLogic
     private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_6 = (string)"";
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_6 = (GameObject)null;
     private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_6 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_6 = (bool)false;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_6 = (float)0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_6 = true;

@@ -31,7 +31,7 @@ public class ep6_combo_knob_cmb_radio : uScriptLogic
    string logic_uScriptAct_PlayCharacterAnimation_CharacterName_1 = string.Empty;
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_1 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
    GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_1 = null;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Forward;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Normal;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_1 = false;
    float logic_uScriptAct_PlayCharacterAnimation_offset_1 = 0f;
    bool logic_uScriptAct_PlayCharacterAnimation_Out_1 = true;
@@ -63,7 +63,7 @@ public class ep6_combo_knob_cmb_radio : uScriptLogic
    string logic_uScriptAct_PlayCharacterAnimation_CharacterName_6 = string.Empty;
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_6 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
    GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_6 = null;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Forward;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Normal;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_6 = false;
    float logic_uScriptAct_PlayCharacterAnimation_offset_6 = 0f;
    bool logic_uScriptAct_PlayCharacterAnimation_Out_6 = true;

@@ -86,7 +86,7 @@ public class ep6_combo_redkey_cmb_door_upcorridor_closedroom : uScriptLogic
     private System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_1 = string.Empty;
     private UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_1 = default(UnityEngine.GameObject);
     private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_1 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.FullCircle;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_1 = (bool) true;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_1 = (float) 0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_1 = true;
@@ -108,7 +108,7 @@ public class ep6_combo_redkey_cmb_door_upcorridor_closedroom : uScriptLogic
     private System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_6 = string.Empty;
     private UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_6 = default(UnityEngine.GameObject);
     private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_6 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.FullCircle;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_6 = (bool) true;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_6 = (float) 0;
     private bool logic_uScriptAct_PlayCharacterAnimation_Out_6 = true;

@@ -20,7 +20,7 @@ public class ep6_guestRoom_suitcase_react : uScriptLogic
    private GameObject owner_Connection_13;
    //pointers to Actions
    GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_0 = null;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_0 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Player;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_0 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_0 = (bool)true;
    System.Single logic_uScriptAct_PlayCharacterAnimation_offset_0 = (float)0;
    GameObject logic_uScriptAct_LookAtObject_ObjectToLook_1 = null;
@@ -30,7 +30,7 @@ public class ep6_guestRoom_suitcase_react : uScriptLogic
    System.Boolean logic_uScriptAct_Delay_SingleFrame_9 = (bool)false;
    System.Boolean logic_uScriptAct_Delay_DrivenDelay_9 = (bool)false;
    GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_11 = null;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_11 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Player;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_11 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    System.Single logic_uScriptAct_PlayCharacterAnimation_offset_11 = (float)0;
    GameObject logic_TLD_disable_all_children_GameObject_14 = null;
    GameObject logic_uScriptAct_DisableObject_obj_16 = null;

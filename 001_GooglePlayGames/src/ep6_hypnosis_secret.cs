@@ -1,7 +1,4 @@
 using UnityEngine;
-using TLD_RuntimeTypes;
-using TLD_ScriptDescriptions;
-using TLD_ScriptImplementations;
 
 [System.Serializable]
 [NodePath("Graphs")]

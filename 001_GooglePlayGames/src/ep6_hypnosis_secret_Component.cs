@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using TLD_RuntimeTypes;
-using TLD_ScriptDescriptions;
-using TLD_ScriptImplementations;
 
 /// <summary>
 /// Scene-facing wrapper. Unity calls the lifecycle methods here, and each one is forwarded to the

@@ -1,7 +1,4 @@
 using UnityEngine;
-using Usm;
-using Usm.UsmAudio;
-using Usm.Utils;
 
 
 [NodePath("Graphs")]

@@ -92,7 +92,7 @@ public class ep6_inv_matches : uScriptLogic
     System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_27 = "";
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_27 = null;
     uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_27 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Crouch;
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_27 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.FromPosition;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_27 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_27 = (bool)false;
     float logic_uScriptAct_PlayCharacterAnimation_offset_27 = (float)0;
     bool logic_uScriptAct_PlayCharacterAnimation_Out_27 = true;
@@ -100,7 +100,7 @@ public class ep6_inv_matches : uScriptLogic
     System.String logic_uScriptAct_PlayCharacterAnimation_CharacterName_28 = "";
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_28 = null;
     uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_28 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RiseUp;
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_28 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.FromPosition;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_28 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_28 = (bool)false;
     float logic_uScriptAct_PlayCharacterAnimation_offset_28 = (float)0;
     bool logic_uScriptAct_PlayCharacterAnimation_Out_28 = true;

@@ -2,7 +2,6 @@ using System;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.UI;
-using UnityEngine.Serialization;
 
 /// <summary>
 /// Graph node for the housekeeper dialogue. One In pulse runs three first-time checks. Each check

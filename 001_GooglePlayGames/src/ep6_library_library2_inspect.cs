@@ -4,7 +4,6 @@ using System;
 
 using UnityEngine;
 
-using UnityEngine.Audio;
 
 using UnityEngine.UI;
 

@@ -58,7 +58,7 @@ public class ep6_port_bell_react : uScriptLogic
   [FriendlyName("orientation")]
   private uScriptAct_PlayCharacterAnimation.CharacterOrientation
       logic_uScriptAct_PlayCharacterAnimation_orientation_1 =
-          uScriptAct_PlayCharacterAnimation.CharacterOrientation.TowardsPlayer;
+          uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
 
   /// <summary>
   /// False, so the crouch pose holds through the look, image and thought steps until the rise-up
@@ -81,7 +81,7 @@ public class ep6_port_bell_react : uScriptLogic
   [FriendlyName("orientation")]
   private uScriptAct_PlayCharacterAnimation.CharacterOrientation
       logic_uScriptAct_PlayCharacterAnimation_orientation_3 =
-          uScriptAct_PlayCharacterAnimation.CharacterOrientation.TowardsPlayer;
+          uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
 
   [SerializeField]
   [FriendlyName("offset")]

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using uScript.uScriptRuntime.Layout;
 
 /// <summary>
 /// Generated graph for the drunk click: a click starts a cutscene and plays a conversation. When it

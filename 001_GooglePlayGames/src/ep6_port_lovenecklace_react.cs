@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using uScript.uScriptRuntime.Layout;
 
 /// <summary>
 /// Generated graph for the necklace reaction. The steps run in order: start the cutscene, look at

@@ -106,7 +106,7 @@ public class ep6_previously : uScriptLogic
     uScript_CondIsMobile logic_uScript_CondIsMobile_uScript_CondIsMobile_34 = new uScript_CondIsMobile( );
     //pointer to script instanced logic node
     uScriptAct_SetCursorState logic_uScriptAct_SetCursorState_uScriptAct_SetCursorState_35 = new uScriptAct_SetCursorState( );
-    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_35 = InputManager.CursorModes.Call;
+    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_35 = InputManager.CursorModes.Custom;
     UnityEngine.Texture2D logic_uScriptAct_SetCursorState_cursor_35 = default(UnityEngine.Texture2D);
     System.Boolean logic_uScriptAct_SetCursorState_Out_35 = true;
     //pointer to script instanced logic node
@@ -115,7 +115,7 @@ public class ep6_previously : uScriptLogic
     /// On mobile the cursor mode is Default and the texture stays null. Only the non-mobile branch
     /// passes the inspector texture.
     /// </summary>
-    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_36 = InputManager.CursorModes.Default;
+    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_36 = InputManager.CursorModes.None;
     UnityEngine.Texture2D logic_uScriptAct_SetCursorState_cursor_36 = default(UnityEngine.Texture2D);
     System.Boolean logic_uScriptAct_SetCursorState_Out_36 = true;
     //event nodes

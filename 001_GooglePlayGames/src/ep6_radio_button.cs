@@ -53,13 +53,13 @@ GameObject owner_Connection_2 = null;
 uScriptAct_CutsceneEnd logic_uScriptAct_CutsceneEnd_uScriptAct_CutsceneEnd_11 = new uScriptAct_CutsceneEnd( );
 System.Boolean logic_uScriptAct_CutsceneEnd_Out_11 = true;
 
-   void Awake()
+   public void Awake()
    {
       logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_9.Finished += uScriptAct_TLDPlaySound_Finished_9;
    }
 
 
-   void Start()
+   public void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
@@ -67,7 +67,7 @@ System.Boolean logic_uScriptAct_CutsceneEnd_Out_11 = true;
 
 
 
-   void Update()
+   public void Update()
    {
       SyncEventListeners();
    }
@@ -169,19 +169,19 @@ System.Boolean logic_uScriptAct_CutsceneEnd_Out_11 = true;
       owner_Connection_2 = parentGameObject;
    }
 
-   void OnEnable()
+   public void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
    }
 
-   void OnDisable()
+   public void OnDisable()
    {
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
    }
 
-   void OnDestroy()
+   public void OnDestroy()
    {
       logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_9.Finished -= uScriptAct_TLDPlaySound_Finished_9;
    }

@@ -38,7 +38,7 @@ public class ep6_room_bedroom_hypnosis_birdsbook : uScriptLogic
    GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_4 = default(GameObject);
    string logic_uScriptAct_PlayCharacterAnimation_CharacterName_4 = "Galrotro";
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_4 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Crouch;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = (bool)false;
    float logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float)0;
    uScriptAct_PlayCharacterAnimation logic_uScriptAct_PlayCharacterAnimation_uScriptAct_PlayCharacterAnimation_4 = new uScriptAct_PlayCharacterAnimation( );
@@ -78,7 +78,7 @@ public class ep6_room_bedroom_hypnosis_birdsbook : uScriptLogic
    GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_12 = default(GameObject);
    string logic_uScriptAct_PlayCharacterAnimation_CharacterName_12 = "";
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_12 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RiseUp;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_12 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_12 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_12 = (bool)false;
    float logic_uScriptAct_PlayCharacterAnimation_offset_12 = (float)0;
    uScriptAct_PlayCharacterAnimation logic_uScriptAct_PlayCharacterAnimation_uScriptAct_PlayCharacterAnimation_12 = new uScriptAct_PlayCharacterAnimation( );
@@ -109,11 +109,11 @@ public class ep6_room_bedroom_hypnosis_birdsbook : uScriptLogic
    uScriptAct_ShowInventory logic_uScriptAct_ShowInventory_uScriptAct_ShowInventory_19 = new uScriptAct_ShowInventory( );
 
    bool logic_uScriptAct_ShowInventory_Out_19 = true;
-   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_20 = uScriptAct_ShowPaperUI.PaperSound.SmallScroll;
+   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_20 = uScriptAct_ShowPaperUI.PaperSound.Passing;
    string logic_uScriptAct_ShowPaperUI_Text_20 = "BIRDSBOOK_CONTENT_1";
    bool logic_uScriptAct_ShowPaperUI_HideOnSkip_20 = true;
    uScriptAct_ShowPaperUI logic_uScriptAct_ShowPaperUI_uScriptAct_ShowPaperUI_20 = new uScriptAct_ShowPaperUI( );
-   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_21 = uScriptAct_ShowPaperUI.PaperSound.SmallScroll;
+   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_21 = uScriptAct_ShowPaperUI.PaperSound.Passing;
    /// <summary>
    /// Node 21 shows page 3. Page 2 is node 24.
    /// </summary>
@@ -128,7 +128,7 @@ public class ep6_room_bedroom_hypnosis_birdsbook : uScriptLogic
    uScriptAct_ShowInventory logic_uScriptAct_ShowInventory_uScriptAct_ShowInventory_23 = new uScriptAct_ShowInventory( );
 
    bool logic_uScriptAct_ShowInventory_Out_23 = true;
-   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_24 = uScriptAct_ShowPaperUI.PaperSound.SmallScroll;
+   uScriptAct_ShowPaperUI.PaperSound logic_uScriptAct_ShowPaperUI_sound_24 = uScriptAct_ShowPaperUI.PaperSound.Passing;
    string logic_uScriptAct_ShowPaperUI_Text_24 = "BIRDSBOOK_CONTENT_2";
    bool logic_uScriptAct_ShowPaperUI_HideOnSkip_24 = true;
    uScriptAct_ShowPaperUI logic_uScriptAct_ShowPaperUI_uScriptAct_ShowPaperUI_24 = new uScriptAct_ShowPaperUI( );

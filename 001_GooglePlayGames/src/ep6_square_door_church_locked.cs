@@ -50,7 +50,7 @@ public class ep6_square_door_church_locked : uScriptLogic
    /// knock.
    /// </summary>
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_4 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = (bool)false;
    float logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float)0;
    bool logic_uScriptAct_PlayCharacterAnimation_Out_4 = true;
@@ -58,7 +58,7 @@ public class ep6_square_door_church_locked : uScriptLogic
    string logic_uScriptAct_PlayCharacterAnimation_CharacterName_5 = string.Empty;
    UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_5 = default(UnityEngine.GameObject);
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_5 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_5 = (bool)false;
    float logic_uScriptAct_PlayCharacterAnimation_offset_5 = (float)0;
    bool logic_uScriptAct_PlayCharacterAnimation_Out_5 = true;
@@ -132,7 +132,7 @@ public class ep6_square_door_church_locked : uScriptLogic
    string logic_uScriptAct_PlayCharacterAnimation_CharacterName_30 = string.Empty;
    UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_30 = default(UnityEngine.GameObject);
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_30 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_30 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_30 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_30 = (bool)false;
    float logic_uScriptAct_PlayCharacterAnimation_offset_30 = (float)0;
    bool logic_uScriptAct_PlayCharacterAnimation_Out_30 = true;
@@ -140,7 +140,7 @@ public class ep6_square_door_church_locked : uScriptLogic
    string logic_uScriptAct_PlayCharacterAnimation_CharacterName_32 = string.Empty;
    UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_32 = default(UnityEngine.GameObject);
    uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_32 = (uScriptAct_PlayCharacterAnimation.AnimationActionStates)uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_32 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_32 = (uScriptAct_PlayCharacterAnimation.CharacterOrientation)uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    /// <summary>
    /// This is the only animation node that returns to idle. It closes the repeat branch, so the
    /// character is left idle before the one-second delay.

@@ -21,7 +21,7 @@ public class ep6_square_pub_door_locked : uScriptLogic
    private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_4 = (string) "";
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_4 = default(GameObject);
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_4 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.DoNotOrient;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = (bool) false;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float) 0;
    private bool logic_uScriptAct_PlayCharacterAnimation_Out_4 = (bool) true;
@@ -29,7 +29,7 @@ public class ep6_square_pub_door_locked : uScriptLogic
    private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_5 = (string) "";
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_5 = default(GameObject);
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_5 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPong;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.DoNotOrient;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_5 = (bool) false;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_5 = (float) 0;
    private bool logic_uScriptAct_PlayCharacterAnimation_Out_5 = (bool) true;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using UScriptAction;
 
 [FriendlyName("Sprite2","")]
 [NodePath("Graphs")]

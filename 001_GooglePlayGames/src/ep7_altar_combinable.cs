@@ -83,12 +83,12 @@ public class ep7_altar_combinable : uScriptLogic
    /// Think finished is wired for this object's whole life and unwired in OnDestroy, not with
    /// enable and disable.
    /// </summary>
-   void Awake()
+   public void Awake()
    {
       //uScriptAct_Think logic_uScriptAct_Think_uScriptAct_Think_7 Awake
       logic_uScriptAct_Think_uScriptAct_Think_7.Finished += new uScriptAct_Think.uScriptEventHandler(uScriptAct_Think_Finished_7);
    }
-   void Start()
+   public void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
@@ -121,12 +121,12 @@ public class ep7_altar_combinable : uScriptLogic
          }
       }
    }
-   void OnEnable()
+   public void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
    }
-   void OnDisable()
+   public void OnDisable()
    {
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
@@ -152,7 +152,7 @@ public class ep7_altar_combinable : uScriptLogic
          if(null != proxy) proxy.OnCombine += new uScript_InvCombineEvent.uScriptEventHandler(Instance_OnCombine_5);
       }
    }
-   void Update()
+   public void Update()
    {
       SyncEventListeners();
    }
@@ -185,7 +185,7 @@ public class ep7_altar_combinable : uScriptLogic
    {
       Relay_Finished_7();
    }
-   void OnDestroy()
+   public void OnDestroy()
    {
       //uScriptAct_Think logic_uScriptAct_Think_uScriptAct_Think_7 OnDestroy
       logic_uScriptAct_Think_uScriptAct_Think_7.Finished -= new uScriptAct_Think.uScriptEventHandler(uScriptAct_Think_Finished_7);

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using USEvents = uScriptSupportMasterComponent.Events;
-using USTest = uScriptSupportMasterComponent.Test;
-using USTimer = uScriptSupportMasterComponent.Timer;
 
 [NodePath("Graphs")]
 [FriendlyNameAttribute("", "")]
@@ -28,7 +25,7 @@ public class ep7_buried_mirror : uScriptLogic
     /// Off is the only state this graph applies, so a dug-up mirror cannot be reacted to again
     /// through this object.
     /// </summary>
-    uScriptAct_SetInteractiveState.InteractiveState logic_uScriptAct_SetInteractiveState_state_6 = uScriptAct_SetInteractiveState.InteractiveState.Off;
+    uScriptAct_SetInteractiveState.InteractiveState logic_uScriptAct_SetInteractiveState_state_6 = uScriptAct_SetInteractiveState.InteractiveState.Inspect;
     GameObject logic_uScriptAct_SetState_obj_7 = default(GameObject);
     GameObject logic_uScriptAct_GetState_obj_12 = default(GameObject);
     System.String logic_uScriptAct_GetState_State_12 = "";

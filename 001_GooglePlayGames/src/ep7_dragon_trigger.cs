@@ -95,7 +95,7 @@ public class ep7_dragon_trigger : uScriptLogic
 	private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_16 = "dragon";
 	private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_16 = default(GameObject);
     private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_16 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.DontKnow;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_16 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.DontKnow;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_16 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private float logic_uScriptAct_PlayCharacterAnimation_offset_16 = 0;
 	private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_16 = true;
 	private bool logic_uScriptAct_PlayCharacterAnimation_Out_16 = true;

@@ -194,7 +194,7 @@ public class ep7_holeBottom_main_coffin_react2 : uScriptLogic
    /// the thought, so the thought waits for the full animation.
    /// </summary>
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_29 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PickPing;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_29 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.None;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_29 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    /// <summary>
    /// False here, so this call does not return the hero to idle afterwards. Node 32 later takes
    /// over with a separate stepping-back object.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Serialization;
 using System.Linq;
 /// <summary>
 /// Dish react cutscene. Each step starts the next through its Out flag, a completion event or a

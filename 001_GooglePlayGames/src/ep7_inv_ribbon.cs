@@ -26,11 +26,11 @@ public class ep7_inv_ribbon : uScriptLogic
     private UnityEngine.GameObject owner_Connection_1 = default(UnityEngine.GameObject);
 
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_6 = default(UnityEngine.GameObject);
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Front;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_6 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Normal;
     System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_6 = (bool)false;
     System.Single logic_uScriptAct_PlayCharacterAnimation_offset_6 = (float)0;
     UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_7 = default(UnityEngine.GameObject);
-    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_7 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Front;
+    uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_7 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Normal;
     System.Single logic_uScriptAct_PlayCharacterAnimation_offset_7 = (float)0;
     UnityEngine.GameObject logic_uScriptAct_EnableObject_obj_9 = default(UnityEngine.GameObject);
     System.Boolean logic_uScriptAct_ShowInventory_visible_10 = (bool)false;

@@ -51,7 +51,7 @@ public class ep7_lighthouseTree_pipe_react : uScriptLogic
    /// <summary>
    /// Wakeup returns to idle afterwards because backToIdle_22 is true.
    /// </summary>
-   uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_22 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Wakeup;
+   uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_22 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RiseUp;
    bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_22 = (bool)true;
    float logic_uScriptAct_PlayCharacterAnimation_offset_22 = (float)0;
    bool logic_uScriptAct_Delay_SingleFrame_23 = (bool)false;

@@ -32,7 +32,7 @@ public class ep7_millExt_bike_react : uScriptLogic
    private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_1 = System.String.Empty;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_1 = default(GameObject);
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_1 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.RiseUp;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.TwoPointFive;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_1 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_1 = (bool)(true);
    private float logic_uScriptAct_PlayCharacterAnimation_offset_1 = (float)(0);
    private bool logic_uScriptAct_PlayCharacterAnimation_Out_1 = true;
@@ -40,7 +40,7 @@ public class ep7_millExt_bike_react : uScriptLogic
    private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_2 = System.String.Empty;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_2 = default(GameObject);
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_2 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Crouch;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_2 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.TwoPointFive;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_2 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_2 = (bool)(false);
    private float logic_uScriptAct_PlayCharacterAnimation_offset_2 = (float)(0);
    private bool logic_uScriptAct_PlayCharacterAnimation_Out_2 = true;

@@ -1188,7 +1188,7 @@ public class ep7_playRoom_lever_react : uScriptLogic
    private string logic_uScriptAct_PlayCharacterAnimation_CharacterName_4 = "";
    private UnityEngine.GameObject owner_Connection_2 = null;
    private UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_4 = default(UnityEngine.GameObject);
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_4 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Action;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_4 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Pick;
    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.NormalRight;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = (bool)true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float)0;

@@ -105,7 +105,7 @@ public class ep7_previously : uScriptLogic
    private System.Boolean logic_uScript_CondIsMobile_True_34 = true;
    private System.Boolean logic_uScript_CondIsMobile_False_34 = true;
    private uScriptAct_SetCursorState logic_uScriptAct_SetCursorState_uScriptAct_SetCursorState_35 = new uScriptAct_SetCursorState();
-   private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_35 = InputManager.CursorModes.Menu;
+   private InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_35 = InputManager.CursorModes.Custom;
    private UnityEngine.Texture2D logic_uScriptAct_SetCursorState_cursor_35 = (UnityEngine.Texture2D) null;
    private System.Boolean logic_uScriptAct_SetCursorState_Out_35 = true;
    private uScriptAct_SetCursorState logic_uScriptAct_SetCursorState_uScriptAct_SetCursorState_36 = new uScriptAct_SetCursorState();

@@ -1,4 +1,3 @@
-using TLDEngine.TLD;
 using UnityEngine;
 
 

@@ -1,7 +1,6 @@
 using System;
 
 using UnityEngine;
-using Script.uScript.ScriptNodes;
 
 [NodePath("Graphs")]
 [FriendlyName("Untitled", "")]

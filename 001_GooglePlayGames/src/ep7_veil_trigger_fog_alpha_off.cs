@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using com.unity.uscript;
-using uScriptAct;
 
 
     [FriendlyName("Untitled", "")]

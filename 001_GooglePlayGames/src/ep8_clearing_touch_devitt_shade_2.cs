@@ -17,7 +17,7 @@ public class ep8_clearing_touch_devitt_shade_2 : uScriptLogic
    
    //logic
    private UnityEngine.GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_4 = default(UnityEngine.GameObject );
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Forward;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_4 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Normal;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_4 = (bool)true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float)0;
    private UnityEngine.GameObject logic_uScriptAct_DisableObject_obj_6 = default(UnityEngine.GameObject );

@@ -15,13 +15,13 @@ public class ep8_inv_root : uScriptLogic
     private bool m_RegisteredForEvents = false;
     private GameObject owner_Connection_2 = null;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_5 = null;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Stationary;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_5 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private System.Boolean logic_uScriptAct_PlayCharacterAnimation_backToIdle_5 = (bool) false;
     private System.Single logic_uScriptAct_PlayCharacterAnimation_offset_5 = (float) 0;
     private System.Boolean logic_uScriptAct_Delay_SingleFrame_7 = (bool) false;
     private System.Boolean logic_uScriptAct_Delay_DrivenDelay_7 = (bool) false;
     private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_8 = null;
-    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_8 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Stationary;
+    private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_8 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
     private System.Single logic_uScriptAct_PlayCharacterAnimation_offset_8 = (float) 0;
     private GameObject logic_uScriptAct_DisableObject_obj_10 = null;
     private GameObject logic_uScriptAct_EnableObject_obj_11 = null;

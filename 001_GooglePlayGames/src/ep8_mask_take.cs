@@ -35,11 +35,11 @@ public class ep8_mask_take : uScriptLogic
    private GameObject local_20_UnityEngine_GameObject_previous = default(GameObject);
    private GameObject owner_Connection_2 = null;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_3 = default(GameObject);
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_3 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Backwards;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_3 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Up;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_3 = (bool) true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_3 = (float) 0;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_9 = default(GameObject);
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_9 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Backwards;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_PlayCharacterAnimation_orientation_9 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Up;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_9 = (bool) true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_9 = (float) 0;
    private GameObject logic_uScriptAct_FullImageShow_Image_10 = default(GameObject);

@@ -104,7 +104,7 @@ public class ep8_previously : uScriptLogic
     /// <summary>
     /// This is the desktop mode. The mobile node's mode stays at the enum default.
     /// </summary>
-    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_19 = InputManager.CursorModes.CursorDefault;
+    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_19 = InputManager.CursorModes.Custom;
     bool logic_uScriptAct_SetCursorState_Out_19 = (bool)true;
     //pointer to script instanced logic node
     private uScriptAct_SetCursorState logic_uScriptAct_SetCursorState_uScriptAct_SetCursorState_20 = new uScriptAct_SetCursorState( );

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
 /// <summary>
 /// Runs this room's scripted scene as a chain of uScript nodes. Each Relay_ method fires one node
 /// and calls the next when that node's Out, AfterDelay or Finished signal is set.

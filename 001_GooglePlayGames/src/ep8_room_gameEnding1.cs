@@ -132,20 +132,20 @@ public class ep8_room_gameEnding1 : uScriptLogic {
    /// Cursor nodes with no mode of their own use this Arrow default. These are nodes 90, 92, 94 and
    /// so on up to 114, plus 113. They run as each new line starts and when the text ends.
    /// </summary>
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_90 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_92 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_94 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_96 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_98 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_100 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_102 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_104 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_106 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_108 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_110 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_112 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_113 = InputManager.CursorModes.Arrow;
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_114 = InputManager.CursorModes.Arrow;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_90 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_92 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_94 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_96 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_98 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_100 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_102 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_104 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_106 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_108 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_110 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_112 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_113 = InputManager.CursorModes.Normal;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_114 = InputManager.CursorModes.Normal;
    //pointer to script instanced logic node
    private uScriptAct_ShowTextLabel logic_uScriptAct_ShowTextLabel_uScriptAct_ShowTextLabel_0 = new uScriptAct_ShowTextLabel( );
    private System.String logic_uScriptAct_ShowTextLabel_labelName_0 = "";
@@ -533,77 +533,77 @@ public class ep8_room_gameEnding1 : uScriptLogic {
    /// Odd-numbered cursor nodes from 91 to 111 switch to Target while the graph waits for a click
    /// after each line. Node 113, after line 12, uses the Arrow default instead.
    /// </summary>
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_91 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_91 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_91 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_92 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_92 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_93 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_93 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_93 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_93 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_94 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_94 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_95 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_95 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_95 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_95 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_96 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_96 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_97 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_97 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_97 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_97 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_98 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_98 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_99 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_99 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_99 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_99 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_100 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_100 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_101 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_101 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_101 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_101 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_102 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_102 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_103 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_103 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_103 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_103 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_104 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_104 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_105 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_105 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_105 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_105 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_106 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_106 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_107 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_107 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_107 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_107 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_108 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_108 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_109 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_109 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_109 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_109 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_110 = new uScript_SetCursorState( );
    private System.Boolean logic_uScript_SetCursorState_Out_110 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_111 = new uScript_SetCursorState( );
-   private InputManager.CursorModes logic_uScript_SetCursorState_mode_111 = InputManager.CursorModes.Target;
+   private InputManager.CursorModes logic_uScript_SetCursorState_mode_111 = InputManager.CursorModes.CrossOnly;
    private System.Boolean logic_uScript_SetCursorState_Out_111 = true;
    //pointer to script instanced logic node
    private uScript_SetCursorState logic_uScript_SetCursorState_uScript_SetCursorState_112 = new uScript_SetCursorState( );

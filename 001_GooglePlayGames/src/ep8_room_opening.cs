@@ -2,18 +2,13 @@ using UnityEngine;
 using System;
 using Random = UnityEngine.Random;
 using Type = System.Type;
-using uScriptConditionEvaluator;
 
-using LibNoise.Unity;
-using LibNoise.Unity.Generator;
-using LibNoise.Unity.Operator;
 
 
 using UnityEngine.Purchasing;
 
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using Stores;
 
 [System.Serializable]
 [FriendlyNameAttribute("Untitled", "")]

@@ -1,10 +1,6 @@
 using System;
 
 using UnityEngine.SceneManagement;
-using UnityEngine.Audio;
-using UnityEngine.Video;
-using UnityEngine.Networking;
-using UnityEngine.AI;
 
 using UnityEngine;
 

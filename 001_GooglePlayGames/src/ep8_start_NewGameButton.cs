@@ -1,8 +1,6 @@
 using System;
 using UnityEngine;
 using Object = UnityEngine.Object;
-using UScript;
-using ArrayExtensions;
 
 /// <summary>
 /// Graph that starts a new game when the owning object's react event fires.

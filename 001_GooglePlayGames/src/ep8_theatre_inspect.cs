@@ -29,7 +29,7 @@ public class ep8_theatre_inspect : uScriptLogic
    private System.Boolean logic_uScriptAct_LoadRoom_fadeOut_12 = (bool)false;
    private GameObject logic_uScriptAct_TeleportCharacter_CharacterObject_13 = null;
    private GameObject logic_uScriptAct_TeleportCharacter_NewPosition_13 = null;
-   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_TeleportCharacter_CharacterOrientation_13 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.DEFAULT;
+   private uScriptAct_PlayCharacterAnimation.CharacterOrientation logic_uScriptAct_TeleportCharacter_CharacterOrientation_13 = uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto;
    private System.Boolean logic_uScriptAct_TeleportCharacter_reorientate_13 = (bool)false;
    private GameObject logic_uScriptAct_EnableObject_obj_15 = null;
    private AudioClip logic_uScriptAct_TLDPlaySound_clip_16 = null;

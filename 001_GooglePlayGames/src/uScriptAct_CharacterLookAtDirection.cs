@@ -15,6 +15,7 @@ public class uScriptAct_CharacterLookAtDirection : uScriptLogic
         Right = 1,
         UpLeft = 2,
         UpRight = 3,
+        Forward = 4,
 
     }
     public uScriptAct_CharacterLookAtDirection()
@@ -66,6 +67,10 @@ public class uScriptAct_CharacterLookAtDirection : uScriptLogic
                         break;
                     case LookAtDirections.UpRight:
                         myThing.SetAnimVelocity(1, 1);
+                        break;
+                    // A zero x keeps the current side.
+                    case LookAtDirections.Forward:
+                        myThing.SetAnimVelocity(0, -1);
                         break;
                     // Unknown values leave the facing unchanged.
                     default:

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using TLDCore.Events;
 
 [FriendlyName("SCN0 Clear Save Game")]
 [NodePath("_TLD/Scene")]

@@ -7,9 +7,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Slate;
 using PixelCrushers.DialogueSystem;
-using uScript;
 #pragma warning disable 562
 #pragma warning disable 219
 /// <summary>

@@ -7,9 +7,7 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
-using Slate;
 using PixelCrushers.DialogueSystem;
-using uScript;
 #pragma warning disable 562
 #pragma warning disable 219
 [FriendlyNameAttribute("GAM0 Continue game on episode")]
@@ -28,7 +26,7 @@ public class uScriptAct_EpisodeContinue : uScriptLogic
    public void In ( string Episode)
    {
       episode = Episode;
-      iap = FindObjectOfType<IAPManager>();
+      iap = UnityEngine.Object.FindObjectOfType<IAPManager>();
       // "general" and "ep5" in any letter case skip the purchase check, as does having no manager
       // or an already unlocked one.
       if (Episode.ToLower() != "general" && Episode.ToLower() != "ep5" && iap != null && !(iap.Unlocked))

@@ -16,6 +16,6 @@ public class uScriptAct_HideMouse : uScriptLogic
     public void In()
     {
         // Hides the cursor through the input manager's cursor mode.
-        GameManager.Instance.Input.SetCursorMode(InputManager.CursorModes.Invisible);
+        GameManager.Instance.Input.SetCursorMode(InputManager.CursorModes.None);
     }
 }

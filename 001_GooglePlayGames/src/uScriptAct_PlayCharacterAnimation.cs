@@ -71,6 +71,15 @@ public class uScriptAct_PlayCharacterAnimation : uScriptLogic
 				animator.SetFloat("x", 1);
 				animator.SetFloat("y", 1);
 				break;
+
+			// Normal and Up keep the current side and set only the facing towards or away.
+			case CharacterOrientation.Normal:
+				animator.SetFloat("y", -1);
+				break;
+
+			case CharacterOrientation.Up:
+				animator.SetFloat("y", 1);
+				break;
 		}
 
 		// Auto takes the facing from the movement component's current velocity.
@@ -98,7 +107,9 @@ public class uScriptAct_PlayCharacterAnimation : uScriptLogic
 		NormalLeft,
 		NormalRight,
 		UpLeft,
-		UpRight
+		UpRight,
+		Normal,
+		Up
 	}
 
 	/// <summary>
@@ -122,7 +133,8 @@ public class uScriptAct_PlayCharacterAnimation : uScriptLogic
 		Scratch,
 		Waist,
 		PutMask,
-		RemoveMask
+		RemoveMask,
+		Stand_Circle
 	}
 
 	public void Update()

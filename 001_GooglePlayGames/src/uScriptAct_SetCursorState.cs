@@ -19,7 +19,7 @@ public class uScriptAct_SetCursorState : uScriptLogic
 		{
 			// With no texture, any mode other than Arrow is set to Custom first and then to the
 			// requested mode.
-			if (mode != InputManager.CursorModes.Arrow)
+			if (mode != InputManager.CursorModes.Normal)
 			{
 				GameManager.Instance.Input.SetCursorMode(InputManager.CursorModes.Custom);
             }

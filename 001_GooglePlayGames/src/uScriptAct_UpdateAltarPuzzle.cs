@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 /// <summary>
 /// The Update Altar Puzzle action makes the AltarPuzzle script refresh the visuals according

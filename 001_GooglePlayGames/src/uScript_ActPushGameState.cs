@@ -1,4 +1,3 @@
-using UnityEngine.Serialization;
 
 /// <summary>
 /// This behaviour action pushes a state to the GameLogic finite state machine

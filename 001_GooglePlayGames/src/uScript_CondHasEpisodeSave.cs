@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Serialization;
 
 /// <summary>
 /// This conditional node checks trough the GameManger instance if an episode has any savegame stored.

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.Serialization;
 
 /// <summary>
 /// The Conditional node checks whether a certain animator is currently in a certain state

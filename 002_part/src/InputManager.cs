@@ -11,7 +11,9 @@ public class InputManager {
         Inventory,
         CrossOnly,
         Invalid,
-        Custom
+        Custom,
+        Exit, ExitLocked, Give, Inspect, Take, Touch,
+        Arrow = None, NORMAL_NOT_CLICKING = None, NoControl = None, Invisible = None, NORMAL = Normal, Default = Normal, CursorDefault = Normal, Menu = Normal, Call = Normal, Crosshair = CrossOnly, Target = CrossOnly
     }
 
 

@@ -9,7 +9,8 @@ public class InteractiveObject : MonoBehaviour {
     public enum InteractiveStates {
         Inspect,
         React,
-        None
+        None,
+        INSPECT = Inspect, Observe = Inspect, Buyable = Inspect, TALK = React, Unlockable = React, Collectable = None
     }
 
     public GameManager.GameManagerEvent USInspect;

@@ -19,7 +19,11 @@ public class LogicManager
 							TitleSkip,
 							CustomSkip,
 							MonologueSkip,
-							WaitForFrames}
+							WaitForFrames,
+							INVENTORY_COMBINING = Combining, GAMEPLAY = Interactive, FREE_CONTROL = Interactive, Roaming = Interactive, DIALOG = DialogSkip, StateMachineGame = NoInteractive, UI = PaperSkip}
+
+	// Room.RoomStates bounds between which taps count: from the room fading in until it exits.
+	public enum RoomState { FADING_IN = (int)Room.RoomStates.USCRIPT_START, FADING_OUT = (int)Room.RoomStates.USCRIPT_EXIT }
 
 	//Stores the current filter, if active
 	private LogicManagerFilter currentFilter;
@@ -175,7 +179,7 @@ public class LogicManager
 	}
 	
 	//Interaction with objects
-	public void ProcessTap(Vector3 screenPosition, Vector3 worldPosition, UnityEngine.Object tappedObject)
+	public void ProcessTap(Vector3 screenPosition, Vector3 worldPosition, UnityEngine.Object tappedObject = null)
 	{
 		
 		switch (this.currentState)
@@ -240,7 +244,7 @@ public class LogicManager
 		}		
 	}
 
-	public void ProcessCancelTap(Vector3 screenPosition, Vector3 worldPosition, UnityEngine.Object tappedObject)
+	public void ProcessCancelTap(Vector3 screenPosition, Vector3 worldPosition, UnityEngine.Object tappedObject = null)
 	{		
 		switch (currentState)
 		{

@@ -16,7 +16,8 @@ public class Room : MonoBehaviour
         USCRIPT_START,
         PLAYING,
         USCRIPT_EXIT,
-        DISPOSE
+        DISPOSE,
+        Idle = PLAYING, Ready = PLAYING
     }
 
     public GameManager.GameManagerEvent RoomDisposed;

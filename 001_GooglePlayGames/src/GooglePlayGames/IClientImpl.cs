@@ -1,6 +1,5 @@
 using System;
 using GooglePlayGames.Native.PInvoke;
-using GooglePlayGames.BasicApi.Multiplayer;
 using GooglePlayGames.BasicApi;
 
 namespace GooglePlayGames

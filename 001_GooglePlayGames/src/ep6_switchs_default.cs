@@ -1,0 +1,100 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Default state of the switch room's switches, run on the room's awake before the background is
+/// picked. Its caller goes on from Out. The switch states themselves are not in this graph: it
+/// raises Out at once, and each switch keeps its stored or default object state.
+/// </summary>
+[System.Serializable]
+[NodePath("Graphs")]
+[FriendlyName("Untitled", "")]
+public class ep6_switchs_default : uScriptLogic
+{
+   private GameObject parentGameObject;
+   private uScript_GUI thisScriptsOnGuiListener;
+   private bool m_RegisteredForEvents = false;
+
+   public class LogicEventArgs : System.EventArgs
+   {
+   }
+
+   public delegate void uScriptEventHandler(object sender, LogicEventArgs args);
+
+   [FriendlyName("Out")]
+   public event uScriptEventHandler Out;
+
+   public ep6_switchs_default()
+   {
+   }
+
+   public override void SetParent(GameObject g)
+   {
+      parentGameObject = g;
+   }
+
+   public void Awake()
+   {
+   }
+
+   public void Start()
+   {
+      SyncUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnEnable()
+   {
+      RegisterForUnityHooks();
+      m_RegisteredForEvents = true;
+   }
+
+   public void OnDisable()
+   {
+      UnregisterEventListeners();
+      m_RegisteredForEvents = false;
+   }
+
+   public void Update()
+   {
+      SyncEventListeners();
+   }
+
+   public void OnDestroy()
+   {
+   }
+
+   void SyncUnityHooks()
+   {
+      SyncEventListeners();
+   }
+
+   void RegisterForUnityHooks()
+   {
+      SyncEventListeners();
+   }
+
+   void SyncEventListeners()
+   {
+   }
+
+   void UnregisterEventListeners()
+   {
+   }
+
+   [FriendlyName("In", "")]
+   public void In()
+   {
+      Relay_Connection_0();
+   }
+
+   private void Relay_Connection_0()
+   {
+      // Having no subscribers is allowed. The signal is then dropped.
+      if (Out != null)
+      {
+         LogicEventArgs uscriptEvent_0 = new LogicEventArgs();
+         Out(this, uscriptEvent_0);
+      }
+   }
+}

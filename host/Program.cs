@@ -1,0 +1,121 @@
+// The console start that plays the Unity player's part for the game: it loads the first scene (built with the
+// others by Scenes, as the editor held them), runs the frames on the engine's simulated clock, prints the engine
+// log and reads the player's commands from standard input, one a line:
+//   click <object>   presses that UI button (by object name or label) or clicks the world object where it stands
+//   key <KeyCode>    presses a key (e.g. key Escape)
+//   wait <seconds>   runs the game that long
+//   show             prints the current scene and the texts visible now ([name] marks a button's label)
+//   quit             ends the program
+// With no more input it runs until the game quits, at most MaxMinutes of game time.
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+static class Program
+{
+    const int FramesBetweenCommands = 3;
+    const float MaxMinutes = 10f;
+
+    static int Main(string[] args)
+    {
+        Engine.GameDataPath = Path.Combine(AppContext.BaseDirectory, "data");
+        Engine.Log = Console.WriteLine;
+        Engine.SceneBuilder = Scenes.Build;
+        Engine.PrefabLoader = Scenes.Prefab;
+
+        SceneManager.LoadScene(Scenes.Boot);
+        Engine.Step();
+
+        string line;
+        while (!Engine.QuitRequested && (line = Console.ReadLine()) != null)
+        {
+            if (!Run(line.Trim())) return 0;
+            Engine.RunFrames(FramesBetweenCommands);
+        }
+        for (float t = 0f; !Engine.QuitRequested && t < MaxMinutes * 60f; t += 1f) Engine.RunSeconds(1f);
+        return 0;
+    }
+
+    // Runs one command; false for quit.
+    static bool Run(string line)
+    {
+        int space = line.IndexOf(' ');
+        string cmd = (space < 0 ? line : line.Substring(0, space)).ToLowerInvariant();
+        string arg = space < 0 ? "" : line.Substring(space + 1).Trim();
+        float seconds;
+        KeyCode key;
+        switch (cmd)
+        {
+            case "": break;
+            case "quit": return false;
+            case "show": Show(); break;
+            case "click": Click(arg); break;
+            case "wait":
+                if (float.TryParse(arg, NumberStyles.Float, CultureInfo.InvariantCulture, out seconds)) Engine.RunSeconds(seconds);
+                else Console.WriteLine("> wait <seconds>");
+                break;
+            case "key":
+                if (Enum.TryParse(arg, true, out key)) Engine.QueueKey(key);
+                else Console.WriteLine("> no key " + arg);
+                break;
+            default: Console.WriteLine("> commands: click <object>, key <KeyCode>, wait <seconds>, show, quit"); break;
+        }
+        return true;
+    }
+
+    static void Show()
+    {
+        Console.WriteLine("> scene " + Engine.ActiveSceneName);
+        foreach (Text t in UnityEngine.Object.FindObjectsOfType<Text>())
+        {
+            if (string.IsNullOrEmpty(t.text) || !Visible(t)) continue;
+            Button b = t.GetComponentInParent<Button>();
+            Console.WriteLine(">   " + t.text.Replace("\n", " ") + (b != null ? "   [" + b.name + "]" : ""));
+        }
+    }
+
+    // Shown on screen: enabled, not faded out, no hidden canvas or transparent group above it.
+    static bool Visible(Graphic g)
+    {
+        return g.isActiveAndEnabled && g.canvasRenderer.GetAlpha() > 0f && g.color.a > 0f && Shown(g.transform);
+    }
+
+    static bool Shown(Transform t)
+    {
+        for (; t != null; t = t.parent)
+        {
+            CanvasGroup group = t.GetComponent<CanvasGroup>();
+            Canvas canvas = t.GetComponent<Canvas>();
+            if (group != null && group.enabled && group.alpha <= 0f || canvas != null && !canvas.enabled) return false;
+        }
+        return true;
+    }
+
+    // A visible button named so (or labelled so) is pressed; otherwise a world object is clicked where it stands.
+    static void Click(string what)
+    {
+        string key = Scenes.Key(what);
+        string label = Plain(what);
+        Button button = UnityEngine.Object.FindObjectsOfType<Button>().Where(b => b.isActiveAndEnabled && Shown(b.transform))
+            .FirstOrDefault(b => Scenes.Key(b.name) == key || b.GetComponentsInChildren<Text>().Any(t => Visible(t) && Plain(t.text) == label));
+        if (button != null)
+        {
+            if (!button.IsInteractable()) Console.WriteLine("> " + button.name + " is not interactable");
+            else button.OnPointerClick(null);
+            return;
+        }
+        GameObject go = Engine.AllObjects().FirstOrDefault(g => g.activeInHierarchy && string.Equals(g.name, what, StringComparison.OrdinalIgnoreCase));
+        if (go == null) { Console.WriteLine("> nothing to click named " + what); return; }
+        if (Camera.main == null) { Console.WriteLine("> no camera to click " + what); return; }
+        Engine.QueueMouseClick(Camera.main.WorldToScreenPoint(go.transform.position));
+    }
+
+    static string Plain(string s)
+    {
+        return new string(s.Where(char.IsLetterOrDigit).ToArray()).ToLowerInvariant();
+    }
+}

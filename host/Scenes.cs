@@ -1,0 +1,349 @@
+// The console start's scene book: builds in code the scenes and prefabs that the Unity editor held for this game,
+// with only the objects and components the code looks up. What the editor wired by hand (a script's public
+// fields, a button's click handler) is wired here by name (Wire); the content comes from host/data.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.Json;
+using I2.Loc;
+using PixelCrushers.DialogueSystem;
+using UnityEngine;
+using UnityEngine.UI;
+
+static class Scenes
+{
+    public const string Boot = "splash";
+
+    // One entry of data/scenes.json: the room graph when not found by the scene's name, the menu script, the
+    // string ids of the buttons' labels, and the scene's named objects.
+    public class SceneData
+    {
+        public string graph;
+        public string menu;
+        public Dictionary<string, string> labels = new Dictionary<string, string>();
+        public List<ObjectData> objects = new List<ObjectData>();
+    }
+
+    public class ObjectData
+    {
+        public string name;
+        public string parent;
+        public string[] components = new string[0];
+        public string text;
+        public string[] states;
+        public float[] position;
+    }
+
+    public class ItemData
+    {
+        public string name;
+        public string description;
+        public string[] combinations = new string[0];
+    }
+
+    static string Data { get { return Path.Combine(AppContext.BaseDirectory, "data"); } }
+
+    static readonly JsonSerializerOptions json = new JsonSerializerOptions { IncludeFields = true, ReadCommentHandling = JsonCommentHandling.Skip, AllowTrailingCommas = true };
+    static Dictionary<string, SceneData> book;
+    static readonly List<GameObject> roots = new List<GameObject>();
+    static readonly Assembly game = typeof(Room).Assembly;
+
+    // Engine.SceneBuilder: the scene's objects are made inactive, then woken together as after a scene load.
+    public static void Build(string scene)
+    {
+        if (book == null) book = JsonSerializer.Deserialize<Dictionary<string, SceneData>>(File.ReadAllText(Path.Combine(Data, "scenes.json")), json);
+        SceneData data;
+        if (!book.TryGetValue(scene, out data)) data = new SceneData();
+
+        roots.Clear();
+        if (scene == Boot)
+        {
+            GameObject splash = Root("SplashScreen", typeof(Canvas));
+            Wire(splash.AddComponent<SplashScreen>()).mainMenuScene = "general_start";
+            Wire(Root("Controller").AddComponent<Controller>());
+        }
+        else if (scene == "GameUI")
+        {
+            Root("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
+            Wire(Root("UICanvas").AddComponent<UIRoot>());
+        }
+        else if (scene == "IAP")
+        {
+            Wire(Root("IAP", typeof(Canvas), typeof(CanvasGroup)).AddComponent<IAPManager>());
+        }
+        else
+        {
+            BuildRoom(scene, data);
+        }
+        foreach (ObjectData o in data.objects) MakeObject(o);
+        foreach (KeyValuePair<string, string> l in data.labels) Label(l.Key, l.Value);
+
+        GameObject[] woken = roots.ToArray();
+        roots.Clear();
+        foreach (GameObject go in woken) go.SetActive(true);
+    }
+
+    // A room: its language sources, camera, menu, the uScript master holding the room graph, and the Room.
+    static void BuildRoom(string scene, SceneData data)
+    {
+        foreach (string file in Directory.GetFiles(Path.Combine(Data, "locale"), "*.json").OrderBy(f => f))
+            Root("LanguageSource").AddComponent<LanguageSource>().LoadJson(File.ReadAllText(file));
+
+        GameObject cam = Root("Main Camera", typeof(Camera), typeof(RoomCamera));
+        cam.tag = "MainCamera";
+        cam.transform.position = new Vector3(0f, 0f, -10f);
+
+        if (data.menu != null)
+        {
+            MonoBehaviour menu = (MonoBehaviour)Root("Canvas", typeof(Canvas)).AddComponent(game.GetType(data.menu));
+            Wire(menu);
+        }
+
+        GameObject master = Root("_uScript", typeof(uScript_MasterComponent));
+        Type graph = GraphType(data.graph ?? scene);
+        if (graph != null) AttachGraph(master, graph);
+        else Debug.Log("No room graph for scene " + scene);
+
+        Root("Room").AddComponent<Room>();
+    }
+
+    // Engine.PrefabLoader: "<episode>Inventory" (the catalogue) and "<episode>DialogueProvider" (the database).
+    public static UnityEngine.Object Prefab(string path, Type type)
+    {
+        if (path.EndsWith("Inventory"))
+        {
+            string ep = path.Substring(0, path.Length - "Inventory".Length);
+            GameObject catalog = new GameObject(path, typeof(InventoryCatalog));
+            string file = Path.Combine(Data, "inventory", ep + ".json");
+            List<ItemData> items = File.Exists(file) ? JsonSerializer.Deserialize<List<ItemData>>(File.ReadAllText(file), json) : new List<ItemData>();
+            foreach (ItemData i in items)
+            {
+                GameObject go = Child(catalog, i.name);
+                InventoryItem item = go.AddComponent<InventoryItem>();
+                item.Description = i.description ?? i.name;
+                item.SupportedCombinations = i.combinations ?? new string[0];
+                Texture2D tex = new Texture2D(64, 64);
+                item.InventoryTextures = new[] { Sprite.Create(tex, new Rect(0, 0, 64, 64), new Vector2(0.5f, 0.5f)) };
+                Type graph = GraphType(ep.ToLower() + "_inv_" + i.name.Substring(i.name.IndexOf('_') + 1));
+                if (graph != null) AttachGraph(go, graph);
+            }
+            return catalog;
+        }
+        if (path.EndsWith("DialogueProvider"))
+        {
+            string ep = path.Substring(0, path.Length - "DialogueProvider".Length);
+            DialogueProvider provider = new GameObject(path).AddComponent<DialogueProvider>();
+            string file = Path.Combine(Data, "dialogues", ep + ".json");
+            provider.Database = File.Exists(file) ? DialogueDatabase.FromJson(File.ReadAllText(file)) : new DialogueDatabase();
+            return provider.gameObject;
+        }
+        return null;
+    }
+
+    // ---- graphs ----
+
+    static Dictionary<string, Type> graphs;
+
+    // The graph class of a name (case ignored): "epN_x" also finds "epN_room_x" or the one class starting so.
+    static Type GraphType(string name)
+    {
+        if (graphs == null)
+        {
+            graphs = new Dictionary<string, Type>(StringComparer.OrdinalIgnoreCase);
+            foreach (Type t in game.GetTypes())
+                if (t.IsSubclassOf(typeof(uScriptLogic)) && !t.IsAbstract) graphs[t.Name] = t;
+        }
+        Type found;
+        int cut = name.IndexOf('_');
+        string room = cut > 0 ? name.Substring(0, cut) + "_room_" + name.Substring(cut + 1) : name;
+        if (graphs.TryGetValue(room, out found) || graphs.TryGetValue(name, out found)) return found;
+        List<Type> starting = graphs.Values.Where(t => t.Name.StartsWith(room, StringComparison.OrdinalIgnoreCase)).ToList();
+        return starting.Count == 1 ? starting[0] : null;
+    }
+
+    // The graph's generated "_Component" wrapper when the tree has it, otherwise the generic one.
+    static void AttachGraph(GameObject go, Type graph)
+    {
+        Type wrapper = game.GetType(graph.Name + "_Component");
+        if (wrapper != null) go.AddComponent(wrapper);
+        else go.AddComponent<GraphComponent>().GraphName = graph.FullName;
+    }
+
+    // ---- objects ----
+
+    static GameObject Root(string name, params Type[] components)
+    {
+        GameObject go = new GameObject(name);
+        go.SetActive(false);
+        roots.Add(go);
+        foreach (Type t in components) go.AddComponent(t);
+        return go;
+    }
+
+    static GameObject Child(GameObject parent, string name)
+    {
+        GameObject go = new GameObject(name);
+        go.transform.SetParent(parent.transform, false);
+        return go;
+    }
+
+    // A named object of data/scenes.json, with its components (by class name) and text or animator states.
+    static void MakeObject(ObjectData o)
+    {
+        GameObject parent = o.parent != null ? Find(o.parent) : null;
+        GameObject go = parent != null ? Child(parent, o.name) : Root(o.name);
+        if (o.position != null) go.transform.position = new Vector3(o.position[0], o.position[1], 0f);
+        foreach (string c in o.components)
+        {
+            Type t = FindType(c);
+            if (t == null) Debug.LogError("No component type " + c);
+            else if (go.GetComponent(t) == null) go.AddComponent(t);
+        }
+        if (o.text != null) go.AddComponent<LocalizableText>().StringId = o.text;
+        if (o.states != null)
+            go.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(o.name, o.states.Select(s => new AnimationClip(s, 1f, false)).ToArray());
+    }
+
+    // The label of a button (by object name) shows the string id.
+    static void Label(string button, string stringId)
+    {
+        GameObject go = Find(button);
+        Transform text = go != null ? go.transform.Find("text") : null;
+        if (text == null) { Debug.LogError("No button " + button + " for label " + stringId); return; }
+        text.gameObject.AddComponent<LocalizableText>().StringId = stringId;
+    }
+
+    // An object of the scene being built, by name.
+    static GameObject Find(string name)
+    {
+        foreach (GameObject r in roots)
+            foreach (Transform t in r.GetComponentsInChildren<Transform>(true))
+                if (t.name == name) return t.gameObject;
+        return null;
+    }
+
+    static Type FindType(string name)
+    {
+        foreach (Assembly a in new[] { game, typeof(GameObject).Assembly, typeof(LanguageSource).Assembly })
+            foreach (Type t in a.GetTypes())
+                if (t.Name == name && typeof(Component).IsAssignableFrom(t)) return t;
+        return null;
+    }
+
+    // ---- wiring ----
+
+    static readonly Dictionary<string, int> arraySizes = new Dictionary<string, int> { { "Items", 9 }, { "Episodes", 4 }, { "Lines", 16 } };
+    static readonly Dictionary<string, string> names = new Dictionary<string, string> { { "FadeFrame", "Fade" }, { "Bg", "bg" } };
+    static readonly string[] episodes = { "EP5", "EP6", "EP7", "EP8" };
+
+    // Does what the editor did for a script: each public X_Click / X_OnClick / OnX handler is hooked to the
+    // button X (its field, or a child made for it), and each empty public field of a UI or game component type
+    // gets a child object named after the field, holding that component (itself wired the same way).
+    public static T Wire<T>(T script) where T : MonoBehaviour
+    {
+        Type type = script.GetType();
+        GameObject go = script.gameObject;
+        FieldInfo[] fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance).Where(f => f.DeclaringType.Assembly == game).ToArray();
+
+        foreach (MethodInfo m in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+        {
+            if (m.ReturnType != typeof(void) || m.GetParameters().Length != 0) continue;
+            string target = m.Name.EndsWith("_OnClick") ? m.Name.Substring(0, m.Name.Length - 8)
+                : m.Name.EndsWith("_Click") ? m.Name.Substring(0, m.Name.Length - 6)
+                : m.Name.StartsWith("On") && fields.Any(f => f.Name == m.Name.Substring(2) && f.FieldType == typeof(Button)) ? m.Name.Substring(2) : null;
+            if (target == null) continue;
+            FieldInfo field = fields.FirstOrDefault(f => f.FieldType == typeof(Button) && Key(f.Name) == Key(target));
+            Button button = field != null ? (Button)field.GetValue(script) : null;
+            if (button == null) button = Make(go, field != null ? field.Name : target, typeof(Button)).GetComponent<Button>();
+            if (field != null) field.SetValue(script, button);
+            MethodInfo handler = m;
+            button.onClick.AddListener(() => handler.Invoke(script, null));
+        }
+
+        foreach (FieldInfo f in fields)
+        {
+            if (f.GetValue(script) != null || f.IsInitOnly) continue;
+            Type t = f.FieldType;
+            if (t.IsArray && arraySizes.ContainsKey(f.Name) && typeof(Component).IsAssignableFrom(t.GetElementType()))
+            {
+                Array a = Array.CreateInstance(t.GetElementType(), arraySizes[f.Name]);
+                for (int i = 0; i < a.Length; i++) a.SetValue(Element(script, f.Name, i, Make(go, f.Name + (i + 1), t.GetElementType())), i);
+                f.SetValue(script, a);
+            }
+            else if (t == typeof(GameObject)) f.SetValue(script, Child(go, f.Name));
+            else if (t == typeof(Texture2D)) f.SetValue(script, new Texture2D(32, 32) { name = f.Name });
+            else if (t == typeof(Sprite)) f.SetValue(script, Sprite.Create(new Texture2D(32, 32), new Rect(0, 0, 32, 32), new Vector2(0.5f, 0.5f)));
+            else if (typeof(Component).IsAssignableFrom(t) && !typeof(Transform).IsAssignableFrom(t) || t == typeof(RectTransform))
+            {
+                GameObject parent = go;
+                Button owner = t == typeof(Text) ? go.GetComponentsInChildren<Button>(true).FirstOrDefault(b => Key(b.name) == Key(f.Name)) : null;
+                if (owner != null) parent = owner.gameObject;
+                f.SetValue(script, Make(parent, names.ContainsKey(f.Name) ? names[f.Name] : f.Name, t));
+            }
+        }
+        return script;
+    }
+
+    // A child object holding a component (a UI frame gets a CanvasGroup, a button its own Canvas and a "text" label;
+    // a game script is wired).
+    static Component Make(GameObject parent, string name, Type type)
+    {
+        GameObject go = Child(parent, name);
+        Component c = go.AddComponent(type);
+        if (type.Name.StartsWith("Frame") && go.GetComponent<CanvasGroup>() == null) go.AddComponent<CanvasGroup>();
+        if (go.GetComponent<Button>() != null)
+        {
+            go.AddComponent<Canvas>();
+            Child(go, "text").AddComponent<Text>();
+        }
+        if (c is MonoBehaviour && type.Assembly == game) Wire((MonoBehaviour)c);
+        return c;
+    }
+
+    // What an array element held in the editor: an inventory slot's button and image, an episode card's
+    // animation and title, an achievement line's texts.
+    static Component Element(MonoBehaviour script, string field, int i, Component c)
+    {
+        GameObject go = c.gameObject;
+        if (script is FrameInventory)
+        {
+            Button b = Make(go, "Button", typeof(Button)).GetComponent<Button>();
+            Child(b.gameObject, "image").AddComponent<Image>();
+            b.onClick.AddListener(() => ((FrameInventory)script).InventoryButtonClick(b));
+        }
+        if (c is EpisodeSummary)
+        {
+            EpisodeSummary card = (EpisodeSummary)c;
+            card.episodeName = episodes[i];
+            go.name = episodes[i];
+            Child(go, "title").AddComponent<Text>().text = episodes[i];
+            AnimationClip[] clips = new[] { "disabled", "appearing", "disappearing", "appearing-previous", "disappearing-previous" }
+                .Select(s => new AnimationClip(s, 0.5f, s == "disabled")).ToArray();
+            foreach (AnimationClip clip in clips.Where(k => k.name.StartsWith("dis") && k.name != "disabled"))
+                clip.AddEvent(new AnimationEvent { time = 0.25f, functionName = "EventFromDisappearAnim" });
+            foreach (AnimationClip clip in clips.Where(k => k.name.StartsWith("app")))
+                clip.AddEvent(new AnimationEvent { time = 0.25f, functionName = "EventfomrAppearingAnim" });
+            go.AddComponent<Canvas>();
+            go.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(go.name, clips);
+            card.ComingSoon.gameObject.AddComponent<LocalizableText>().StringId = "EPISODEMENU_COMINGSOON";
+        }
+        return c;
+    }
+
+    // The name of a button and of its field or text without "Bt"/"Btn"/"Ctl" and "Button"/"Text", lower case.
+    public static string Key(string name)
+    {
+        string k = new string(name.Where(char.IsLetterOrDigit).ToArray()).ToLowerInvariant();
+        foreach (string p in new[] { "btn", "bt", "ctl" })
+            if (k.StartsWith(p) && k.Length > p.Length) { k = k.Substring(p.Length); break; }
+        for (bool cut = true; cut;)
+        {
+            cut = false;
+            foreach (string s in new[] { "text", "button", "btn", "bt" })
+                if (k.EndsWith(s) && k.Length > s.Length) { k = k.Substring(0, k.Length - s.Length); cut = true; }
+        }
+        return k;
+    }
+}

@@ -1,0 +1,11 @@
+// Stands in for UnityEngine.SocialPlatforms.IAchievement, the achievement record the Play Games
+// service hands back from LoadAchievements.
+namespace UnityEngine.SocialPlatforms
+{
+	public interface IAchievement
+	{
+		string id { get; set; }
+		double percentCompleted { get; set; }
+		bool completed { get; }
+	}
+}

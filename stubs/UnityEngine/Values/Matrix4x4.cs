@@ -1,0 +1,107 @@
+// Stand-in for the Unity engine's Matrix4x4: a 4x4 float matrix (identity, TRS, products, point and vector transforms).
+using System;
+
+namespace UnityEngine
+{
+    public struct Matrix4x4
+    {
+        public float m00, m10, m20, m30;
+        public float m01, m11, m21, m31;
+        public float m02, m12, m22, m32;
+        public float m03, m13, m23, m33;
+
+        public float this[int row, int column]
+        {
+            get { return this[row + column * 4]; }
+            set { this[row + column * 4] = value; }
+        }
+
+        public float this[int index]
+        {
+            get
+            {
+                switch (index)
+                {
+                    case 0: return m00; case 1: return m10; case 2: return m20; case 3: return m30;
+                    case 4: return m01; case 5: return m11; case 6: return m21; case 7: return m31;
+                    case 8: return m02; case 9: return m12; case 10: return m22; case 11: return m32;
+                    case 12: return m03; case 13: return m13; case 14: return m23; case 15: return m33;
+                    default: throw new IndexOutOfRangeException("Invalid matrix index!");
+                }
+            }
+            set
+            {
+                switch (index)
+                {
+                    case 0: m00 = value; break; case 1: m10 = value; break; case 2: m20 = value; break; case 3: m30 = value; break;
+                    case 4: m01 = value; break; case 5: m11 = value; break; case 6: m21 = value; break; case 7: m31 = value; break;
+                    case 8: m02 = value; break; case 9: m12 = value; break; case 10: m22 = value; break; case 11: m32 = value; break;
+                    case 12: m03 = value; break; case 13: m13 = value; break; case 14: m23 = value; break; case 15: m33 = value; break;
+                    default: throw new IndexOutOfRangeException("Invalid matrix index!");
+                }
+            }
+        }
+
+        public static Matrix4x4 zero { get { return new Matrix4x4(); } }
+
+        public static Matrix4x4 identity
+        {
+            get { Matrix4x4 m = new Matrix4x4(); m.m00 = 1f; m.m11 = 1f; m.m22 = 1f; m.m33 = 1f; return m; }
+        }
+
+        public static Matrix4x4 operator *(Matrix4x4 lhs, Matrix4x4 rhs)
+        {
+            Matrix4x4 res = new Matrix4x4();
+            for (int r = 0; r < 4; r++)
+                for (int c = 0; c < 4; c++)
+                {
+                    float s = 0f;
+                    for (int k = 0; k < 4; k++) s += lhs[r, k] * rhs[k, c];
+                    res[r, c] = s;
+                }
+            return res;
+        }
+
+        public static Matrix4x4 TRS(Vector3 pos, Quaternion q, Vector3 s)
+        {
+            Vector3 cx = q * new Vector3(s.x, 0f, 0f);
+            Vector3 cy = q * new Vector3(0f, s.y, 0f);
+            Vector3 cz = q * new Vector3(0f, 0f, s.z);
+            Matrix4x4 m = new Matrix4x4();
+            m.m00 = cx.x; m.m10 = cx.y; m.m20 = cx.z;
+            m.m01 = cy.x; m.m11 = cy.y; m.m21 = cy.z;
+            m.m02 = cz.x; m.m12 = cz.y; m.m22 = cz.z;
+            m.m03 = pos.x; m.m13 = pos.y; m.m23 = pos.z;
+            m.m33 = 1f;
+            return m;
+        }
+
+        public Vector3 MultiplyPoint(Vector3 point)
+        {
+            Vector3 res;
+            res.x = m00 * point.x + m01 * point.y + m02 * point.z + m03;
+            res.y = m10 * point.x + m11 * point.y + m12 * point.z + m13;
+            res.z = m20 * point.x + m21 * point.y + m22 * point.z + m23;
+            float w = m30 * point.x + m31 * point.y + m32 * point.z + m33;
+            w = 1f / w;
+            res.x *= w; res.y *= w; res.z *= w;
+            return res;
+        }
+
+        public Vector3 MultiplyPoint3x4(Vector3 point)
+        {
+            return new Vector3(
+                m00 * point.x + m01 * point.y + m02 * point.z + m03,
+                m10 * point.x + m11 * point.y + m12 * point.z + m13,
+                m20 * point.x + m21 * point.y + m22 * point.z + m23);
+        }
+
+        public Vector3 MultiplyVector(Vector3 vector)
+        {
+            return new Vector3(
+                m00 * vector.x + m01 * vector.y + m02 * vector.z,
+                m10 * vector.x + m11 * vector.y + m12 * vector.z,
+                m20 * vector.x + m21 * vector.y + m22 * vector.z);
+        }
+    }
+}

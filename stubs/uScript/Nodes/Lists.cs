@@ -1,0 +1,279 @@
+// Stand-in for the uScript visual-scripting runtime's standard list nodes: the step-by-step
+// ForEach iterators, the self-driven ForEachListStringAuto and the AccessList pickers.
+// Where graphs pass the output sockets both with ref and with out, the other forms are extension
+// methods in OutputForms.cs.
+using System;
+using UnityEngine;
+
+/// <summary>
+/// One entry per In: Value/currentIndex get the next entry and Iteration fires; the In after the
+/// last entry fires Done and starts over. Reset starts over and gives the first entry.
+/// </summary>
+public class uScriptAct_ForEachListString : uScriptLogic
+{
+   private int m_Next;
+
+   internal void Restart()
+   {
+      m_Next = 0;
+   }
+
+   public bool Immediate { get; private set; }
+   public bool Iteration { get; private set; }
+   public bool Done { get; private set; }
+
+   public void In(string[] List, ref string Value, ref int currentIndex)
+   {
+      Step(List, ref Value, ref currentIndex);
+   }
+
+   public void Reset(string[] List, ref string Value, ref int currentIndex)
+   {
+      Restart();
+      Step(List, ref Value, ref currentIndex);
+   }
+
+   internal void Step(string[] list, ref string value, ref int index)
+   {
+      Immediate = true;
+      int count = list != null ? list.Length : 0;
+      if (m_Next < count)
+      {
+         index = m_Next;
+         value = list[m_Next];
+         m_Next++;
+         Iteration = true;
+         Done = false;
+      }
+      else
+      {
+         m_Next = 0;
+         Iteration = false;
+         Done = true;
+      }
+   }
+}
+
+/// <summary>As uScriptAct_ForEachListString, for GameObjects.</summary>
+public class uScriptAct_ForEachListGameObject : uScriptLogic
+{
+   private int m_Next;
+
+   internal void Restart()
+   {
+      m_Next = 0;
+   }
+
+   public bool Immediate { get; private set; }
+   public bool Iteration { get; private set; }
+   public bool Done { get; private set; }
+
+   public void In(GameObject[] GameObjectList, out GameObject go, out int currentIndex)
+   {
+      go = null;
+      currentIndex = 0;
+      Step(GameObjectList, ref go, ref currentIndex);
+   }
+
+   public void Reset(GameObject[] GameObjectList, out GameObject go, out int currentIndex)
+   {
+      Restart();
+      go = null;
+      currentIndex = 0;
+      Step(GameObjectList, ref go, ref currentIndex);
+   }
+
+   internal void Step(GameObject[] list, ref GameObject value, ref int index)
+   {
+      Immediate = true;
+      int count = list != null ? list.Length : 0;
+      if (m_Next < count)
+      {
+         index = m_Next;
+         value = list[m_Next];
+         m_Next++;
+         Iteration = true;
+         Done = false;
+      }
+      else
+      {
+         m_Next = 0;
+         Iteration = false;
+         Done = true;
+      }
+   }
+}
+
+/// <summary>As uScriptAct_ForEachListString, for ints.</summary>
+public class uScriptAct_ForEachListInt : uScriptLogic
+{
+   private int m_Next;
+
+   public bool Immediate { get; private set; }
+   public bool Iteration { get; private set; }
+   public bool Done { get; private set; }
+
+   public void In(int[] List, ref int Value, ref int currentIndex)
+   {
+      Step(List, ref Value, ref currentIndex);
+   }
+
+   public void Reset(int[] List, ref int Value, ref int currentIndex)
+   {
+      m_Next = 0;
+      Step(List, ref Value, ref currentIndex);
+   }
+
+   private void Step(int[] list, ref int value, ref int index)
+   {
+      Immediate = true;
+      int count = list != null ? list.Length : 0;
+      if (m_Next < count)
+      {
+         index = m_Next;
+         value = list[m_Next];
+         m_Next++;
+         Iteration = true;
+         Done = false;
+      }
+      else
+      {
+         m_Next = 0;
+         Iteration = false;
+         Done = true;
+      }
+   }
+}
+
+/// <summary>
+/// Walks a list by itself, one entry per frame: In gives the first entry, then the graph polls
+/// Driven() from its Update, which gives the next entry and returns true while there was one.
+/// The step that gives the last entry also fires Done (an empty list fires Done at once).
+/// </summary>
+public class uScriptAct_ForEachListStringAuto : uScriptLogic
+{
+   private string[] m_List;
+   private int m_Next;
+
+   public bool Immediate { get; private set; }
+   public bool Iteration { get; private set; }
+   public bool Done { get; private set; }
+
+   public void In(string[] List, ref string Value, ref int currentIndex)
+   {
+      m_List = List != null ? (string[])List.Clone() : new string[0];
+      m_Next = 0;
+      Immediate = true;
+      if (m_List.Length == 0)
+      {
+         Iteration = false;
+         Done = true;
+         return;
+      }
+      Step(ref Value, ref currentIndex);
+   }
+
+   public bool Driven(ref string Value, ref int currentIndex)
+   {
+      Immediate = false;
+      if (m_List == null || m_Next >= m_List.Length)
+      {
+         Iteration = false;
+         Done = false;
+         return false;
+      }
+      Step(ref Value, ref currentIndex);
+      return true;
+   }
+
+   private void Step(ref string value, ref int index)
+   {
+      index = m_Next;
+      value = m_List[m_Next];
+      m_Next++;
+      Iteration = true;
+      Done = m_Next >= m_List.Length;
+   }
+}
+
+/// <summary>Picks the first, last, a random or the Index-th GameObject of a list.</summary>
+public class uScriptAct_AccessListGameObject : uScriptLogic
+{
+   public bool Out { get; private set; }
+
+   public void First(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
+   {
+      GameObj = ListAccess.Pick(GameObjectList, 0);
+      Out = true;
+   }
+
+   public void Last(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
+   {
+      GameObj = ListAccess.Pick(GameObjectList, GameObjectList != null ? GameObjectList.Length - 1 : -1);
+      Out = true;
+   }
+
+   public void Random(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
+   {
+      GameObj = ListAccess.Pick(GameObjectList, ListAccess.RandomIndex(GameObjectList));
+      Out = true;
+   }
+
+   public void AtIndex(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
+   {
+      GameObj = ListAccess.Pick(GameObjectList, Index);
+      Out = true;
+   }
+}
+
+/// <summary>Picks the first, last, a random or the Index-th string of a list.</summary>
+public class uScriptAct_AccessListString : uScriptLogic
+{
+   public bool Out { get; private set; }
+
+   public void First(string[] StringList, int Index, ref string Value)
+   {
+      Value = ListAccess.Pick(StringList, 0);
+      Out = true;
+   }
+
+   public void Last(string[] StringList, int Index, ref string Value)
+   {
+      Value = ListAccess.Pick(StringList, StringList != null ? StringList.Length - 1 : -1);
+      Out = true;
+   }
+
+   public void Random(string[] StringList, int Index, ref string Value)
+   {
+      Value = ListAccess.Pick(StringList, ListAccess.RandomIndex(StringList));
+      Out = true;
+   }
+
+   public void AtIndex(string[] StringList, int Index, ref string Value)
+   {
+      Value = ListAccess.Pick(StringList, Index);
+      Out = true;
+   }
+}
+
+internal static class ListAccess
+{
+   // The entry at index, or the default value when the list has no such entry.
+   internal static T Pick<T>(T[] list, int index)
+   {
+      if (list == null || index < 0 || index >= list.Length)
+      {
+         return default(T);
+      }
+      return list[index];
+   }
+
+   internal static int RandomIndex<T>(T[] list)
+   {
+      if (list == null || list.Length == 0)
+      {
+         return -1;
+      }
+      return UnityEngine.Random.Range(0, list.Length);
+   }
+}
