@@ -1,7 +1,8 @@
 // The console start that plays the Unity player's part for the game: it loads the first scene (built with the
 // others by Scenes, as the editor held them), runs the frames on the engine's simulated clock, prints the engine
 // log and reads the player's commands from standard input, one a line:
-//   click <object>   presses that UI button (by object name or label) or clicks the world object where it stands
+//   click <object>   presses that UI button (by object name or label) or clicks the world object where it stands;
+//                    click alone clicks the middle of the screen
 //   key <KeyCode>    presses a key (e.g. key Escape)
 //   wait <seconds>   runs the game that long
 //   show             prints the current scene and the texts visible now ([name] marks a button's label)
@@ -23,6 +24,7 @@ static class Program
     static int Main(string[] args)
     {
         Engine.GameDataPath = Path.Combine(AppContext.BaseDirectory, "data");
+        Engine.DataRoot = Path.Combine(AppContext.BaseDirectory, "userdata");
         Engine.Log = Console.WriteLine;
         Engine.SceneBuilder = Scenes.Build;
         Engine.PrefabLoader = Scenes.Prefab;
@@ -98,6 +100,7 @@ static class Program
     // A visible button named so (or labelled so) is pressed; otherwise a world object is clicked where it stands.
     static void Click(string what)
     {
+        if (what == "") { Engine.QueueMouseClick(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f)); return; }
         string key = Scenes.Key(what);
         string label = Plain(what);
         Button button = UnityEngine.Object.FindObjectsOfType<Button>().Where(b => b.isActiveAndEnabled && Shown(b.transform))

@@ -17,13 +17,14 @@ static class Scenes
     public const string Boot = "splash";
 
     // One entry of data/scenes.json: the room graph when not found by the scene's name, the menu script, the
-    // string ids of the buttons' labels, and the scene's named objects.
+    // string ids of the buttons' labels, the scene's named objects, and the objects set in the room graph's fields.
     public class SceneData
     {
         public string graph;
         public string menu;
         public Dictionary<string, string> labels = new Dictionary<string, string>();
         public List<ObjectData> objects = new List<ObjectData>();
+        public Dictionary<string, string> graphFields = new Dictionary<string, string>();
     }
 
     public class ObjectData
@@ -63,6 +64,7 @@ static class Scenes
             GameObject splash = Root("SplashScreen", typeof(Canvas));
             Wire(splash.AddComponent<SplashScreen>()).mainMenuScene = "general_start";
             Wire(Root("Controller").AddComponent<Controller>());
+            Root("AchievementsManager", typeof(AchievementsManager));
         }
         else if (scene == "GameUI")
         {
@@ -81,8 +83,15 @@ static class Scenes
         foreach (KeyValuePair<string, string> l in data.labels) Label(l.Key, l.Value);
 
         GameObject[] woken = roots.ToArray();
+        Dictionary<string, GameObject> linked = data.graphFields.ToDictionary(f => f.Key, f => Find(f.Value));
         roots.Clear();
         foreach (GameObject go in woken) go.SetActive(true);
+
+        // The room graph's objects as set in its inspector (once it exists, before its Start).
+        uScriptCode wrapper = linked.Count > 0 ? UnityEngine.Object.FindObjectOfType<uScriptCode>() : null;
+        object graph = wrapper != null ? wrapper.GetType().GetField("ExposedVariables").GetValue(wrapper) : null;
+        foreach (KeyValuePair<string, GameObject> f in linked)
+            graph.GetType().GetField(f.Key).SetValue(graph, f.Value);
     }
 
     // A room: its language sources, camera, menu, the uScript master holding the room graph, and the Room.
@@ -328,22 +337,27 @@ static class Scenes
             go.AddComponent<Canvas>();
             go.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(go.name, clips);
             card.ComingSoon.gameObject.AddComponent<LocalizableText>().StringId = "EPISODEMENU_COMINGSOON";
+            // The cards start before the menu, which reads their availability in its Start.
+            go.SetActive(false);
+            go.transform.SetParent(null, false);
+            roots.Insert(0, go);
         }
         return c;
     }
 
-    // The name of a button and of its field or text without "Bt"/"Btn"/"Ctl" and "Button"/"Text", lower case.
+    // The name of a button, or of its field or text, without "Bt"/"Btn"/"Ctl" before and "Text"/"Button"/"Bt"
+    // after a capital letter, in lower case: "BtContinueText" and "Continue_Click" give "continue".
     public static string Key(string name)
     {
-        string k = new string(name.Where(char.IsLetterOrDigit).ToArray()).ToLowerInvariant();
-        foreach (string p in new[] { "btn", "bt", "ctl" })
-            if (k.StartsWith(p) && k.Length > p.Length) { k = k.Substring(p.Length); break; }
+        string k = new string(name.Where(char.IsLetterOrDigit).ToArray());
+        foreach (string p in new[] { "Btn", "Bt", "bt", "Ctl" })
+            if (k.StartsWith(p, StringComparison.Ordinal) && k.Length > p.Length && char.IsUpper(k[p.Length])) { k = k.Substring(p.Length); break; }
         for (bool cut = true; cut;)
         {
             cut = false;
-            foreach (string s in new[] { "text", "button", "btn", "bt" })
-                if (k.EndsWith(s) && k.Length > s.Length) { k = k.Substring(0, k.Length - s.Length); cut = true; }
+            foreach (string s in new[] { "Text", "Button", "Btn", "Bt" })
+                if (k.EndsWith(s, StringComparison.Ordinal) && k.Length > s.Length) { k = k.Substring(0, k.Length - s.Length); cut = true; }
         }
-        return k;
+        return k.ToLowerInvariant();
     }
 }

@@ -385,11 +385,14 @@ public class GameManager
         characters.DestroyAll();
         dialogs.ClearActors();
 
-        destroyEpisodeObject(inventory.catalog);
-        destroyEpisodeObject(Object.FindObjectOfType<DialogueProvider>());
+        GameObject oldCatalog = destroyEpisodeObject(inventory.catalog);
+        GameObject oldProvider = destroyEpisodeObject(Object.FindObjectOfType<DialogueProvider>());
 
         // Destroyed objects go at the end of the frame.
-        yield return null;
+        while (oldCatalog || oldProvider)
+        {
+            yield return null;
+        }
 
         yield return StartCoroutine(inventory.InitializeCoroutine());
         dialogs.Initialize();
@@ -397,10 +400,12 @@ public class GameManager
         switchingEpisode = false;
     }
 
-    private void destroyEpisodeObject(Component c)
+    private GameObject destroyEpisodeObject(Component c)
     {
-        if (c && c.GetComponent<DontDestroyOnEpisodeSwitch>() == null)
-            Object.Destroy(c.gameObject);
+        if (!c || c.GetComponent<DontDestroyOnEpisodeSwitch>() != null) return null;
+
+        Object.Destroy(c.gameObject);
+        return c.gameObject;
     }
 
     public void SwitchEpisodeAndNewGame(string episode, bool fade)

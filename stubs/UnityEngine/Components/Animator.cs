@@ -371,13 +371,21 @@ namespace UnityEngine
             else gameObject.SendMessage(e.functionName, SendMessageOptions.DontRequireReceiver);
         }
 
+        // True when the engine's loop calls StepFrame after the Update calls (its AnimationStep hook); otherwise
+        // Physics2D.SimulateFrame calls it at the start of the next frame, which Update code sees the same way.
+        internal static bool s_Hooked;
+
         // Hands the per-frame animation step to the engine's loop when the assembly loads.
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Register()
         {
             System.Reflection.FieldInfo hook = typeof(Engine).GetField("AnimationStep",
                 System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
-            if (hook != null && hook.FieldType == typeof(Action)) hook.SetValue(null, (Action)StepFrame);
+            if (hook != null && hook.FieldType == typeof(Action))
+            {
+                hook.SetValue(null, (Action)StepFrame);
+                s_Hooked = true;
+            }
         }
 
         internal static void StepFrame() { StepAll(Time.deltaTime); }

@@ -196,6 +196,7 @@ namespace UnityEngine
 
         internal static void SimulateFrame()
         {
+            if (!Animator.s_Hooked) Animator.StepFrame();
             SimulateTriggers();
             SimulateMouse();
         }

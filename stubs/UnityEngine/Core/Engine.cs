@@ -728,12 +728,6 @@ namespace UnityEngine
             if (go != null)
             {
                 List<GameObject> all = Subtree(go, true);
-                Transform t = go.m_Transform;
-                if (t.m_Parent != null)
-                {
-                    t.m_Parent.m_Children.Remove(t);
-                    t.m_Parent = null;
-                }
                 foreach (GameObject g in all)
                     foreach (Component c in g.m_Components.ToArray())
                     {
@@ -746,6 +740,12 @@ namespace UnityEngine
                         Behaviour b = c as Behaviour;
                         if (b != null && b.m_Awoken && !b.m_Destroyed) Call(b, Message.OnDestroy);
                     }
+                Transform t = go.m_Transform;
+                if (t.m_Parent != null)
+                {
+                    t.m_Parent.m_Children.Remove(t);
+                    t.m_Parent = null;
+                }
                 foreach (GameObject g in all)
                 {
                     foreach (Component c in g.m_Components) Forget(c);

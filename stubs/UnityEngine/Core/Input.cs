@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's Input (keys, mouse buttons and position, touches) with KeyCode, Touch and
-// TouchPhase. The state is fed by Engine from its input queue, one frame at a time; there is no touch screen.
+// TouchPhase. The state is fed by Engine from its input queue, one frame at a time. A click stands for one finger on
+// the touch screen this build was made for: while button 0 goes down, is held or comes up, one touch is reported.
 using System;
 using System.Collections.Generic;
 
@@ -29,9 +30,17 @@ namespace UnityEngine
 
         public static bool touchSupported { get { return false; } }
 
-        public static int touchCount { get { return 0; } }
+        public static int touchCount { get { return s_MouseHeld[0] || s_MouseUp[0] ? 1 : 0; } }
 
-        public static Touch[] touches { get { return new Touch[0]; } }
+        public static Touch[] touches
+        {
+            get
+            {
+                if (touchCount == 0) return new Touch[0];
+                TouchPhase phase = s_MouseDown[0] ? TouchPhase.Began : s_MouseUp[0] ? TouchPhase.Ended : TouchPhase.Stationary;
+                return new[] { new Touch { position = s_MousePosition, phase = phase, tapCount = 1 } };
+            }
+        }
 
         internal static void ClearFrame()
         {

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's Mathf: float maths helpers with Unity's semantics.
+// Stand-in for the Unity engine's Mathf: float maths functions with Unity's semantics.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's Vector3: a 3D float vector with Unity's operators and helpers.
+// Stand-in for the Unity engine's Vector3: a 3D float vector with Unity's operators and functions.
 using System;
 
 namespace UnityEngine
