@@ -7,7 +7,8 @@
 //   wait <seconds>   runs the game that long
 //   show             prints the current scene and the texts visible now ([name] marks a button's label)
 //   quit             ends the program
-// With no more input it runs until the game quits, at most MaxMinutes of game time.
+// With no more input it runs until the game quits, at most MaxMinutes of game time. It always starts at the
+// splash screen.
 using System;
 using System.Globalization;
 using System.IO;
@@ -16,21 +17,15 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
-static class Program
+public static class Program
 {
     const int FramesBetweenCommands = 3;
     const float MaxMinutes = 10f;
+    const float ClickWait = 10f;
 
     static int Main(string[] args)
     {
-        Engine.GameDataPath = Path.Combine(AppContext.BaseDirectory, "data");
-        Engine.DataRoot = Path.Combine(AppContext.BaseDirectory, "userdata");
-        Engine.Log = Console.WriteLine;
-        Engine.SceneBuilder = Scenes.Build;
-        Engine.PrefabLoader = Scenes.Prefab;
-
-        SceneManager.LoadScene(Scenes.Boot);
-        Engine.Step();
+        Boot(Path.Combine(AppContext.BaseDirectory, "userdata"), Console.WriteLine);
 
         string line;
         while (!Engine.QuitRequested && (line = Console.ReadLine()) != null)
@@ -42,8 +37,21 @@ static class Program
         return 0;
     }
 
+    // Joins the engine to the game's data and scenes and loads the splash scene (one frame run).
+    public static void Boot(string dataRoot, Action<string> log)
+    {
+        Engine.GameDataPath = Path.Combine(AppContext.BaseDirectory, "data");
+        Engine.DataRoot = dataRoot;
+        Engine.Log = log;
+        Engine.SceneBuilder = Scenes.Build;
+        Engine.PrefabLoader = Scenes.Prefab;
+
+        SceneManager.LoadScene(Scenes.Boot);
+        Engine.Step();
+    }
+
     // Runs one command; false for quit.
-    static bool Run(string line)
+    public static bool Run(string line)
     {
         int space = line.IndexOf(' ');
         string cmd = (space < 0 ? line : line.Substring(0, space)).ToLowerInvariant();
@@ -81,7 +89,7 @@ static class Program
     }
 
     // Shown on screen: enabled, not faded out, no hidden canvas or transparent group above it.
-    static bool Visible(Graphic g)
+    public static bool Visible(Graphic g)
     {
         return g.isActiveAndEnabled && g.canvasRenderer.GetAlpha() > 0f && g.color.a > 0f && Shown(g.transform);
     }
@@ -98,23 +106,36 @@ static class Program
     }
 
     // A visible button named so (or labelled so) is pressed; otherwise a world object is clicked where it stands.
+    // What is not there yet is waited for (up to ClickWait seconds of game time) and clicked 1.5 seconds after it
+    // shows, as a player would.
     static void Click(string what)
     {
         if (what == "") { Engine.QueueMouseClick(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f)); return; }
+        if (TryClick(what, false)) return;
+        for (float t = 0f; !TryClick(what, true); t += 0.1f)
+        {
+            if (t >= ClickWait || Engine.QuitRequested) { Console.WriteLine("> nothing to click named " + what); return; }
+            Engine.RunSeconds(0.1f);
+        }
+    }
+
+    static bool TryClick(string what, bool settle)
+    {
         string key = Scenes.Key(what);
         string label = Plain(what);
         Button button = UnityEngine.Object.FindObjectsOfType<Button>().Where(b => b.isActiveAndEnabled && Shown(b.transform))
             .FirstOrDefault(b => Scenes.Key(b.name) == key || b.GetComponentsInChildren<Text>().Any(t => Visible(t) && Plain(t.text) == label));
+        GameObject go = button == null ? Engine.AllObjects().FirstOrDefault(g => g.activeInHierarchy && string.Equals(g.name, what, StringComparison.OrdinalIgnoreCase)) : null;
+        if (button == null && (go == null || Camera.main == null)) return false;
+        if (settle) Engine.RunSeconds(1.5f);
         if (button != null)
         {
             if (!button.IsInteractable()) Console.WriteLine("> " + button.name + " is not interactable");
             else button.OnPointerClick(null);
-            return;
+            return true;
         }
-        GameObject go = Engine.AllObjects().FirstOrDefault(g => g.activeInHierarchy && string.Equals(g.name, what, StringComparison.OrdinalIgnoreCase));
-        if (go == null) { Console.WriteLine("> nothing to click named " + what); return; }
-        if (Camera.main == null) { Console.WriteLine("> no camera to click " + what); return; }
         Engine.QueueMouseClick(Camera.main.WorldToScreenPoint(go.transform.position));
+        return true;
     }
 
     static string Plain(string s)

@@ -17,14 +17,16 @@ static class Scenes
     public const string Boot = "splash";
 
     // One entry of data/scenes.json: the room graph when not found by the scene's name, the menu script, the
-    // string ids of the buttons' labels, the scene's named objects, and the objects set in the room graph's fields.
+    // string ids of the buttons' labels, the scene's named objects, the objects set in the room graph's fields and
+    // the character prefabs of the Room.
     public class SceneData
     {
         public string graph;
         public string menu;
         public Dictionary<string, string> labels = new Dictionary<string, string>();
         public List<ObjectData> objects = new List<ObjectData>();
-        public Dictionary<string, string> graphFields = new Dictionary<string, string>();
+        public Dictionary<string, string[]> graphFields = new Dictionary<string, string[]>();
+        public string[] characters = new string[0];
     }
 
     public class ObjectData
@@ -35,6 +37,11 @@ static class Scenes
         public string text;
         public string[] states;
         public float[] position;
+        public string layer;
+        public string graph;
+        // "Component.field" -> value (text, number or true/false)
+        public Dictionary<string, string> fields = new Dictionary<string, string>();
+        public Dictionary<string, string[]> graphFields = new Dictionary<string, string[]>();
     }
 
     public class ItemData
@@ -59,17 +66,22 @@ static class Scenes
         if (!book.TryGetValue(scene, out data)) data = new SceneData();
 
         roots.Clear();
+        if (UnityEngine.Object.FindObjectOfType<Controller>() == null)
+        {
+            // The persistent objects come with the first scene played.
+            Wire(Root("Controller").AddComponent<Controller>());
+            Root("AchievementsManager", typeof(AchievementsManager));
+        }
         if (scene == Boot)
         {
             GameObject splash = Root("SplashScreen", typeof(Canvas));
             Wire(splash.AddComponent<SplashScreen>()).mainMenuScene = "general_start";
-            Wire(Root("Controller").AddComponent<Controller>());
-            Root("AchievementsManager", typeof(AchievementsManager));
         }
         else if (scene == "GameUI")
         {
-            Root("EventSystem", typeof(UnityEngine.EventSystems.EventSystem));
-            Wire(Root("UICanvas").AddComponent<UIRoot>());
+            GameObject canvas = Root("UICanvas");
+            Child(canvas, "EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
+            Wire(canvas.AddComponent<UIRoot>());
         }
         else if (scene == "IAP")
         {
@@ -83,15 +95,25 @@ static class Scenes
         foreach (KeyValuePair<string, string> l in data.labels) Label(l.Key, l.Value);
 
         GameObject[] woken = roots.ToArray();
-        Dictionary<string, GameObject> linked = data.graphFields.ToDictionary(f => f.Key, f => Find(f.Value));
         roots.Clear();
         foreach (GameObject go in woken) go.SetActive(true);
 
-        // The room graph's objects as set in its inspector (once it exists, before its Start).
-        uScriptCode wrapper = linked.Count > 0 ? UnityEngine.Object.FindObjectOfType<uScriptCode>() : null;
-        object graph = wrapper != null ? wrapper.GetType().GetField("ExposedVariables").GetValue(wrapper) : null;
-        foreach (KeyValuePair<string, GameObject> f in linked)
-            graph.GetType().GetField(f.Key).SetValue(graph, f.Value);
+        // The uScript graphs' objects as set in their inspectors (once the graphs exist, before their Start).
+        LinkGraph(woken, "_uScript", data.graphFields);
+        foreach (ObjectData o in data.objects) LinkGraph(woken, o.name, o.graphFields);
+    }
+
+    static void LinkGraph(GameObject[] scene, string owner, Dictionary<string, string[]> fields)
+    {
+        if (fields.Count == 0) return;
+        uScriptCode wrapper = Find(scene, owner).GetComponent<uScriptCode>();
+        object graph = wrapper.GetType().GetField("ExposedVariables").GetValue(wrapper);
+        foreach (KeyValuePair<string, string[]> f in fields)
+        {
+            GameObject[] objects = f.Value.Select(n => Find(scene, n)).ToArray();
+            FieldInfo field = graph.GetType().GetField(f.Key);
+            field.SetValue(graph, field.FieldType.IsArray ? (object)objects : objects[0]);
+        }
     }
 
     // A room: its language sources, camera, menu, the uScript master holding the room graph, and the Room.
@@ -115,12 +137,23 @@ static class Scenes
         if (graph != null) AttachGraph(master, graph);
         else Debug.Log("No room graph for scene " + scene);
 
-        Root("Room").AddComponent<Room>();
+        Root("Room").AddComponent<Room>().CharacterPrefabs = data.characters.Select(c => (GameObject)Resources.Load("Characters/" + c)).ToArray();
     }
 
-    // Engine.PrefabLoader: "<episode>Inventory" (the catalogue) and "<episode>DialogueProvider" (the database).
+    // Engine.PrefabLoader: "<episode>Inventory" (the catalogue), "<episode>DialogueProvider" (the database) and,
+    // for the rooms' character prefabs, "Characters/<name>" (a walking, player-controllable character).
     public static UnityEngine.Object Prefab(string path, Type type)
     {
+        if (path.StartsWith("Characters/"))
+        {
+            string name = path.Substring("Characters/".Length);
+            GameObject ch = new GameObject(name, typeof(SpriteRenderer), typeof(Character), typeof(CharacterPlayerController), typeof(CharacterMovement), typeof(IndexableItem));
+            ch.GetComponent<Character>().CharacterName = name;
+            // One state per animation the graphs play on a character, idle first.
+            ch.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(name,
+                Enum.GetNames(typeof(uScriptAct_PlayCharacterAnimation.AnimationActionStates)).Select(a => new AnimationClip(a, 1f, a == "Idle")).ToArray());
+            return ch;
+        }
         if (path.EndsWith("Inventory"))
         {
             string ep = path.Substring(0, path.Length - "Inventory".Length);
@@ -198,12 +231,14 @@ static class Scenes
         return go;
     }
 
-    // A named object of data/scenes.json, with its components (by class name) and text or animator states.
+    // A named object of data/scenes.json: its components (by class name) and their field values, label text id,
+    // animator states (also its ObjectStates), layer, and uScript graph with the objects set in its fields.
     static void MakeObject(ObjectData o)
     {
-        GameObject parent = o.parent != null ? Find(o.parent) : null;
+        GameObject parent = o.parent != null ? Find(roots, o.parent) : null;
         GameObject go = parent != null ? Child(parent, o.name) : Root(o.name);
         if (o.position != null) go.transform.position = new Vector3(o.position[0], o.position[1], 0f);
+        if (o.layer != null) go.layer = LayerMask.NameToLayer(o.layer);
         foreach (string c in o.components)
         {
             Type t = FindType(c);
@@ -211,23 +246,34 @@ static class Scenes
             else if (go.GetComponent(t) == null) go.AddComponent(t);
         }
         if (o.text != null) go.AddComponent<LocalizableText>().StringId = o.text;
+        foreach (KeyValuePair<string, string> f in o.fields)
+        {
+            string[] cf = f.Key.Split('.');
+            Component c = go.GetComponent(FindType(cf[0]));
+            FieldInfo field = c.GetType().GetField(cf[1]);
+            field.SetValue(c, field.FieldType.IsEnum ? Enum.Parse(field.FieldType, f.Value) : Convert.ChangeType(f.Value, field.FieldType, System.Globalization.CultureInfo.InvariantCulture));
+        }
+        if (o.graph != null) AttachGraph(go, GraphType(o.graph));
         if (o.states != null)
+        {
             go.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(o.name, o.states.Select(s => new AnimationClip(s, 1f, false)).ToArray());
+            if (go.GetComponent<ObjectStates>() != null) go.GetComponent<ObjectStates>().States = o.states;
+        }
     }
 
     // The label of a button (by object name) shows the string id.
     static void Label(string button, string stringId)
     {
-        GameObject go = Find(button);
+        GameObject go = Find(roots, button);
         Transform text = go != null ? go.transform.Find("text") : null;
         if (text == null) { Debug.LogError("No button " + button + " for label " + stringId); return; }
         text.gameObject.AddComponent<LocalizableText>().StringId = stringId;
     }
 
     // An object of the scene being built, by name.
-    static GameObject Find(string name)
+    static GameObject Find(IEnumerable<GameObject> scene, string name)
     {
-        foreach (GameObject r in roots)
+        foreach (GameObject r in scene)
             foreach (Transform t in r.GetComponentsInChildren<Transform>(true))
                 if (t.name == name) return t.gameObject;
         return null;
@@ -278,7 +324,7 @@ static class Scenes
             if (t.IsArray && arraySizes.ContainsKey(f.Name) && typeof(Component).IsAssignableFrom(t.GetElementType()))
             {
                 Array a = Array.CreateInstance(t.GetElementType(), arraySizes[f.Name]);
-                for (int i = 0; i < a.Length; i++) a.SetValue(Element(script, f.Name, i, Make(go, f.Name + (i + 1), t.GetElementType())), i);
+                for (int i = 0; i < a.Length; i++) a.SetValue(Element(script, i, Make(go, f.Name + (i + 1), t.GetElementType())), i);
                 f.SetValue(script, a);
             }
             else if (t == typeof(GameObject)) f.SetValue(script, Child(go, f.Name));
@@ -311,14 +357,14 @@ static class Scenes
         return c;
     }
 
-    // What an array element held in the editor: an inventory slot's button and image, an episode card's
-    // animation and title, an achievement line's texts.
-    static Component Element(MonoBehaviour script, string field, int i, Component c)
+    // What an array element held in the editor beyond its wired fields: an inventory slot's button and image, an
+    // episode card's episode, title and animations.
+    static Component Element(MonoBehaviour script, int i, Component c)
     {
         GameObject go = c.gameObject;
         if (script is FrameInventory)
         {
-            Button b = Make(go, "Button", typeof(Button)).GetComponent<Button>();
+            Button b = Make(go, "Item" + (i + 1), typeof(Button)).GetComponent<Button>();
             Child(b.gameObject, "image").AddComponent<Image>();
             b.onClick.AddListener(() => ((FrameInventory)script).InventoryButtonClick(b));
         }

@@ -478,16 +478,13 @@ public class GameManager
     }
 
     /// <summary>
-    /// The menus and the first episode are free; any other episode needs the full-access
-    /// purchase, as the episode nodes check it.
+    /// Whether the episode is out (not "coming soon"): the menus and every episode with a first
+    /// room. The purchase is checked where a locked episode is started, not here.
     /// </summary>
     public bool EpisodeAvailable(string episode)
     {
         string ep = (episode != null) ? episode.ToLower() : string.Empty;
-        if (ep == "general" || ep == "ep5") return true;
-
-        IAPManager iap = Object.FindObjectOfType<IAPManager>();
-        return iap != null && iap.Unlocked;
+        return ep == "general" || firstRoomOf(ep) != "general_start";
     }
 
     // PAUSE

@@ -1,0 +1,98 @@
+// Runs the game in the test the way the console start does: booted at the splash screen by Program.Boot, frames
+// stepped on the engine's clock, the player's commands typed through Program.Run. Each run has its own data folder;
+// a restart keeps it, as the program started again on the same machine.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+using Object = UnityEngine.Object;
+
+// The engine is static: tests that run the game run one at a time.
+[CollectionDefinition("Game", DisableParallelization = true)]
+public class GameCollection
+{
+}
+
+public sealed class GameRun : IDisposable
+{
+    public readonly string DataRoot = Path.Combine(Path.GetTempPath(), "gametest_" + Guid.NewGuid().ToString("N"));
+    public readonly List<string> Log = new List<string>();
+
+    public GameRun()
+    {
+        Restart();
+    }
+
+    // Ends the running program (objects gone, nothing written) and starts it again on the same data.
+    public void Restart()
+    {
+        Engine.Reset();
+        Program.Boot(DataRoot, Log.Add);
+    }
+
+    // Boots (or restarts) and waits for the main menu to be up and settled.
+    public GameRun AtMenu()
+    {
+        Assert.True(WaitFor(() => Scene == "general_start" && !string.IsNullOrEmpty(Label("Continue")), 20f), "main menu not reached");
+        Wait(1f);
+        return this;
+    }
+
+    public string Scene { get { return Engine.ActiveSceneName; } }
+
+    public void Wait(float seconds)
+    {
+        Engine.RunSeconds(seconds);
+    }
+
+    // Runs frames until the condition holds; false if it did not within the time.
+    public bool WaitFor(Func<bool> condition, float seconds)
+    {
+        for (float t = 0f; t <= seconds; t += Engine.FrameTime)
+        {
+            if (condition()) return true;
+            Engine.Step();
+        }
+        return condition();
+    }
+
+    // A typed command ("click Options", "key Escape", "wait 2"), then the frames the program runs between commands.
+    public void Type(string command)
+    {
+        Program.Run(command);
+        Engine.RunFrames(3);
+    }
+
+    public void Click(string what)
+    {
+        Type("click " + what);
+    }
+
+    // The texts visible now, as `show` prints them.
+    public List<string> Texts()
+    {
+        return Object.FindObjectsOfType<Text>().Where(t => !string.IsNullOrEmpty(t.text) && Program.Visible(t)).Select(t => t.text).ToList();
+    }
+
+    // The visible label of the button with that object name, or null.
+    public string Label(string button)
+    {
+        Text t = Object.FindObjectsOfType<Text>().FirstOrDefault(x => !string.IsNullOrEmpty(x.text) && Program.Visible(x)
+            && x.GetComponentInParent<Button>() != null && x.GetComponentInParent<Button>().name == button);
+        return t == null ? null : t.text;
+    }
+
+    public T Find<T>() where T : Object
+    {
+        return Object.FindObjectOfType<T>();
+    }
+
+    public void Dispose()
+    {
+        Engine.Reset();
+        try { Directory.Delete(DataRoot, true); } catch (IOException) { }
+    }
+}
