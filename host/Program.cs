@@ -2,7 +2,7 @@
 // others by Scenes, as the editor held them), runs the frames on the engine's simulated clock, prints the engine
 // log and reads the player's commands from standard input, one a line:
 //   click <object>   presses that UI button (by object name or label) or clicks the world object where it stands;
-//                    click alone clicks the middle of the screen
+//                    click alone clicks the middle of the screen; click <x> <y> clicks that point of the room
 //   key <KeyCode>    presses a key (e.g. key Escape)
 //   wait <seconds>   runs the game that long
 //   show             prints the current scene and the texts visible now ([name] marks a button's label)
@@ -111,6 +111,14 @@ public static class Program
     static void Click(string what)
     {
         if (what == "") { Engine.QueueMouseClick(new Vector3(Screen.width / 2f, Screen.height / 2f, 0f)); return; }
+        string[] xy = what.Split(' ');
+        float x, y;
+        if (xy.Length == 2 && Camera.main != null && float.TryParse(xy[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x)
+            && float.TryParse(xy[1], NumberStyles.Float, CultureInfo.InvariantCulture, out y))
+        {
+            Engine.QueueMouseClick(Camera.main.WorldToScreenPoint(new Vector3(x, y, 0f)));
+            return;
+        }
         if (TryClick(what, false)) return;
         for (float t = 0f; !TryClick(what, true); t += 0.1f)
         {

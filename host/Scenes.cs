@@ -61,7 +61,14 @@ static class Scenes
     // Engine.SceneBuilder: the scene's objects are made inactive, then woken together as after a scene load.
     public static void Build(string scene)
     {
-        if (book == null) book = JsonSerializer.Deserialize<Dictionary<string, SceneData>>(File.ReadAllText(Path.Combine(Data, "scenes.json")), json);
+        if (book == null)
+        {
+            // scenes.json, then the rooms' files in data/rooms (each one or more scenes).
+            book = JsonSerializer.Deserialize<Dictionary<string, SceneData>>(File.ReadAllText(Path.Combine(Data, "scenes.json")), json);
+            foreach (string file in Directory.GetFiles(Path.Combine(Data, "rooms"), "*.json").OrderBy(f => f))
+                foreach (KeyValuePair<string, SceneData> room in JsonSerializer.Deserialize<Dictionary<string, SceneData>>(File.ReadAllText(file), json))
+                    book[room.Key] = room.Value;
+        }
         SceneData data;
         if (!book.TryGetValue(scene, out data)) data = new SceneData();
 
@@ -94,7 +101,8 @@ static class Scenes
         foreach (ObjectData o in data.objects) MakeObject(o);
         foreach (KeyValuePair<string, string> l in data.labels) Label(l.Key, l.Value);
 
-        GameObject[] woken = roots.ToArray();
+        // The Room wakes last: its Awake starts the game's managers, which look for the scene's objects.
+        GameObject[] woken = roots.OrderBy(g => g.GetComponent<Room>() != null).ToArray();
         roots.Clear();
         foreach (GameObject go in woken) go.SetActive(true);
 
@@ -110,8 +118,14 @@ static class Scenes
         object graph = wrapper.GetType().GetField("ExposedVariables").GetValue(wrapper);
         foreach (KeyValuePair<string, string[]> f in fields)
         {
-            GameObject[] objects = f.Value.Select(n => Find(scene, n)).ToArray();
             FieldInfo field = graph.GetType().GetField(f.Key);
+            if (field.FieldType != typeof(GameObject) && field.FieldType != typeof(GameObject[]))
+            {
+                // A text, number or flag field of the graph (a list for an array).
+                field.SetValue(graph, FieldValue(field.FieldType, string.Join(",", f.Value)));
+                continue;
+            }
+            GameObject[] objects = f.Value.Select(n => Find(scene, n)).ToArray();
             field.SetValue(graph, field.FieldType.IsArray ? (object)objects : objects[0]);
         }
     }
@@ -251,7 +265,7 @@ static class Scenes
             string[] cf = f.Key.Split('.');
             Component c = go.GetComponent(FindType(cf[0]));
             FieldInfo field = c.GetType().GetField(cf[1]);
-            field.SetValue(c, field.FieldType.IsEnum ? Enum.Parse(field.FieldType, f.Value) : Convert.ChangeType(f.Value, field.FieldType, System.Globalization.CultureInfo.InvariantCulture));
+            field.SetValue(c, FieldValue(field.FieldType, f.Value));
         }
         if (o.graph != null) AttachGraph(go, GraphType(o.graph));
         if (o.states != null)
@@ -259,6 +273,34 @@ static class Scenes
             go.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(o.name, o.states.Select(s => new AnimationClip(s, 1f, false)).ToArray());
             if (go.GetComponent<ObjectStates>() != null) go.GetComponent<ObjectStates>().States = o.states;
         }
+    }
+
+    // A field's value as the inspector held it: text, number, true/false or enum name; a list "a,b,c" for an array;
+    // for sprites the number of (blank) frames; for an object or component the name of an object made before it.
+    static object FieldValue(Type t, string value)
+    {
+        if (t == typeof(Sprite[]))
+            return Enumerable.Range(0, int.Parse(value)).Select(i => Sprite.Create(new Texture2D(32, 32), new Rect(0, 0, 32, 32), new Vector2(0.5f, 0.5f))).ToArray();
+        if (t.IsArray)
+        {
+            string[] parts = value.Split(',').Select(v => v.Trim()).ToArray();
+            Array a = Array.CreateInstance(t.GetElementType(), parts.Length);
+            for (int i = 0; i < parts.Length; i++) a.SetValue(FieldValue(t.GetElementType(), parts[i]), i);
+            return a;
+        }
+        if (t == typeof(GameObject)) return Find(roots, value);
+        if (typeof(Component).IsAssignableFrom(t)) return Find(roots, value).GetComponent(t);
+        if (t.IsEnum) return Enum.Parse(t, value);
+        if (t.IsClass && t != typeof(string))
+        {
+            // A plain serialized entry (e.g. CombinableObject.AutoWrongObject): "a:b" gives its fields in order.
+            object entry = Activator.CreateInstance(t);
+            string[] parts = value.Split(':');
+            FieldInfo[] entryFields = t.GetFields();
+            for (int i = 0; i < parts.Length; i++) entryFields[i].SetValue(entry, FieldValue(entryFields[i].FieldType, parts[i]));
+            return entry;
+        }
+        return Convert.ChangeType(value, t, System.Globalization.CultureInfo.InvariantCulture);
     }
 
     // The label of a button (by object name) shows the string id.

@@ -98,6 +98,9 @@ public class FrameOptions : MonoBehaviour
         if (o.DyslexicEnabled != newDef)
             GameManager.Instance.GameUI.ToggleDyslexiaFont();
 
+        GameManager.Instance.Audio.UpdateMusicVolume(o.MusicVolume);
+        GameManager.Instance.Audio.UpdateSfxVolume(o.SfxVolume);
+
         copyOptionsToControls();
     }
 

@@ -59,6 +59,25 @@ public sealed class GameRun : IDisposable
         return condition();
     }
 
+    // Runs frames until the condition holds; fails the test with what is on screen if it does not within the time.
+    public void Until(Func<bool> condition, float seconds = 10f)
+    {
+        Assert.True(WaitFor(condition, seconds), "not reached; on screen: " + Screen());
+    }
+
+    // Waits until that scene's room is playing and faded in, as a player waits before the next click.
+    public void Arrive(string scene, float seconds = 15f)
+    {
+        Until(() => Scene == scene && GameManager.Instance.CurrentRoom != null && string.IsNullOrEmpty(GameManager.Instance.RoomBeingLoaded)
+            && GameManager.Instance.CurrentRoom.CurrState == Room.RoomStates.PLAYING && !GameManager.Instance.WaitingForFinishFade, seconds);
+        Wait(0.5f);
+    }
+
+    public string Screen()
+    {
+        return Scene + ": " + string.Join(" | ", Texts());
+    }
+
     // A typed command ("click Options", "key Escape", "wait 2"), then the frames the program runs between commands.
     public void Type(string command)
     {
@@ -93,6 +112,7 @@ public sealed class GameRun : IDisposable
     public void Dispose()
     {
         Engine.Reset();
+        UnityEngine.Purchasing.UnityPurchasing.TestOnlyClearPaid();
         try { Directory.Delete(DataRoot, true); } catch (IOException) { }
     }
 }

@@ -306,11 +306,11 @@ namespace UnityEngine
             return true;
         }
 
-        internal void Step(float deltaTime)
+        internal void Step(float deltaTime, bool applyPending)
         {
             EnsureState();
             float from;
-            if (m_HasPending)
+            if (m_HasPending && applyPending)
             {
                 m_HasPending = false;
                 string shortName;
@@ -371,21 +371,11 @@ namespace UnityEngine
             else gameObject.SendMessage(e.functionName, SendMessageOptions.DontRequireReceiver);
         }
 
-        // True when the engine's loop calls StepFrame after the Update calls (its AnimationStep hook); otherwise
-        // Physics2D.SimulateFrame calls it at the start of the next frame, which Update code sees the same way.
-        internal static bool s_Hooked;
-
         // Hands the per-frame animation step to the engine's loop when the assembly loads.
         [System.Runtime.CompilerServices.ModuleInitializer]
         internal static void Register()
         {
-            System.Reflection.FieldInfo hook = typeof(Engine).GetField("AnimationStep",
-                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
-            if (hook != null && hook.FieldType == typeof(Action))
-            {
-                hook.SetValue(null, (Action)StepFrame);
-                s_Hooked = true;
-            }
+            Engine.AnimationStep = StepFrame;
         }
 
         internal static void StepFrame() { StepAll(Time.deltaTime); }
@@ -399,8 +389,10 @@ namespace UnityEngine
                 s_All.RemoveAll(a => a.m_Destroyed);
                 all = s_All.ToArray();
             }
-            foreach (Animator a in all)
-                if (a.isActiveAndEnabled) a.Step(deltaTime);
+            // A Play asked by an animation event of this step (on any Animator) waits for the next step.
+            bool[] pending = Array.ConvertAll(all, a => a.m_HasPending);
+            for (int i = 0; i < all.Length; i++)
+                if (all[i].isActiveAndEnabled) all[i].Step(deltaTime, pending[i]);
         }
     }
 

@@ -196,7 +196,6 @@ namespace UnityEngine
 
         internal static void SimulateFrame()
         {
-            if (!Animator.s_Hooked) Animator.StepFrame();
             SimulateTriggers();
             SimulateMouse();
         }

@@ -31,6 +31,9 @@ namespace UnityEngine
         // The 2D physics trigger step, set by Physics2D; skipped while null.
         public static Action PhysicsStep;
 
+        // The animation step (Animator states move on), set by Animator; run after Update, before LateUpdate.
+        public static Action AnimationStep;
+
         // The scenes of the build, in build order (Scene.buildIndex). A scene loaded without being listed is added.
         public static readonly List<string> BuildScenes = new List<string>();
 
@@ -105,6 +108,12 @@ namespace UnityEngine
             RunStarts();
             CallAll(Message.Update);
             ResumeCoroutines(false);
+            Action animationStep = AnimationStep;
+            if (animationStep != null)
+            {
+                try { animationStep(); }
+                catch (Exception e) { Debug.LogException(e); }
+            }
             CallAll(Message.LateUpdate);
             ResumeCoroutines(true);
             ProcessDestroys();

@@ -1,4 +1,5 @@
 // Stand-in for the Unity engine's Screen (a 1280x720 desktop window until SetResolution) and SleepTimeout.
+// The fullscreen mode is kept in PlayerPrefs, as the player keeps it from one run to the next.
 using System;
 
 namespace UnityEngine
@@ -7,7 +8,7 @@ namespace UnityEngine
     {
         internal static int s_Width = 1280;
         internal static int s_Height = 720;
-        static bool s_FullScreen;
+        const string FullScreenKey = "Screenmanager Is Fullscreen mode";
         static int s_SleepTimeout = SleepTimeout.SystemSetting;
 
         public static int width { get { return s_Width; } }
@@ -18,15 +19,15 @@ namespace UnityEngine
 
         public static bool fullScreen
         {
-            get { return s_FullScreen; }
-            set { s_FullScreen = value; }
+            get { return PlayerPrefs.GetString(FullScreenKey) == "1"; }
+            set { PlayerPrefs.SetString(FullScreenKey, value ? "1" : "0"); }
         }
 
         public static void SetResolution(int width, int height, bool fullscreen)
         {
             s_Width = width;
             s_Height = height;
-            s_FullScreen = fullscreen;
+            fullScreen = fullscreen;
         }
 
         public static int sleepTimeout
