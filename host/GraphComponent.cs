@@ -10,13 +10,26 @@ public class GraphComponent : uScriptCode
     // Class name of the graph; a plain string, so a prefab copy gets its own graph instance.
     public string GraphName;
 
+    // The graph's text fields as its inspector held them ("Field=value"), set when the graph is made (also in a copy).
+    public string[] Values = new string[0];
+
     public uScriptLogic ExposedVariables;
+
+    public GraphComponent Set(string graphName, params string[] values)
+    {
+        GraphName = graphName;
+        Values = values;
+        return this;
+    }
 
     void Awake()
     {
+        if (GraphName == null) return; // added to an active object: woken again once named (in its copy)
         Type type = Type.GetType(GraphName + ", Game");
         if (type == null) { Debug.LogError("No uScript graph " + GraphName); return; }
         ExposedVariables = (uScriptLogic)Activator.CreateInstance(type);
+        foreach (string v in Values)
+            type.GetField(v.Substring(0, v.IndexOf('='))).SetValue(ExposedVariables, v.Substring(v.IndexOf('=') + 1));
         Call("Awake");
         ExposedVariables.SetParent(gameObject);
 

@@ -49,6 +49,11 @@ static class Scenes
         public string name;
         public string description;
         public string[] combinations = new string[0];
+        // The sentence of the item's lens inspection (the generic TLD_inventory_inspect graph), if it has no own graph.
+        public string inspect;
+        // Scripts the item's prefab held beyond InventoryItem, and their field values ("Component.field" -> value).
+        public string[] components = new string[0];
+        public Dictionary<string, string> fields = new Dictionary<string, string>();
     }
 
     static string Data { get { return Path.Combine(AppContext.BaseDirectory, "data"); } }
@@ -158,6 +163,13 @@ static class Scenes
     // for the rooms' character prefabs, "Characters/<name>" (a walking, player-controllable character).
     public static UnityEngine.Object Prefab(string path, Type type)
     {
+        if (type == typeof(AudioClip))
+        {
+            // The sounds the rooms play: their length in seconds (data/audio.json).
+            if (clips == null) clips = JsonSerializer.Deserialize<Dictionary<string, float>>(File.ReadAllText(Path.Combine(Data, "audio.json")), json);
+            float length;
+            return clips.TryGetValue(path, out length) ? new AudioClip(path, length) : null;
+        }
         if (path.StartsWith("Characters/"))
         {
             string name = path.Substring("Characters/".Length);
@@ -184,6 +196,14 @@ static class Scenes
                 item.InventoryTextures = new[] { Sprite.Create(tex, new Rect(0, 0, 64, 64), new Vector2(0.5f, 0.5f)) };
                 Type graph = GraphType(ep.ToLower() + "_inv_" + i.name.Substring(i.name.IndexOf('_') + 1));
                 if (graph != null) AttachGraph(go, graph);
+                if (i.inspect != null) go.AddComponent<GraphComponent>().Set("TLD_inventory_inspect", "InspectInventorySentence=" + i.inspect);
+                foreach (string c in i.components) go.AddComponent(FindType(c));
+                foreach (KeyValuePair<string, string> f in i.fields)
+                {
+                    Component c = go.GetComponent(FindType(f.Key.Split('.')[0]));
+                    FieldInfo field = c.GetType().GetField(f.Key.Split('.')[1]);
+                    field.SetValue(c, FieldValue(field.FieldType, f.Value));
+                }
             }
             return catalog;
         }
@@ -197,6 +217,8 @@ static class Scenes
         }
         return null;
     }
+
+    static Dictionary<string, float> clips;
 
     // ---- graphs ----
 
@@ -250,7 +272,8 @@ static class Scenes
     static void MakeObject(ObjectData o)
     {
         GameObject parent = o.parent != null ? Find(roots, o.parent) : null;
-        GameObject go = parent != null ? Child(parent, o.name) : Root(o.name);
+        // An object the host already made for the scene (e.g. "Main Camera") gets the data's parts.
+        GameObject go = Find(roots, o.name) ?? (parent != null ? Child(parent, o.name) : Root(o.name));
         if (o.position != null) go.transform.position = new Vector3(o.position[0], o.position[1], 0f);
         if (o.layer != null) go.layer = LayerMask.NameToLayer(o.layer);
         foreach (string c in o.components)
@@ -260,19 +283,26 @@ static class Scenes
             else if (go.GetComponent(t) == null) go.AddComponent(t);
         }
         if (o.text != null) go.AddComponent<LocalizableText>().StringId = o.text;
-        foreach (KeyValuePair<string, string> f in o.fields)
+        // A button calls the OnClick of its scripts (the soundtrack link).
+        Button button = go.GetComponent<Button>();
+        foreach (MonoBehaviour script in button != null ? go.GetComponentsInChildren<MonoBehaviour>(true) : new MonoBehaviour[0])
         {
-            string[] cf = f.Key.Split('.');
-            Component c = go.GetComponent(FindType(cf[0]));
-            FieldInfo field = c.GetType().GetField(cf[1]);
-            field.SetValue(c, FieldValue(field.FieldType, f.Value));
+            MethodInfo onClick = script.GetType().Assembly == game ? script.GetType().GetMethod("OnClick", Type.EmptyTypes) : null;
+            if (onClick != null) button.onClick.AddListener(() => onClick.Invoke(script, null));
         }
-        if (o.graph != null) AttachGraph(go, GraphType(o.graph));
         if (o.states != null)
         {
             go.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(o.name, o.states.Select(s => new AnimationClip(s, 1f, false)).ToArray());
             if (go.GetComponent<ObjectStates>() != null) go.GetComponent<ObjectStates>().States = o.states;
         }
+        foreach (KeyValuePair<string, string> f in o.fields)
+        {
+            string[] cf = f.Key.Split('.');
+            Component c = go.GetComponent(FindType(cf[0]));
+            FieldInfo field = c.GetType().GetField(cf[1], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance);
+            field.SetValue(c, FieldValue(field.FieldType, f.Value));
+        }
+        if (o.graph != null) AttachGraph(go, GraphType(o.graph));
     }
 
     // A field's value as the inspector held it: text, number, true/false or enum name; a list "a,b,c" for an array;
@@ -291,6 +321,11 @@ static class Scenes
         if (t == typeof(GameObject)) return Find(roots, value);
         if (typeof(Component).IsAssignableFrom(t)) return Find(roots, value).GetComponent(t);
         if (t.IsEnum) return Enum.Parse(t, value);
+        if (t == typeof(Vector2))
+        {
+            float[] xy = value.Split(' ').Select(v => float.Parse(v, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            return new Vector2(xy[0], xy[1]);
+        }
         if (t.IsClass && t != typeof(string))
         {
             // A plain serialized entry (e.g. CombinableObject.AutoWrongObject): "a:b" gives its fields in order.
@@ -396,6 +431,27 @@ static class Scenes
             Child(go, "text").AddComponent<Text>();
         }
         if (c is MonoBehaviour && type.Assembly == game) Wire((MonoBehaviour)c);
+        if (c is DialogButton)
+        {
+            // A dialogue choice: its Animator holds the "Used" look; a click picks it (FrameDialog.OptionNClicked).
+            go.AddComponent<Animator>();
+            FrameDialog frame = parent.GetComponent<FrameDialog>();
+            MethodInfo pick = frame != null ? typeof(FrameDialog).GetMethod(name + "Clicked") : null;
+            if (pick != null) go.GetComponent<Button>().onClick.AddListener(() => pick.Invoke(frame, null));
+            if (frame != null) { frame.OptionsUnusedColor = Color.white; frame.OptionsUsedColor = Color.gray; }
+        }
+        if (c is OptionsSlider)
+        {
+            // A volume slider steps by tenths (0 to 10, one a press); its buttons are named and labelled after it.
+            OptionsSlider slider = (OptionsSlider)c;
+            slider.SliderUI.maxValue = 10f;
+            slider.valueDelta = 1f;
+            string what = name.Replace("Slider", "");
+            slider.LeftButton.name = what + "Down";
+            slider.LeftButton.transform.Find("text").GetComponent<Text>().text = "<";
+            slider.RightButton.name = what + "Up";
+            slider.RightButton.transform.Find("text").GetComponent<Text>().text = ">";
+        }
         return c;
     }
 

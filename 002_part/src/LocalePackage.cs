@@ -253,10 +253,11 @@ public class LocalePackage
 			updateActiveLanguageSources();
 		}
 
-		// Throws if no package has loaded or the current episode is missing.
-		var episodeBundle = bundles[ GameManager.Instance.CurrentEpisodePrefix.ToUpper() ];
+		// A package without the current episode falls back to its "UI" bundle.
+		Dictionary<string, Dictionary<string, string>> episodeBundle;
+		bundles.TryGetValue( GameManager.Instance.CurrentEpisodePrefix.ToUpper(), out episodeBundle );
 		
-		for(int a = 0; a < activeLanguageSources.Length; ++a)
+		for(int a = 0; episodeBundle != null && a < activeLanguageSources.Length; ++a)
 		{
 			if ( episodeBundle.ContainsKey ( activeLanguageSources[a] ) )
 			{
@@ -306,9 +307,11 @@ public class LocalePackage
 			updateActiveLanguageSources();
 		}
 		
-		var episodeBundle = bundles[ GameManager.Instance.CurrentEpisodePrefix.ToUpper() ];
+		// A package without the current episode falls back to its "UI" bundle.
+		Dictionary<string, Dictionary<string, string>> episodeBundle;
+		bundles.TryGetValue( GameManager.Instance.CurrentEpisodePrefix.ToUpper(), out episodeBundle );
 		
-		for(int a = 0; a < activeLanguageSources.Length; ++a)
+		for(int a = 0; episodeBundle != null && a < activeLanguageSources.Length; ++a)
 		{
 			if ( episodeBundle.ContainsKey (  activeLanguageSources[a] ) )
 			{

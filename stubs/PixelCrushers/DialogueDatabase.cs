@@ -78,7 +78,8 @@ namespace PixelCrushers.DialogueSystem
 		}
 	}
 
-	public class DialogueDatabase
+	/// <summary>An asset: a copied DialogueProvider refers to the same database.</summary>
+	public class DialogueDatabase : UnityEngine.ScriptableObject
 	{
 		public List<Actor> actors = new List<Actor>();
 		public List<Conversation> conversations = new List<Conversation>();

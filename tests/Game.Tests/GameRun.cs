@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -30,7 +31,19 @@ public sealed class GameRun : IDisposable
     public void Restart()
     {
         Engine.Reset();
+        ResetGameStatics();
         Program.Boot(DataRoot, Log.Add);
+    }
+
+    // A new process: the game's own static fields start over with the values they had before the first boot.
+    static readonly Dictionary<FieldInfo, object> initialStatics = typeof(GameManager).Assembly.GetTypes()
+        .Where(t => !t.ContainsGenericParameters)
+        .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+        .Where(f => !f.IsLiteral && !f.IsInitOnly).ToDictionary(f => f, f => f.GetValue(null));
+
+    static void ResetGameStatics()
+    {
+        foreach (KeyValuePair<FieldInfo, object> f in initialStatics) f.Key.SetValue(null, f.Value);
     }
 
     // Boots (or restarts) and waits for the main menu to be up and settled.

@@ -121,4 +121,20 @@ public class MenuTests
             Assert.Equal("General", GameManager.Instance.CurrentEpisodePrefix);
         }
     }
+
+    // Job 11: the main menu shows the version; the soundtrack button and the web hooks write to the log.
+    [Fact]
+    public void VersionShownAndLinksLogged()
+    {
+        using (GameRun game = new GameRun())
+        {
+            Assert.Contains("ver: 1.0", game.AtMenu().Texts());
+            game.Click("Extras");
+            game.Arrive("general_extras");
+            game.Click("Soundtrack");
+            Assert.Contains("OpenURL http://soundtrack.example/TLDCE2OST-ANDROID", game.Log);
+            new uScriptAct_NextEpisode().In();
+            Assert.Contains("ExternalCall EndChapterCallToAction()", game.Log);
+        }
+    }
 }

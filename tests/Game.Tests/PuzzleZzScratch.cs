@@ -9,6 +9,7 @@ public class PuzzleZzScratch
 {
     readonly ITestOutputHelper o;
     public PuzzleZzScratch(ITestOutputHelper o) { this.o = o; }
+    static string F(object o, string f) { return "," + o.GetType().GetField(f, System.Reflection.BindingFlags.NonPublic|System.Reflection.BindingFlags.Instance).GetValue(o); }
     [Fact]
     public void Scratch()
     {
@@ -16,19 +17,14 @@ public class PuzzleZzScratch
         {
             g.AtMenu();
             g.Click("Episodes");
-            g.Wait(2);
-            o.WriteLine(string.Join("|", g.Texts()) + " :: " + string.Join("|", UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Button>().Select(b => b.name + (b.isActiveAndEnabled?"+":"-") + b.IsInteractable())));
-            g.Wait(5);
-            o.WriteLine(string.Join("|", g.Texts()));
-            g.Click("Start");
-            Assert.True(g.WaitFor(() => g.Scene.StartsWith("ep5_"), 30), "no ep5: " + g.Scene);
-            g.Wait(3);
+            g.Arrive("general_episodeMenu");
             int n = g.Log.Count;
-            GameManager.Instance.LoadRoom("ep5_safebox", false);
-            Assert.True(g.WaitFor(() => g.Scene == "ep5_safebox", 20), "no room");
-            g.Wait(3);
-            o.WriteLine(g.Scene + " state=" + GameManager.Instance.Logic.CurrentState + " cursor=" + GameManager.Instance.Input.CurrentCursorMode);
-            for (int i = 0; i < 3; i++) { g.Click("SAFEBOX_ACW"); g.Wait(2.5f); o.WriteLine("pos " + GameManager.Instance.Flags.GetFlagNumber("_PUZZLE_SAFEBOX_STATE")); }
+            g.Type("click BtNext");
+            for (int i = 0; i < 14; i++)
+            {
+                Engine.Step();
+                o.WriteLine(string.Join(" ", UnityEngine.Object.FindObjectsOfType<EpisodeSummary>().Select(e => e.name + ":" + e.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).fullPathHash + "/" + e.GetComponent<Animator>().GetCurrentAnimatorStateInfo(0).normalizedTime.ToString("0.00") + "/" + e.isActiveAndEnabled + "/" + F(e,"animating") + F(e,"canFinish") + F(e,"currentState") + F(e, "animationHash"))) + " restart=" + UnityEngine.Object.FindObjectsOfType<UnityEngine.UI.Button>().First(b => b.name=="BtRestart").interactable);
+            }
             o.WriteLine(string.Join("\n", g.Log.Skip(n)));
         }
     }
