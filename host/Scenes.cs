@@ -174,7 +174,10 @@ static class Scenes
         {
             string name = path.Substring("Characters/".Length);
             GameObject ch = new GameObject(name, typeof(SpriteRenderer), typeof(Character), typeof(CharacterPlayerController), typeof(CharacterMovement), typeof(IndexableItem));
-            ch.GetComponent<Character>().CharacterName = name;
+            // The character's name in the graphs (data/characters.json, else the prefab's) and its body for triggers.
+            if (characterNames == null) characterNames = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Path.Combine(Data, "characters.json")), json);
+            ch.GetComponent<Character>().CharacterName = characterNames.ContainsKey(name) ? characterNames[name] : name;
+            ch.AddComponent<BoxCollider2D>();
             // One state per animation the graphs play on a character, idle first.
             ch.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(name,
                 Enum.GetNames(typeof(uScriptAct_PlayCharacterAnimation.AnimationActionStates)).Select(a => new AnimationClip(a, 1f, a == "Idle")).ToArray());
@@ -219,6 +222,7 @@ static class Scenes
     }
 
     static Dictionary<string, float> clips;
+    static Dictionary<string, string> characterNames;
 
     // ---- graphs ----
 

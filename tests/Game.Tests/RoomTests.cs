@@ -10,7 +10,7 @@ public class RoomTests
 {
     static GameManager Game { get { return GameManager.Instance; } }
 
-    // Boots to the menu, switches to EP5 and enters the room; true once the player has control.
+    // Boots to the menu, switches to EP5 and loads the room.
     static GameRun InRoom(string room)
     {
         GameRun game = new GameRun().AtMenu();
@@ -266,28 +266,27 @@ public class RoomTests
     {
         using (GameRun game = InEscapeRoom())
         {
-            Character galrotro = Game.Characters.Find("galrotro");
+            Character galrotro = Game.Characters.Find("Galrotro");
             Assert.NotNull(galrotro);
             Assert.Same(galrotro.GetComponent<CharacterPlayerController>(), Game.Logic.PlayerCharacter);
 
             bool ended = false;
             uScriptAct_PlayCharacterAnimation play = new uScriptAct_PlayCharacterAnimation();
             play.AnimationFinished += (o, e) => ended = true;
-            play.In("galrotro", null, uScriptAct_PlayCharacterAnimation.AnimationActionStates.Pick, uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto, true);
-            game.Wait(0.5f);
-            Assert.False(ended);
-            Assert.True(game.WaitFor(() => ended, 2f));
+            play.In("Galrotro", null, uScriptAct_PlayCharacterAnimation.AnimationActionStates.Pick, uScriptAct_PlayCharacterAnimation.CharacterOrientation.Auto, true);
+            // A graph ticks its nodes each frame, as here.
+            Assert.False(game.WaitFor(() => { play.Update(); return ended; }, 0.8f));
+            Assert.True(game.WaitFor(() => { play.Update(); return ended; }, 1f));
 
             new uScriptAct_LookAtObject().In(GameObject.Find("DOOR"));
             Assert.True(galrotro.GetComponent<Animator>().GetFloat("x") < 0f);
 
-            new uScriptAct_SetCharacterTintColor().In(galrotro.gameObject, "", Color.red);
-            game.Wait(0.5f);
+            new uScriptAct_ChangeCharacterColor().In(null, "Galrotro", Color.red);
             Assert.Equal(Color.red, galrotro.GetComponent<SpriteRenderer>().color);
 
-            new uScriptAct_DestroyCharacter().In("galrotro");
+            new uScriptAct_DestroyCharacter().In("Galrotro");
             game.Wait(0.5f);
-            Assert.Null(Game.Characters.Find("galrotro"));
+            Assert.Null(Game.Characters.Find("Galrotro"));
             Assert.True(galrotro == null);
         }
     }

@@ -7,7 +7,7 @@ using UnityEngine;
 
 /// <summary>
 /// One entry per In: Value/currentIndex get the next entry and Iteration fires; the In after the
-/// last entry fires Done and starts over. Reset starts over and gives the first entry.
+/// last entry fires Done and starts over. Reset starts over without firing.
 /// </summary>
 public class uScriptAct_ForEachListString : uScriptLogic
 {
@@ -27,10 +27,14 @@ public class uScriptAct_ForEachListString : uScriptLogic
       Step(List, ref Value, ref currentIndex);
    }
 
+   // Only rewinds: no output fires, so a graph that resets after Done or a match ends there (the next In gives the
+   // first entry).
    public void Reset(string[] List, ref string Value, ref int currentIndex)
    {
       Restart();
-      Step(List, ref Value, ref currentIndex);
+      Immediate = true;
+      Iteration = false;
+      Done = false;
    }
 
    internal void Step(string[] list, ref string value, ref int index)
