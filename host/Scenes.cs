@@ -241,7 +241,9 @@ static class Scenes
         int cut = name.IndexOf('_');
         string room = cut > 0 ? name.Substring(0, cut) + "_room_" + name.Substring(cut + 1) : name;
         if (graphs.TryGetValue(room, out found) || graphs.TryGetValue(name, out found)) return found;
-        List<Type> starting = graphs.Values.Where(t => t.Name.StartsWith(room, StringComparison.OrdinalIgnoreCase)).ToList();
+        // (not a numbered sibling's graph: "ep8_room_coldOpen2" belongs to the scene "ep8_coldOpen2")
+        List<Type> starting = graphs.Values.Where(t => t.Name.StartsWith(room, StringComparison.OrdinalIgnoreCase)
+            && (t.Name.Length == room.Length || !t.Name.Substring(room.Length).All(char.IsDigit))).ToList();
         return starting.Count == 1 ? starting[0] : null;
     }
 

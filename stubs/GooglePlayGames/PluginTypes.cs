@@ -40,8 +40,4 @@ namespace Com.Google.Android.Gms.Games.Stats
 	public class PlayerStats
 	{
 	}
-
-	public class Stats_LoadPlayerStatsResultObject
-	{
-	}
 }

@@ -31,6 +31,7 @@ public class PuzzleTests : IDisposable
         Press(game, "BtRestart");
         if (locked)
         {
+            // Unpaid, Start brings up the purchase screen and the episode does not start.
             Assert.False(game.WaitFor(() => game.Scene != "general_episodeMenu", 3f));
             Press(game, "BtPurchase");
             Press(game, "BtRestart");
@@ -52,7 +53,7 @@ public class PuzzleTests : IDisposable
     // Clicks the button once it can be pressed.
     static void Press(GameRun game, string button)
     {
-        Assert.True(game.WaitFor(() => Object.FindObjectsOfType<Button>().Any(b => b.name == button && b.isActiveAndEnabled && b.IsInteractable()), 10f), string.Join("|", Object.FindObjectsOfType<Button>().Select(b => b.name + b.isActiveAndEnabled + b.IsInteractable() + b.interactable)));
+        game.Until(() => Object.FindObjectsOfType<Button>().Any(b => b.name == button && b.isActiveAndEnabled && b.IsInteractable()));
         game.Wait(0.5f);
         game.Click(button);
     }

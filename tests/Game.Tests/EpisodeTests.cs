@@ -1,0 +1,103 @@
+// The locked episodes played from the start: each begins behind the purchase lock, is bought through the game's own
+// purchase panel (the test's TestOnlySetPaid makes the store answer paid) and entered through the game's menus.
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine.Purchasing;
+using Xunit;
+
+[Collection("Game")]
+public class EpisodeTests
+{
+    static GameManager Game { get { return GameManager.Instance; } }
+
+    static Room.RoomStates State { get { return Game.CurrentRoom.CurrState; } }
+
+    // The texts of the room's pages as a player clicks through them: each new text is recorded, a click is given
+    // once the page is up, until the scene changes.
+    static List<string> ClickThrough(GameRun game, string room)
+    {
+        List<string> seen = new List<string>();
+        while (game.WaitFor(() => game.Scene != room || game.Texts().Any(t => !seen.Contains(t)), 30f) && game.Scene == room)
+        {
+            seen.AddRange(game.Texts().Where(t => !seen.Contains(t)).Distinct());
+            game.Wait(1f);
+            game.Click("");
+        }
+        return seen;
+    }
+
+    // Job 10 (EP6-EP8): Start on the episode's card opens the purchase panel; bought, Start (past the warning about the
+    // unfinished episode before) loads its recap, which saves on awake, reaches its start and shows its title; clicks
+    // turn its three pages and the recap loads the cold open. The purchase holds after a restart for the next episodes.
+    [Fact]
+    public void BoughtEpisodesPlayTheirRecapIntoTheColdOpen()
+    {
+        using (GameRun game = new GameRun())
+        {
+            string[] episodes = { "EP6", "EP7", "EP8" };
+            for (int e = 0; e < episodes.Length; e++)
+            {
+                string ep = episodes[e], recap = ep.ToLower() + "_previously";
+                if (e > 0) game.Restart();
+                game.AtMenu();
+                // The store answers paid from now on (after the boot's check found the game locked).
+                if (e == 0) UnityPurchasing.TestOnlySetPaid("com.zalvabex.tldce2.fullaccess");
+                game.Click("Episodes");
+                game.Arrive("general_episodeMenu");
+                for (int i = 0; i <= e; i++)
+                {
+                    game.Click("BtNext");
+                    game.Wait(2f);
+                }
+                game.Until(() => game.Texts().Contains(ep));
+                game.Click("BtRestart");
+                game.Wait(1f);
+                if (e == 0)
+                {
+                    Assert.Equal("Buy", game.Label("BtPurchase"));
+                    game.Click("BtPurchase");
+                    game.Wait(2f);
+                    Assert.Null(game.Label("BtPurchase"));
+                    game.Click("BtRestart");
+                    game.Wait(1f);
+                }
+                Assert.Null(game.Label("BtPurchase"));
+                game.Click("BtLeft");
+
+                game.Until(() => game.Scene == recap && Game.CurrentRoom != null && State == Room.RoomStates.USCRIPT_START && game.Texts().Count > 0, 15f);
+                Assert.Equal(ep, Game.CurrentEpisodePrefix);
+                Assert.True(Game.EpisodeHasSavegame(ep));
+                Assert.Equal(new[] { "PREVIOUSLY_TITLE", "PREVIOUSLY_1", "PREVIOUSLY_2", "PREVIOUSLY_3" },
+                    ClickThrough(game, recap).Select(t => t.Replace("(!LOC) ", "")));
+                game.Until(() => game.Scene == ep.ToLower() + "_coldOpen" && Game.CurrentRoomName == ep.ToLower() + "_coldOpen", 10f);
+            }
+        }
+    }
+
+    // Job 10 (EP0): Prelude in the extras opens the purchase panel; bought, Prelude plays the ceremony: its title is
+    // skipped by a click, then the chorus speaks its twelve lines (each hidden when its time is up) and the ceremony
+    // loads the stage.
+    [Fact]
+    public void BoughtPreludePlaysTheCeremonyIntoTheStage()
+    {
+        using (GameRun game = new GameRun())
+        {
+            game.AtMenu();
+            UnityPurchasing.TestOnlySetPaid("com.zalvabex.tldce2.fullaccess");
+            game.Click("Extras");
+            game.Arrive("general_extras");
+            game.Click("Prelude");
+            Assert.Equal("Buy", game.Label("BtPurchase"));
+            game.Click("BtPurchase");
+            game.Wait(2f);
+            Assert.Null(game.Label("BtPurchase"));
+            game.Click("Prelude");
+
+            game.Until(() => game.Scene == "ep0_ceremony" && Game.CurrentRoom != null && State == Room.RoomStates.USCRIPT_START, 15f);
+            Assert.Equal("EP0", Game.CurrentEpisodePrefix);
+            List<string> seen = ClickThrough(game, "ep0_ceremony").Select(t => t.Replace("(!LOC) ", "")).ToList();
+            Assert.Equal(new[] { "TEXT_IN_BLACK" }.Concat(Enumerable.Range(1, 12).Select(i => "CHORUS_" + i)), seen);
+            game.Until(() => Game.CurrentRoomName == "ep0_stage", 10f);
+        }
+    }
+}

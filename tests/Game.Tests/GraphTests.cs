@@ -1,0 +1,75 @@
+// The uScript graphs of EP5 rooms working together as the console start builds the rooms: a room graph's delay,
+// a custom event from the room graph to an object's graph, and the first-time check of the hideout's graph.
+using UnityEngine;
+using Xunit;
+
+[Collection("Game")]
+public class GraphTests
+{
+    static GameManager Game { get { return GameManager.Instance; } }
+
+    // Boots to the menu, switches to EP5 and loads the room as a door or a graph's LoadRoom node does.
+    static GameRun InRoom(string room)
+    {
+        GameRun game = new GameRun().AtMenu();
+        Game.SwitchEpisode("EP5");
+        game.Wait(1f);
+        Game.LoadRoom(room, false);
+        game.Until(() => Game.CurrentRoomName == room && Game.CurrentRoom != null);
+        return game;
+    }
+
+    // The opening's room graph plays the title sequence and waits its 58 seconds (a Delay node ticked by the
+    // graph) before it stops the song and loads the nightmare; not earlier.
+    [Fact]
+    public void OpeningWaitsOutItsDelayThenGoesOn()
+    {
+        using (GameRun game = InRoom("ep5_opening"))
+        {
+            game.Wait(55f);
+            Assert.Equal("ep5_opening", game.Scene);
+            Assert.Equal("OPENING", Game.Audio.CurrentSongName);
+            game.Until(() => game.Scene == "ep5_galrotronightmare", 8f);
+        }
+    }
+
+    // The room graph sends TRANSLATE_TEXTS_OPENING when it wakes; the opening's text graph, listening on its own
+    // object, shows its header and content in their floating texts.
+    [Fact]
+    public void CustomEventFromTheRoomGraphReachesTheListeningGraph()
+    {
+        using (GameRun game = InRoom("ep5_opening"))
+        {
+            FloatingText header = GameObject.Find("FT_HEADER").GetComponent<FloatingText>();
+            FloatingText content = GameObject.Find("FT_CONTENT").GetComponent<FloatingText>();
+            game.Wait(1f);
+            Assert.True(header.Visible);
+            Assert.True(content.Visible);
+            Assert.Equal(Game.Locazalization.Localize("OPENING_HEADER"), header.Text);
+            Assert.Equal(Game.Locazalization.Localize("OPENING_CONTENT"), content.Text);
+        }
+    }
+
+    // The hideout's graph asks TLD_flag_set_first_time whether HIDEOUT_SECRET_SEQUENCE is set for the first time:
+    // not while it is unset; once set, the first visit plays the secret sequence (the SECRET_01 stat) and a later
+    // visit does not.
+    [Fact]
+    public void HideoutSecretPlaysTheFirstTimeOnlyOnce()
+    {
+        using (GameRun game = InRoom("ep5_hideout"))
+        {
+            game.Wait(2f);
+            Assert.False(Game.Stats.GetStatBool("SECRET_01"));
+
+            Game.Flags.SetFlagBool("HIDEOUT_SECRET_SEQUENCE", true);
+            Game.LoadRoom("ep5_hideout", false);
+            game.Until(() => Game.Stats.GetStatBool("SECRET_01"));
+
+            Game.Stats.SetStatBool("SECRET_01", false);
+            Game.LoadRoom("ep5_hideout", false);
+            game.Until(() => Game.CurrentRoom != null && Game.CurrentRoom.CurrState != Room.RoomStates.USCRIPT_EXIT && string.IsNullOrEmpty(Game.RoomBeingLoaded));
+            game.Wait(2f);
+            Assert.False(Game.Stats.GetStatBool("SECRET_01"));
+        }
+    }
+}
