@@ -10,7 +10,7 @@ public class GraphComponent : uScriptCode
     // Class name of the graph; a plain string, so a prefab copy gets its own graph instance.
     public string GraphName;
 
-    // The graph's text fields as its inspector held them ("Field=value"), set when the graph is made (also in a copy).
+    // The graph's text and number fields as its inspector held them ("Field=value"), set when the graph is made (also in a copy).
     public string[] Values = new string[0];
 
     public uScriptLogic ExposedVariables;
@@ -29,7 +29,10 @@ public class GraphComponent : uScriptCode
         if (type == null) { Debug.LogError("No uScript graph " + GraphName); return; }
         ExposedVariables = (uScriptLogic)Activator.CreateInstance(type);
         foreach (string v in Values)
-            type.GetField(v.Substring(0, v.IndexOf('='))).SetValue(ExposedVariables, v.Substring(v.IndexOf('=') + 1));
+        {
+            FieldInfo field = type.GetField(v.Substring(0, v.IndexOf('=')));
+            field.SetValue(ExposedVariables, Convert.ChangeType(v.Substring(v.IndexOf('=') + 1), field.FieldType, System.Globalization.CultureInfo.InvariantCulture));
+        }
         Call("Awake");
         ExposedVariables.SetParent(gameObject);
 

@@ -364,7 +364,7 @@ static class Scenes
 
     static Type FindType(string name)
     {
-        foreach (Assembly a in new[] { game, typeof(GameObject).Assembly, typeof(LanguageSource).Assembly })
+        foreach (Assembly a in new[] { game, typeof(GameObject).Assembly, typeof(LanguageSource).Assembly, typeof(Scenes).Assembly })
             foreach (Type t in a.GetTypes())
                 if (t.Name == name && typeof(Component).IsAssignableFrom(t)) return t;
         return null;

@@ -18,18 +18,29 @@ public class PuzzleTests : IDisposable
     }
 
     // The game from its start to the puzzle's room: the episode started from the episodes menu (a locked one bought
-    // on the purchase screen it brings up, the store answering paid, and started again), then the room loaded as the
-    // game loads rooms, and its opening lines skipped with a click each.
-    static GameRun InRoom(string episode, string room)
+    // on the purchase screen it brings up, the store answering paid, and started again; the prelude bought and
+    // started from the extras), then the room loaded as the game loads rooms, and its opening lines skipped with a
+    // click each.
+    internal static GameRun InRoom(string episode, string room)
     {
         GameRun game = new GameRun().AtMenu();
         bool locked = episode != "EP5";
         if (locked) UnityPurchasing.TestOnlySetPaid(IAPManager.kProductIDNonConsumable);
-        game.Click("Episodes");
-        game.Arrive("general_episodeMenu");
-        for (int card = 5; card != int.Parse(episode.Substring(2)); card++) Press(game, "BtNext");
-        Press(game, "BtRestart");
-        if (locked)
+        if (episode == "EP0")
+        {
+            // The prelude is bought and started from the extras.
+            game.Click("Extras");
+            game.Arrive("general_extras");
+            foreach (string button in new[] { "Prelude", "BtPurchase", "Prelude" }) Press(game, button);
+        }
+        else
+        {
+            game.Click("Episodes");
+            game.Arrive("general_episodeMenu");
+            for (int card = 5; card != int.Parse(episode.Substring(2)); card++) Press(game, "BtNext");
+            Press(game, "BtRestart");
+        }
+        if (locked && episode != "EP0")
         {
             // Unpaid, Start brings up the purchase screen and the episode does not start.
             Assert.False(game.WaitFor(() => game.Scene != "general_episodeMenu", 3f));
@@ -51,7 +62,7 @@ public class PuzzleTests : IDisposable
     }
 
     // Clicks the button once it can be pressed.
-    static void Press(GameRun game, string button)
+    internal static void Press(GameRun game, string button)
     {
         game.Until(() => Object.FindObjectsOfType<Button>().Any(b => b.name == button && b.isActiveAndEnabled && b.IsInteractable()));
         game.Wait(0.5f);
@@ -85,10 +96,10 @@ public class PuzzleTests : IDisposable
         }
     }
 
-    // The inventory slot button showing an item.
-    static string Slot(string item)
+    // The inventory slot button showing an item (the slots stay packed as items leave).
+    internal static string Slot(string item)
     {
-        return "Item" + (GameManager.Instance.Inventory.ItemsInInvetory.First(i => i.item.ItemName == item).index + 1);
+        return "Item" + (Array.FindIndex(GameManager.Instance.Inventory.ItemsInInvetory, i => i != null && i.item.ItemName == item) + 1);
     }
 
     // Burning blanket (EP5): the piece of blanket put to the rathole unlit is refused; lit with the matches it burns

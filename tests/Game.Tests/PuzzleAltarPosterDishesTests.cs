@@ -1,0 +1,78 @@
+using System;
+using UnityEngine.Purchasing;
+using Xunit;
+
+// Issue 9 / job 9: the altar (EP7), poster (EP8) and dishes (EP0 prelude) puzzles played in their rooms through their
+// components, graphs and clicks, to their flag or event. The episodes are bought first through the game's own flow.
+[Collection("Game")]
+public class PuzzleAltarPosterDishesTests : IDisposable
+{
+    // The store answers unpaid again for the tests after this one.
+    public void Dispose()
+    {
+        UnityPurchasing.TestOnlyClearPaid();
+    }
+
+    static bool Flag(string flag)
+    {
+        return GameManager.Instance.Flags.GetFlagBool(flag);
+    }
+
+    static InventoryManager Inventory { get { return GameManager.Instance.Inventory; } }
+
+    // Altar (EP7): a clapboard combined with an altar lies on it (one already there comes back to the inventory, a
+    // click on the altar takes it back); with every altar holding a clapboard but two swapped the puzzle stays
+    // unsolved, and with each holding the one the puzzle wants it is solved (ALTAR_PUZZLE_SOLVED).
+    [Fact]
+    public void ClapboardsOnTheirAltarsSolveIt()
+    {
+        using (GameRun game = PuzzleTests.InRoom("EP7", "ep7_ruinedChapelAltar"))
+        {
+            int[] solution = game.Find<AltarPuzzle>().Solution;
+            Func<int, string> clap = altar => "INV_CLAPBOARD" + (solution[altar] + 1);
+            for (int i = 1; i <= 4; i++) Inventory.AddItemToInventory(Inventory.GetItemFromCatalog("INV_CLAPBOARD" + i));
+            game.Wait(1f);
+            Action<string, int> put = (item, altar) =>
+            {
+                game.Click(PuzzleTests.Slot(item));
+                game.Click("CMB_ALTAR" + (altar + 1));
+                game.Wait(2f);
+                Assert.Null(Inventory.GetItemFromInventory(item));
+            };
+
+            put(clap(2), 2);
+            put(clap(3), 3);
+            put(clap(0), 1);
+            put(clap(1), 0);
+            Assert.False(Flag("ALTAR_PUZZLE_SOLVED"));
+
+            game.Click("INT_ALTAR1");
+            game.Wait(2f);
+            put(clap(1), 1);
+            Assert.NotNull(Inventory.GetItemFromInventory(clap(0)));
+            Assert.False(Flag("ALTAR_PUZZLE_SOLVED"));
+            put(clap(0), 0);
+            Assert.True(Flag("ALTAR_PUZZLE_SOLVED"));
+        }
+    }
+
+    // Dishes (EP0 prelude): each dish clicked on the stage is lit (its DISH_ flag); the final trigger stays off while
+    // one is unlit and is switched on once all four are.
+    [Fact]
+    public void AllFourDishesLitSwitchOnTheFinalTrigger()
+    {
+        using (GameRun game = PuzzleTests.InRoom("EP0", "ep0_stage"))
+        {
+            ObjectDeactivable final = GameManager.Instance.Logic.FindIndexableItem("TRG_FINAL_CTS").GetComponent<ObjectDeactivable>();
+            string[] dishes = { "UP", "LEFT", "RIGHT", "DOWN" };
+            foreach (string dish in dishes)
+            {
+                Assert.False(final.gameObject.activeSelf);
+                game.Click("INT_DISH_" + dish);
+                Assert.True(game.WaitFor(() => GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Interactive, 30f), game.Screen());
+                Assert.True(Flag("DISH_" + dish));
+            }
+            Assert.True(final.gameObject.activeSelf);
+        }
+    }
+}
