@@ -10,7 +10,8 @@ public class GraphComponent : uScriptCode
     // Class name of the graph; a plain string, so a prefab copy gets its own graph instance.
     public string GraphName;
 
-    // The graph's text and number fields as its inspector held them ("Field=value"), set when the graph is made (also in a copy).
+    // The graph's text, number and object fields as its inspector held them ("Field=value", an object by the name of a
+    // child of this one), set when the graph is made (also in a copy).
     public string[] Values = new string[0];
 
     public uScriptLogic ExposedVariables;
@@ -31,7 +32,9 @@ public class GraphComponent : uScriptCode
         foreach (string v in Values)
         {
             FieldInfo field = type.GetField(v.Substring(0, v.IndexOf('=')));
-            field.SetValue(ExposedVariables, Convert.ChangeType(v.Substring(v.IndexOf('=') + 1), field.FieldType, System.Globalization.CultureInfo.InvariantCulture));
+            string value = v.Substring(v.IndexOf('=') + 1);
+            field.SetValue(ExposedVariables, field.FieldType == typeof(GameObject) ? transform.Find(value).gameObject
+                : Convert.ChangeType(value, field.FieldType, System.Globalization.CultureInfo.InvariantCulture));
         }
         Call("Awake");
         ExposedVariables.SetParent(gameObject);

@@ -51,9 +51,13 @@ static class Scenes
         public string[] combinations = new string[0];
         // The sentence of the item's lens inspection (the generic TLD_inventory_inspect graph), if it has no own graph.
         public string inspect;
+        // The combination graphs the item's prefab held beyond its own (epN_combo_<item>_<target>).
+        public string[] graphs = new string[0];
         // Scripts the item's prefab held beyond InventoryItem, and their field values ("Component.field" -> value).
         public string[] components = new string[0];
         public Dictionary<string, string> fields = new Dictionary<string, string>();
+        // The images the item's prefab held as its children (each a SpriteWrapper), which its graph shows.
+        public string[] images = new string[0];
     }
 
     static string Data { get { return Path.Combine(AppContext.BaseDirectory, "data"); } }
@@ -178,6 +182,8 @@ static class Scenes
             if (characterNames == null) characterNames = JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Path.Combine(Data, "characters.json")), json);
             ch.GetComponent<Character>().CharacterName = characterNames.ContainsKey(name) ? characterNames[name] : name;
             ch.AddComponent<BoxCollider2D>();
+            // The protagonist's prefabs carry the tag the monster's catch trigger looks for.
+            if (name.StartsWith("galrotro")) ch.tag = "Hero";
             // One state per animation the graphs play on a character, idle first.
             ch.AddComponent<Animator>().runtimeAnimatorController = new RuntimeAnimatorController(name,
                 Enum.GetNames(typeof(uScriptAct_PlayCharacterAnimation.AnimationActionStates)).Select(a => new AnimationClip(a, 1f, a == "Idle")).ToArray());
@@ -200,7 +206,9 @@ static class Scenes
                 Type graph = GraphType(ep.ToLower() + "_inv_" + i.name.Substring(i.name.IndexOf('_') + 1));
                 if (graph != null) AttachGraph(go, graph);
                 if (i.inspect != null) go.AddComponent<GraphComponent>().Set("TLD_inventory_inspect", "InspectInventorySentence=" + i.inspect);
+                foreach (string g in i.graphs) AttachGraph(go, GraphType(g));
                 foreach (string c in i.components) go.AddComponent(FindType(c));
+                foreach (string image in i.images) Child(go, image).AddComponent<SpriteWrapper>();
                 foreach (KeyValuePair<string, string> f in i.fields)
                 {
                     Component c = go.GetComponent(FindType(f.Key.Split('.')[0]));
@@ -412,6 +420,7 @@ static class Scenes
             }
             else if (t == typeof(GameObject)) f.SetValue(script, Child(go, f.Name));
             else if (t == typeof(Texture2D)) f.SetValue(script, new Texture2D(32, 32) { name = f.Name });
+            else if (t == typeof(GUISkin)) f.SetValue(script, new GUISkin { name = f.Name });
             else if (t == typeof(Sprite)) f.SetValue(script, Sprite.Create(new Texture2D(32, 32), new Rect(0, 0, 32, 32), new Vector2(0.5f, 0.5f)));
             else if (typeof(Component).IsAssignableFrom(t) && !typeof(Transform).IsAssignableFrom(t) || t == typeof(RectTransform))
             {

@@ -20,7 +20,7 @@ public class LogicManager
 							CustomSkip,
 							MonologueSkip,
 							WaitForFrames,
-							INVENTORY_COMBINING = Combining, GAMEPLAY = Interactive, FREE_CONTROL = Interactive, Roaming = Interactive, DIALOG = DialogSkip, StateMachineGame = NoInteractive, UI = PaperSkip}
+							INVENTORY_COMBINING = Combining, GAMEPLAY = Interactive, FREE_CONTROL = Interactive, Roaming = Interactive, DIALOG = DialogSkip, StateMachineGame = WaitForFrames, UI = PaperSkip}
 
 	// Room.RoomStates bounds between which taps count: from the room's graph waking (its awake part may already wait
 	// for a click, as ep5_galrotronightmare's title does) until it exits.

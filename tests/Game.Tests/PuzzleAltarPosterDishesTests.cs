@@ -20,6 +20,19 @@ public class PuzzleAltarPosterDishesTests : IDisposable
 
     static InventoryManager Inventory { get { return GameManager.Instance.Inventory; } }
 
+    static LogicManager Logic { get { return GameManager.Instance.Logic; } }
+
+    // Runs until the game is interactive again, each line of the player's thoughts skipped with a click.
+    static void SkipToInteractive(GameRun game)
+    {
+        for (float t = 0f; t < 30f && Logic.CurrentState != LogicManager.LogicStates.Interactive; t += 0.5f)
+        {
+            if (Logic.CurrentState.ToString().EndsWith("Skip")) game.Click("");
+            game.Wait(0.5f);
+        }
+        Assert.Equal(LogicManager.LogicStates.Interactive, Logic.CurrentState);
+    }
+
     // Altar (EP7): a clapboard combined with an altar lies on it (one already there comes back to the inventory, a
     // click on the altar takes it back); with every altar holding a clapboard but two swapped the puzzle stays
     // unsolved, and with each holding the one the puzzle wants it is solved (ALTAR_PUZZLE_SOLVED).
@@ -63,16 +76,48 @@ public class PuzzleAltarPosterDishesTests : IDisposable
     {
         using (GameRun game = PuzzleTests.InRoom("EP0", "ep0_stage"))
         {
-            ObjectDeactivable final = GameManager.Instance.Logic.FindIndexableItem("TRG_FINAL_CTS").GetComponent<ObjectDeactivable>();
-            string[] dishes = { "UP", "LEFT", "RIGHT", "DOWN" };
-            foreach (string dish in dishes)
+            ObjectDeactivable final = Logic.FindIndexableItem("TRG_FINAL_CTS").GetComponent<ObjectDeactivable>();
+            game.Until(() => !GameManager.Instance.WaitingForFinishFade, 20f);
+            foreach (string dish in new[] { "UP", "LEFT", "RIGHT", "DOWN" })
             {
-                Assert.False(final.gameObject.activeSelf);
+                Assert.False(final.ObjectEnabled);
                 game.Click("INT_DISH_" + dish);
-                Assert.True(game.WaitFor(() => GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Interactive, 30f), game.Screen());
+                Assert.True(game.WaitFor(() => Logic.CurrentState == LogicManager.LogicStates.Interactive, 30f), game.Screen());
                 Assert.True(Flag("DISH_" + dish));
             }
-            Assert.True(final.gameObject.activeSelf);
+            Assert.True(final.ObjectEnabled);
+        }
+    }
+
+    // Poster (EP8): while the poster controller filters the player's actions, the jaw combined with the engravings is
+    // let through and copies them onto the poster (COPY_L_DONE), which ends the filter; a click on the floor is refused
+    // and gives POSTER_WRONG_COMBINATION, which ends the filter too and on which the room graph puts the plain
+    // engravings back.
+    [Fact]
+    public void PosterTakesTheEngravingsCopyAndRefusesAWalk()
+    {
+        using (GameRun game = PuzzleTests.InRoom("EP8", "ep8_backyard"))
+        {
+            game.Until(() => !GameManager.Instance.WaitingForFinishFade, 20f);
+            PosterLogicBehavior poster = game.Find<PosterLogicBehavior>();
+            ObjectDeactivable plain = Logic.FindIndexableItem("CMB_SYMBOLS_BACKYARD").ObjectDeactivable;
+            foreach (string item in new[] { "INV_POSTER", "INV_JAW" }) Inventory.AddItemToInventory(Inventory.GetItemFromCatalog(item));
+            game.Wait(1f);
+
+            poster.EnablePosterController();
+            game.Click(PuzzleTests.Slot("INV_JAW"));
+            game.Click("CMB_SYMBOLS_BACKYARD_2");
+            SkipToInteractive(game);
+            Assert.True(Flag("COPY_L_DONE"));
+            Assert.Null(Logic.CurrentFilter);
+            Assert.False(plain.ObjectEnabled);
+
+            poster.EnablePosterController();
+            game.Type("click 0 -1");
+            game.Wait(1f);
+            SkipToInteractive(game);
+            Assert.Null(Logic.CurrentFilter);
+            Assert.True(plain.ObjectEnabled);
         }
     }
 }
