@@ -16,6 +16,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using EngineDriver;
 
 public static class Program
 {

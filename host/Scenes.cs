@@ -11,6 +11,7 @@ using I2.Loc;
 using PixelCrushers.DialogueSystem;
 using UnityEngine;
 using UnityEngine.UI;
+using EngineDriver;
 
 static class Scenes
 {

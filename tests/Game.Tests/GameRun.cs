@@ -10,6 +10,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
+using EngineDriver;
 
 // The engine is static: tests that run the game run one at a time.
 [CollectionDefinition("Game", DisableParallelization = true)]

@@ -2,6 +2,7 @@
 using System.Linq;
 using UnityEngine;
 using Xunit;
+using EngineDriver;
 
 [Collection("Game")]
 public class MenuTests

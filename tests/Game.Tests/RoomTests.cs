@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
+using EngineDriver;
 
 [Collection("Game")]
 public class RoomTests

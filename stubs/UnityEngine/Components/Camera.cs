@@ -4,6 +4,7 @@
 // inverses of each other.
 using System;
 using System.Collections.Generic;
+using EngineDriver;
 
 namespace UnityEngine
 {

@@ -4,6 +4,7 @@
 // (OnTriggerEnter2D/Stay2D/Exit2D) and the mouse messages (OnMouseDown/Up/Enter/Exit) by name, as Unity does.
 using System;
 using System.Collections.Generic;
+using EngineDriver;
 
 namespace UnityEngine
 {

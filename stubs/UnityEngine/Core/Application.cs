@@ -2,6 +2,7 @@
 // Engine.GameDataPath; ExternalCall and OpenURL only logged; Quit and the legacy level loads handed to Engine.
 using System;
 using System.Text;
+using EngineDriver;
 
 namespace UnityEngine
 {

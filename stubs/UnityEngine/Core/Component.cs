@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's Component and Behaviour: a part attached to a GameObject; Behaviour adds the
 // enabled switch (turning it calls OnEnable/OnDisable while the object is active).
 using System;
+using EngineDriver;
 
 namespace UnityEngine
 {

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's Debug: log lines go to Engine.Log ("Warning: " / "Error: " prefixes);
 // Break, the editor pause, does nothing in a player.
 using System;
+using EngineDriver;
 
 namespace UnityEngine
 {

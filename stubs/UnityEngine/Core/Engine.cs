@@ -8,8 +8,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Object = UnityEngine.Object;
 
-namespace UnityEngine
+// The driver the start uses (run frames, register the scene and prefab builders, queue input), in a namespace of its own.
+namespace EngineDriver
 {
     public static class Engine
     {

@@ -2,6 +2,7 @@
 // with active state, component lookup, AddComponent (Awake/OnEnable at once when active), Find and SendMessage.
 using System;
 using System.Collections.Generic;
+using EngineDriver;
 
 namespace UnityEngine
 {

@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Reflection;
+using EngineDriver;
 
 namespace UnityEngine
 {

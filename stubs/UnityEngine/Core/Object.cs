@@ -2,6 +2,7 @@
 // comparison, deferred Destroy, DontDestroyOnLoad, Instantiate (deep copy of a hierarchy) and the scene searches.
 using System;
 using System.Collections.Generic;
+using EngineDriver;
 
 namespace UnityEngine
 {

@@ -2,6 +2,7 @@
 // editor held are built in code by the host). A loaded asset is kept, so the same path gives the same object.
 using System;
 using System.Collections.Generic;
+using EngineDriver;
 
 namespace UnityEngine
 {

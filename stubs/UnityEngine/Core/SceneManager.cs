@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's SceneManager, Scene and LoadSceneMode: scene loads are handed to Engine, which
 // runs them at the end of the frame and asks Engine.SceneBuilder for the scene's objects.
 using System;
+using EngineDriver;
 
 namespace UnityEngine.SceneManagement
 {
