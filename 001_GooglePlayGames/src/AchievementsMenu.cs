@@ -20,7 +20,7 @@ public class AchievementsMenu : MonoBehaviour {
             AchievementsManager.OnAchievementsReady = loadDataIntoUI;
         }
 
-        while (GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.Ready || GameManager.Instance.WaitingForFinishFade)
+        while (GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.PLAYING || GameManager.Instance.WaitingForFinishFade)
         {
             yield return 0;
         }

@@ -8,7 +8,7 @@ public class CreditsMenu : MonoBehaviour {
     /// </summary>
     private IEnumerator Start()
     {
-        while (GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.Ready || GameManager.Instance.WaitingForFinishFade)
+        while (GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.PLAYING || GameManager.Instance.WaitingForFinishFade)
         {
             yield return 0;
         }

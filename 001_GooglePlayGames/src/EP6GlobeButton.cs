@@ -40,7 +40,7 @@ public class Ep6GlobeButton : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		//if the globe puzzle is in progress and this button is clicked
-		if(GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Roaming)
+		if(GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Interactive)
 			return;
 		
 		clicked = false;

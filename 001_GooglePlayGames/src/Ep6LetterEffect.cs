@@ -71,7 +71,7 @@ public class Ep6LetterEffect : MonoBehaviour {
 			if(running){
 				// Typing and the looping sound start only once the logic state is
 				// StateMachineGame.
-				if( GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.StateMachineGame && !audioPlaying ) {
+				if( GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.WaitForFrames && !audioPlaying ) {
 					GameManager.Instance.Audio.PlaySfx("SFX_LETTER_ADD_CLUE", null, null, true, null );
 					audioPlaying = true;
 					currChar = 0;
@@ -88,7 +88,7 @@ public class Ep6LetterEffect : MonoBehaviour {
 						
 						// Leaving the StateMachineGame and UI states completes the text at once
 						// instead of stopping halfway.
-						if(currChar >= lastClue.Length || (GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.StateMachineGame && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.UI) ) {
+						if(currChar >= lastClue.Length || (GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.WaitForFrames && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.PaperSkip) ) {
 							finishEffect();
 						} else {
 							timeLeft = TimePerLetter;

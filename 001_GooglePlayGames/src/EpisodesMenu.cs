@@ -53,7 +53,7 @@ public class EpisodesMenu : MonoBehaviour
 
         // Escape handling starts only once the room is idle and no fade is pending, so Back cannot
         // load a room mid-transition.
-        while( GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.Idle ||
+        while( GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.PLAYING ||
                GameManager.Instance.WaitingForFinishFade )
         {
             yield return null;

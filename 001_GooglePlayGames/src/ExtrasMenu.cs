@@ -11,7 +11,7 @@ public class ExtrasMenu : MonoBehaviour
     /// </summary>
     IEnumerator Start()
     {
-        while( GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.Idle ||
+        while( GameManager.Instance.CurrentRoom.CurrState != Room.RoomStates.PLAYING ||
                GameManager.Instance.WaitingForFinishFade )
         {
             yield return null;

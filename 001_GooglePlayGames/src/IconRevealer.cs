@@ -38,7 +38,7 @@ public class IconRevealer : MonoBehaviour {
 	}
 
 	void OnActive(){
-        if (GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.FREE_CONTROL)
+        if (GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Interactive)
         { return; }
 		IndexableItem[] items = FindObjectsOfType<IndexableItem>();
 		foreach(IndexableItem item in items){
@@ -72,10 +72,10 @@ public class IconRevealer : MonoBehaviour {
                     continue;
 
                 GameObject iconGo;
-                if (io.InteractiveState == InteractiveObject.InteractiveStates.INSPECT)
+                if (io.InteractiveState == InteractiveObject.InteractiveStates.Inspect)
                 {
                     iconGo = CreateIcon(inspectIcon);
-                } else if (io.InteractiveState == InteractiveObject.InteractiveStates.TALK)
+                } else if (io.InteractiveState == InteractiveObject.InteractiveStates.React)
                 {
                     iconGo = CreateIcon(handIcon);
                 } else

@@ -119,7 +119,7 @@ public class MainMenu : MonoBehaviour
     {
         // Options open only when a room exists, is idle and nothing is loading.
         if( GameManager.Instance.CurrentRoom &&
-            GameManager.Instance.CurrentRoom.CurrState == Room.RoomStates.Idle &&
+            GameManager.Instance.CurrentRoom.CurrState == Room.RoomStates.PLAYING &&
             string.IsNullOrEmpty( GameManager.Instance.RoomBeingLoaded ) && !cont)
         {
             // Stops the escape coroutine while options are shown; onOptionsHidden restarts it.

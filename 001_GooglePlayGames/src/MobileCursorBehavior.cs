@@ -103,7 +103,7 @@ public class MobileCursorBehavior : MonoBehaviour {
     private void ShowCursor()
     {
         //Do not show cursor is game is paused
-        if(GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.GAMEPLAY)
+        if(GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Interactive)
         {
             return;
         }
@@ -129,7 +129,7 @@ public class MobileCursorBehavior : MonoBehaviour {
     private void SceneTapOnRelease()
     {
         //If we are actually hovering over something, execute the tap!	
-        if (GameManager.Instance.Input.CursorFoundColliders > 0 && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.INVENTORY_COMBINING)
+        if (GameManager.Instance.Input.CursorFoundColliders > 0 && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Combining)
         {
             GameManager.Instance.Input.DoTap(Input.mousePosition);
         }

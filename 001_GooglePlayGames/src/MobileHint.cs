@@ -52,7 +52,7 @@ public class MobileHint : MonoBehaviour
     /// </summary>
     void FadeInConditionCheck()
     {
-        if (validRoom && !active && !completed && GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.GAMEPLAY)
+        if (validRoom && !active && !completed && GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Interactive)
         {
             StartCoroutine(FadeIn());
         }
@@ -67,7 +67,7 @@ public class MobileHint : MonoBehaviour
             StartCoroutine(FadeOut());
         }
 
-        if (active && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.GAMEPLAY)
+        if (active && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Interactive)
         {
             StartCoroutine(FadeOut());
         }

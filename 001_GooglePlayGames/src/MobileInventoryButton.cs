@@ -32,7 +32,7 @@ public class MobileInventoryButton : MonoBehaviour
     
     public void TouchExit()
     {
-        bool combine = (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.INVENTORY_COMBINING);
+        bool combine = (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Combining);
         Debug.Log("Exit");
         inventory.InventoryButtonMouseExit(button);
         selected = false;
@@ -45,7 +45,7 @@ public class MobileInventoryButton : MonoBehaviour
             return;
         }
 
-        bool combine = (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.INVENTORY_COMBINING);
+        bool combine = (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Combining);
         bool inInventory = GameManager.Instance.GameUI.IsClickInInventoryArea(Input.mousePosition);
 
         // Once all fingers are up inside the inventory while combining, the click goes to the last

@@ -12,8 +12,8 @@ public class MouseInputController : MonoBehaviour , IInputController{
 	public bool Tap ()
 	{
 		return (GameManager.Instance.CurrentRoom &&
-			(int)GameManager.Instance.CurrentRoom.CurrState >= (int)LogicManager.RoomState.FADING_IN &&
-			(int)GameManager.Instance.CurrentRoom.CurrState < (int)LogicManager.RoomState.FADING_OUT) &&
+			(int)GameManager.Instance.CurrentRoom.CurrState >= (int)Room.RoomStates.USCRIPT_AWAKE &&
+			(int)GameManager.Instance.CurrentRoom.CurrState < (int)Room.RoomStates.USCRIPT_EXIT) &&
 			(Input.GetMouseButtonDown(0) || Input.GetMouseButtonDown(1));
 	}
 
@@ -30,7 +30,7 @@ public class MouseInputController : MonoBehaviour , IInputController{
 	public bool IsDown ()
 	{
 		return (GameManager.Instance.CurrentRoom &&
-			(int)GameManager.Instance.CurrentRoom.CurrState >= (int)LogicManager.RoomState.FADING_IN) &&
+			(int)GameManager.Instance.CurrentRoom.CurrState >= (int)Room.RoomStates.USCRIPT_AWAKE) &&
 			Input.GetMouseButton (0);
 	}
 

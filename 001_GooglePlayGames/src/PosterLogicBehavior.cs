@@ -149,11 +149,11 @@ public class PosterLogicBehavior : MonoBehaviour, LogicManagerFilter
         {
             switch (io.InteractiveState)
             {
-                case InteractiveObject.InteractiveStates.Buyable:
+                case InteractiveObject.InteractiveStates.Inspect:
                     return io.InmediateInspect || !needToWalk(io.RallyPoint.position);
-                case InteractiveObject.InteractiveStates.Collectable:
+                case InteractiveObject.InteractiveStates.None:
                     return false;
-                case InteractiveObject.InteractiveStates.Unlockable:
+                case InteractiveObject.InteractiveStates.React:
                     return io.InmediateReact || !needToWalk(io.RallyPoint.position);
                 default:
                     break;

@@ -46,7 +46,7 @@ public class TouchInputController : MonoBehaviour, IInputController
     bool needToActiveCombineMode(float x, float y)
     {
 
-        if ((GameManager.Instance.GameUI.CurrentIventoryItemSelected != null && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.INVENTORY_COMBINING) || GameManager.Instance.GameUI.IsClickInInventoryArea(new Vector3(x, y, 0))) {
+        if ((GameManager.Instance.GameUI.CurrentIventoryItemSelected != null && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Combining) || GameManager.Instance.GameUI.IsClickInInventoryArea(new Vector3(x, y, 0))) {
             return true;
         }
         return false;
@@ -56,7 +56,7 @@ public class TouchInputController : MonoBehaviour, IInputController
     {
         Debug.Log("Tap Gesture failed");
         //Only release if tap is done in scene and not by holding to a inventory button
-        if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.INVENTORY_COMBINING && IsDown()==false)
+        if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Combining && IsDown()==false)
         {
             GameManager.Instance.Logic.EndCombine();
         }
@@ -94,7 +94,7 @@ public class TouchInputController : MonoBehaviour, IInputController
     void DragGesture_OnGestureFailed(GestureEventData data)
     {
         // A failed drag while combining counts as a tap.
-        if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.INVENTORY_COMBINING)
+        if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Combining)
         {
             tap = true;
         }
@@ -115,7 +115,7 @@ public class TouchInputController : MonoBehaviour, IInputController
          inputPosition.y = data.y;
         
          // Starting a drag with an item selected starts combining with that item.
-         if (GameManager.Instance.GameUI.CurrentIventoryItemSelected != null && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.INVENTORY_COMBINING)
+         if (GameManager.Instance.GameUI.CurrentIventoryItemSelected != null && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.Combining)
          {
              GameManager.Instance.Logic.ProcessInventoryClick(GameManager.Instance.GameUI.CurrentIventoryItemSelected);
          }
@@ -133,7 +133,7 @@ public class TouchInputController : MonoBehaviour, IInputController
         if(scheduledTap)
         {
             // A deferred tap outside combine mode is discarded.
-            if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.INVENTORY_COMBINING)
+            if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.Combining)
             {
                 Debug.Log(GameManager.Instance.Logic.CurrentInventoryItemCombining.name);
                 GameManager.Instance.Input.DoTap(Input.mousePosition);

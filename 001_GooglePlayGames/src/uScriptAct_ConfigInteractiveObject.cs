@@ -82,7 +82,7 @@ public class uScriptAct_ConfigInteractiveObject : uScriptLogic
 				
 				// Keep leaves the current state; Inspect maps to the Observe state.
 				if (State == ConfigureState.Inspect)
-					io.SetState(InteractiveObject.InteractiveStates.Observe);
+					io.SetState(InteractiveObject.InteractiveStates.Inspect);
 				if (State == ConfigureState.React)
 					io.SetState(InteractiveObject.InteractiveStates.React);
 				

@@ -12,11 +12,11 @@ public class uScriptAct_ShowInventory : uScriptLogic {
     {
         if (visible)
         {
-            GameManager.Instance.GameUI.InventorySetState(UIManager.InventoryStates.Open);
+            GameManager.Instance.GameUI.InventorySetState(UIManager.InventoryStates.Inventory);
         }
         else
         {
-            GameManager.Instance.GameUI.InventorySetState(UIManager.InventoryStates.Close);
+            GameManager.Instance.GameUI.InventorySetState(UIManager.InventoryStates.Hidden);
         }
     }
 }

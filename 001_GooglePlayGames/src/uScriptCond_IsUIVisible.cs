@@ -30,7 +30,7 @@ public class uScriptCond_IsUIVisible : uScriptLogic
    public void In(out bool visibility)
    {
       // Any state other than None counts as visible, the inventory included.
-      visible = (GameManager.Instance.GameUI.State != UIManager.InventoryStates.None);
+      visible = (GameManager.Instance.GameUI.State != UIManager.InventoryStates.Hidden);
       visibility = visible;
    }
 

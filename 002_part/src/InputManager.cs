@@ -12,8 +12,7 @@ public class InputManager {
         CrossOnly,
         Invalid,
         Custom,
-        Exit, ExitLocked, Give, Inspect, Take, Touch,
-        Arrow = None, NORMAL_NOT_CLICKING = None, NoControl = None, Invisible = None, NORMAL = Normal, Default = Normal, CursorDefault = Normal, Menu = Normal, Call = Normal, Crosshair = CrossOnly, Target = CrossOnly
+        Exit, ExitLocked, Give, Inspect, Take, Touch
     }
 
 

@@ -9,8 +9,7 @@ public class InteractiveObject : MonoBehaviour {
     public enum InteractiveStates {
         Inspect,
         React,
-        None,
-        INSPECT = Inspect, Observe = Inspect, Buyable = Inspect, TALK = React, Unlockable = React, Collectable = None
+        None
     }
 
     public GameManager.GameManagerEvent USInspect;

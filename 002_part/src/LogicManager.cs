@@ -19,12 +19,7 @@ public class LogicManager
 							TitleSkip,
 							CustomSkip,
 							MonologueSkip,
-							WaitForFrames,
-							INVENTORY_COMBINING = Combining, GAMEPLAY = Interactive, FREE_CONTROL = Interactive, Roaming = Interactive, DIALOG = DialogSkip, StateMachineGame = WaitForFrames, UI = PaperSkip}
-
-	// Room.RoomStates bounds between which taps count: from the room's graph waking (its awake part may already wait
-	// for a click, as ep5_galrotronightmare's title does) until it exits.
-	public enum RoomState { FADING_IN = (int)Room.RoomStates.USCRIPT_AWAKE, FADING_OUT = (int)Room.RoomStates.USCRIPT_EXIT }
+							WaitForFrames}
 
 	//Stores the current filter, if active
 	private LogicManagerFilter currentFilter;

@@ -16,8 +16,7 @@ public class Room : MonoBehaviour
         USCRIPT_START,
         PLAYING,
         USCRIPT_EXIT,
-        DISPOSE,
-        Idle = PLAYING, Ready = PLAYING
+        DISPOSE
     }
 
     public GameManager.GameManagerEvent RoomDisposed;

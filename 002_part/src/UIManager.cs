@@ -15,7 +15,7 @@ public class UIManager {
 		Hidden,
 		Inventory,
 		Think,
-		Open = Inventory, Close = Hidden, None = Hidden
+
 	}
 	
     // INITIALIZATION
