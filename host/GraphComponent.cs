@@ -56,7 +56,7 @@ public class GraphComponent : uScriptCode
     void Call(string message)
     {
         if (ExposedVariables == null) return;
-        MethodInfo m = ExposedVariables.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public, null, Type.EmptyTypes, null);
+        MethodInfo m = ExposedVariables.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
         if (m == null) return;
         try { m.Invoke(ExposedVariables, null); }
         catch (TargetInvocationException e) { Debug.LogException(e.InnerException); }

@@ -5,7 +5,8 @@
 //                    click alone clicks the middle of the screen; click <x> <y> clicks that point of the room
 //   key <KeyCode>    presses a key (e.g. key Escape)
 //   wait <seconds>   runs the game that long
-//   show             prints the current scene and the texts visible now ([name] marks a button's label)
+//   show             prints the current scene and the texts and UI images' sprites visible now ([name] marks a
+//                    button's label)
 //   quit             ends the program
 // With no more input it runs until the game quits, at most MaxMinutes of game time. It always starts at the
 // splash screen.
@@ -81,11 +82,12 @@ public static class Program
     static void Show()
     {
         Console.WriteLine("> scene " + Engine.ActiveSceneName);
-        foreach (Text t in UnityEngine.Object.FindObjectsOfType<Text>())
+        foreach (Graphic g in UnityEngine.Object.FindObjectsOfType<Graphic>())
         {
-            if (string.IsNullOrEmpty(t.text) || !Visible(t)) continue;
-            Button b = t.GetComponentInParent<Button>();
-            Console.WriteLine(">   " + t.text.Replace("\n", " ") + (b != null ? "   [" + b.name + "]" : ""));
+            string s = g is Text ? ((Text)g).text : g is Image && ((Image)g).sprite != null ? ((Image)g).sprite.name : null;
+            if (string.IsNullOrEmpty(s) || !Visible(g)) continue;
+            Button b = g.GetComponentInParent<Button>();
+            Console.WriteLine(">   " + s.Replace("\n", " ") + (b != null ? "   [" + b.name + "]" : ""));
         }
     }
 
@@ -134,7 +136,8 @@ public static class Program
         string label = Plain(what);
         Button button = UnityEngine.Object.FindObjectsOfType<Button>().Where(b => b.isActiveAndEnabled && Shown(b.transform))
             .FirstOrDefault(b => Scenes.Key(b.name) == key || b.GetComponentsInChildren<Text>().Any(t => Visible(t) && Plain(t.text) == label));
-        GameObject go = button == null ? Engine.AllObjects().FirstOrDefault(g => g.activeInHierarchy && string.Equals(g.name, what, StringComparison.OrdinalIgnoreCase)) : null;
+        GameObject go = button == null ? Engine.AllObjects().FirstOrDefault(g => g.activeInHierarchy && g.GetComponent<Button>() == null
+            && string.Equals(g.name, what, StringComparison.OrdinalIgnoreCase)) : null;
         if (button == null && (go == null || Camera.main == null)) return false;
         if (settle) Engine.RunSeconds(1.5f);
         if (button != null)

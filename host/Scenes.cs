@@ -422,7 +422,7 @@ static class Scenes
             else if (t == typeof(GameObject)) f.SetValue(script, Child(go, f.Name));
             else if (t == typeof(Texture2D)) f.SetValue(script, new Texture2D(32, 32) { name = f.Name });
             else if (t == typeof(GUISkin)) f.SetValue(script, new GUISkin { name = f.Name });
-            else if (t == typeof(Sprite)) f.SetValue(script, Sprite.Create(new Texture2D(32, 32), new Rect(0, 0, 32, 32), new Vector2(0.5f, 0.5f)));
+            else if (t == typeof(Sprite)) f.SetValue(script, Sprite.Create(new Texture2D(32, 32) { name = f.Name }, new Rect(0, 0, 32, 32), new Vector2(0.5f, 0.5f)));
             else if (typeof(Component).IsAssignableFrom(t) && !typeof(Transform).IsAssignableFrom(t) || t == typeof(RectTransform))
             {
                 GameObject parent = go;

@@ -45,7 +45,7 @@ public UnityEngine.Texture2D cursor_mobile;
     /// The desktop cursor is set with the Exit mode, while the mobile cursor node keeps the enum's
     /// default mode.
     /// </summary>
-    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_11 = InputManager.CursorModes.Custom;
+    InputManager.CursorModes logic_uScriptAct_SetCursorState_mode_11 = InputManager.CursorModes.Exit;
     bool logic_uScriptAct_SetCursorState_Out_11 = true;
     uScriptAct_SetCursorState logic_uScriptAct_SetCursorState_uScriptAct_SetCursorState_12 = new uScriptAct_SetCursorState( );
     bool logic_uScriptAct_SetCursorState_Out_12 = true;

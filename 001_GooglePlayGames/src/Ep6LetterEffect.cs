@@ -70,7 +70,7 @@ public class Ep6LetterEffect : MonoBehaviour {
 			
 			if(running){
 				// Typing and the looping sound start only once the logic state is
-				// StateMachineGame.
+				// WaitForFrames.
 				if( GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.WaitForFrames && !audioPlaying ) {
 					GameManager.Instance.Audio.PlaySfx("SFX_LETTER_ADD_CLUE", null, null, true, null );
 					audioPlaying = true;
@@ -86,7 +86,7 @@ public class Ep6LetterEffect : MonoBehaviour {
 						
 						currChar++;
 						
-						// Leaving the StateMachineGame and UI states completes the text at once
+						// Leaving the WaitForFrames and PaperSkip states completes the text at once
 						// instead of stopping halfway.
 						if(currChar >= lastClue.Length || (GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.WaitForFrames && GameManager.Instance.Logic.CurrentState != LogicManager.LogicStates.PaperSkip) ) {
 							finishEffect();

@@ -214,8 +214,8 @@ public class EpisodesMenu : MonoBehaviour
                      "EPISODEMENU_POPUP_CANCEL",
                      string.Empty,
                      onRestartAccept,
-                     null,
-                     popup_Cancel);
+                     popup_Cancel,
+                     null);
             }
             else
             {
@@ -236,8 +236,8 @@ public class EpisodesMenu : MonoBehaviour
                          "EPISODEMENU_WARN_CANCEL",
                          string.Empty,
                          onRestartAccept,
-                         null,
-                         popup_Cancel);
+                         popup_Cancel,
+                         null);
                 }
                 else
                 {

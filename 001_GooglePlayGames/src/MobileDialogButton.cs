@@ -28,7 +28,7 @@ public class MobileDialogButton : MonoBehaviour
 
         // In dialogs, entering the button arms a short window in which lifting the finger selects
         // the option.
-        if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.DialogSkip)
+        if (GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.DialogChoices)
         {
             checkTimeCount = TIME_FOR_CHECK;
         }

@@ -95,7 +95,7 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    /// <summary>
    /// Every turn plays forward, returns to idle afterwards, and uses offset 0.
    /// </summary>
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_12 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_12 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_12 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_12 = (float)0;
    private bool logic_uScriptAct_Delay_SingleFrame_13 = true;
@@ -106,11 +106,11 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    private bool logic_uScriptAct_Delay_SingleFrame_16 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_16 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_17 = null;
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_17 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_17 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_17 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_17 = (float)0;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_20 = null;
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_20 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_20 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_20 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_20 = (float)0;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_21 = null;
@@ -119,7 +119,7 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    private bool logic_uScriptAct_Delay_SingleFrame_25 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_25 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_26 = null;
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_26 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_26 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_26 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_26 = (float)0;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_27 = null;
@@ -128,7 +128,7 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    private bool logic_uScriptAct_Delay_SingleFrame_31 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_31 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_32 = null;
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_32 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_32 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_32 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_32 = (float)0;
    private bool logic_uScriptAct_Delay_SingleFrame_33 = true;
@@ -137,7 +137,7 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    private bool logic_uScriptAct_Delay_SingleFrame_35 = true;
    private bool logic_uScriptAct_Delay_DrivenDelay_35 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_38 = null;
-   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_38 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.Idle;
+   private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_38 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_38 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_38 = (float)0;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_39 = null;

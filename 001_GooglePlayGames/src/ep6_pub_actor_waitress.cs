@@ -31,7 +31,7 @@ System.Boolean logic_uScriptAct_CutsceneStart_Out_5 = true;
 uScriptAct_PlayDialog logic_uScriptAct_PlayDialog_uScriptAct_PlayDialog_6 = new uScriptAct_PlayDialog( );
 System.String logic_uScriptAct_PlayDialog_Conversation_6 = "ep6_waitress";
 
-   public void Awake()
+   void Awake()
    {
       // Subscribed in Awake so the handler exists before any click can start the dialog; removed
       // again in OnDestroy.
@@ -39,7 +39,7 @@ System.String logic_uScriptAct_PlayDialog_Conversation_6 = "ep6_waitress";
    }
 
 
-   public void Start()
+   void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
@@ -47,7 +47,7 @@ System.String logic_uScriptAct_PlayDialog_Conversation_6 = "ep6_waitress";
 
 
 
-   public void Update()
+   void Update()
    {
       SyncEventListeners();
    }
@@ -129,19 +129,19 @@ System.String logic_uScriptAct_PlayDialog_Conversation_6 = "ep6_waitress";
       owner_Connection_4 = parentGameObject;
    }
 
-   public void OnEnable()
+   void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
    }
 
-   public void OnDisable()
+   void OnDisable()
    {
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
    }
 
-   public void OnDestroy()
+   void OnDestroy()
    {
       logic_uScriptAct_PlayDialog_uScriptAct_PlayDialog_6.Finished -= uScriptAct_PlayDialog_Finished_6;
    }

@@ -53,13 +53,13 @@ GameObject owner_Connection_2 = null;
 uScriptAct_CutsceneEnd logic_uScriptAct_CutsceneEnd_uScriptAct_CutsceneEnd_11 = new uScriptAct_CutsceneEnd( );
 System.Boolean logic_uScriptAct_CutsceneEnd_Out_11 = true;
 
-   public void Awake()
+   void Awake()
    {
       logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_9.Finished += uScriptAct_TLDPlaySound_Finished_9;
    }
 
 
-   public void Start()
+   void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
@@ -67,7 +67,7 @@ System.Boolean logic_uScriptAct_CutsceneEnd_Out_11 = true;
 
 
 
-   public void Update()
+   void Update()
    {
       SyncEventListeners();
    }
@@ -169,19 +169,19 @@ System.Boolean logic_uScriptAct_CutsceneEnd_Out_11 = true;
       owner_Connection_2 = parentGameObject;
    }
 
-   public void OnEnable()
+   void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
    }
 
-   public void OnDisable()
+   void OnDisable()
    {
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
    }
 
-   public void OnDestroy()
+   void OnDestroy()
    {
       logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_9.Finished -= uScriptAct_TLDPlaySound_Finished_9;
    }

@@ -83,12 +83,12 @@ public class ep7_altar_combinable : uScriptLogic
    /// Think finished is wired for this object's whole life and unwired in OnDestroy, not with
    /// enable and disable.
    /// </summary>
-   public void Awake()
+   void Awake()
    {
       //uScriptAct_Think logic_uScriptAct_Think_uScriptAct_Think_7 Awake
       logic_uScriptAct_Think_uScriptAct_Think_7.Finished += new uScriptAct_Think.uScriptEventHandler(uScriptAct_Think_Finished_7);
    }
-   public void Start()
+   void Start()
    {
       SyncUnityHooks();
       m_RegisteredForEvents = true;
@@ -121,12 +121,12 @@ public class ep7_altar_combinable : uScriptLogic
          }
       }
    }
-   public void OnEnable()
+   void OnEnable()
    {
       RegisterForUnityHooks();
       m_RegisteredForEvents = true;
    }
-   public void OnDisable()
+   void OnDisable()
    {
       UnregisterEventListeners();
       m_RegisteredForEvents = false;
@@ -152,7 +152,7 @@ public class ep7_altar_combinable : uScriptLogic
          if(null != proxy) proxy.OnCombine += new uScript_InvCombineEvent.uScriptEventHandler(Instance_OnCombine_5);
       }
    }
-   public void Update()
+   void Update()
    {
       SyncEventListeners();
    }
@@ -185,7 +185,7 @@ public class ep7_altar_combinable : uScriptLogic
    {
       Relay_Finished_7();
    }
-   public void OnDestroy()
+   void OnDestroy()
    {
       //uScriptAct_Think logic_uScriptAct_Think_uScriptAct_Think_7 OnDestroy
       logic_uScriptAct_Think_uScriptAct_Think_7.Finished -= new uScriptAct_Think.uScriptEventHandler(uScriptAct_Think_Finished_7);

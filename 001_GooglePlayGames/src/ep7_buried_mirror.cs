@@ -22,7 +22,7 @@ public class ep7_buried_mirror : uScriptLogic
     float logic_uScriptAct_PlayCharacterAnimation_offset_4 = (float)0;
     GameObject logic_uScriptAct_SetInteractiveState_obj_6 = default(GameObject);
     /// <summary>
-    /// Off is the only state this graph applies, so a dug-up mirror cannot be reacted to again
+    /// Inspect is the only state this graph applies, so a dug-up mirror cannot be reacted to again
     /// through this object.
     /// </summary>
     uScriptAct_SetInteractiveState.InteractiveState logic_uScriptAct_SetInteractiveState_state_6 = uScriptAct_SetInteractiveState.InteractiveState.Inspect;

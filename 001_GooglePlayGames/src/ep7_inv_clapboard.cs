@@ -133,14 +133,14 @@ public class ep7_inv_clapboard : uScriptLogic
     /// The Think handler is attached once for the whole life of the object and detached in
     /// OnDestroy, not tied to enable or disable.
     /// </summary>
-    public void Awake()
+    void Awake()
     {
         if(logic_uScriptAct_Think_uScriptAct_Think_10 != null) logic_uScriptAct_Think_uScriptAct_Think_10.Finished += uScriptAct_Think_Finished_10;
         
     }
     
     // Use this for initialization
-    public void Start()
+    void Start()
     {
         SyncUnityHooks();
         
@@ -164,12 +164,12 @@ public class ep7_inv_clapboard : uScriptLogic
 
     
     // Update is called once per frame
-    public void Update()
+    void Update()
     {
         SyncEventListeners();
         
     }
-    public void OnDestroy()
+    void OnDestroy()
     {
         if(logic_uScriptAct_Think_uScriptAct_Think_10 != null) logic_uScriptAct_Think_uScriptAct_Think_10.Finished -= uScriptAct_Think_Finished_10;
         

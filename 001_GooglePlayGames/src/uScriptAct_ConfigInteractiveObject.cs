@@ -80,7 +80,7 @@ public class uScriptAct_ConfigInteractiveObject : uScriptLogic
 				if (InmediateReact == ConfigureCheck.Yes)
 					io.InmediateReact = true;
 				
-				// Keep leaves the current state; Inspect maps to the Observe state.
+				// Keep leaves the current state; Inspect maps to the Inspect state.
 				if (State == ConfigureState.Inspect)
 					io.SetState(InteractiveObject.InteractiveStates.Inspect);
 				if (State == ConfigureState.React)

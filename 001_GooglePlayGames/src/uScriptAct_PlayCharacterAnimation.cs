@@ -134,7 +134,8 @@ public class uScriptAct_PlayCharacterAnimation : uScriptLogic
 		Waist,
 		PutMask,
 		RemoveMask,
-		Stand_Circle
+		Stand_Circle,
+		PlayForward
 	}
 
 	public void Update()

@@ -17,7 +17,7 @@ public class uScriptAct_SetCursorState : uScriptLogic
 		}	
 		else
 		{
-			// With no texture, any mode other than Arrow is set to Custom first and then to the
+			// With no texture, any mode other than Normal is set to Custom first and then to the
 			// requested mode.
 			if (mode != InputManager.CursorModes.Normal)
 			{

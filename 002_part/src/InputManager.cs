@@ -12,7 +12,12 @@ public class InputManager {
         CrossOnly,
         Invalid,
         Custom,
-        Exit, ExitLocked, Give, Inspect, Take, Touch
+        Exit,
+        ExitLocked,
+        Give,
+        Inspect,
+        Take,
+        Touch
     }
 
 

@@ -7,7 +7,8 @@ using EngineDriver;
 [Collection("Game")]
 public class MenuTests
 {
-    // Issue 2: the splash screen hands over to the main menu scene, MainMenu running with its buttons.
+    // Issue 2: the splash screen hands over to the main menu scene, MainMenu running with its buttons; Escape there
+    // does not pause.
     [Fact]
     public void BootReachesTheMainMenu()
     {
@@ -17,6 +18,8 @@ public class MenuTests
             game.AtMenu();
             Assert.Equal("general_start", game.Scene);
             Assert.Equal(new[] { "Episodes", "Extras", "Options", "Quit" }, new[] { "Episodes", "Extras", "Options", "Quit" }.Select(game.Label));
+            game.Type("key Escape");
+            Assert.NotEqual(LogicManager.LogicStates.Pause, GameManager.Instance.Logic.CurrentState);
         }
     }
 
