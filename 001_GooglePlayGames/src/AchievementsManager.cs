@@ -70,6 +70,17 @@ public class AchievementsManager : MonoBehaviour
         {
             Achievement = AchievementIds.ACHIEVEMENT_01,
             Stats = new string[] { "MIRROR_INSPECT_STATE0", "MIRROR_INSPECT_STATE1", "MIRROR_INSPECT_STATE2", "MIRROR_INSPECT_STATE3" }
+        },
+        // Every paper the graphs show with ShowPaperUI records ACH13_<text>.
+        new StatCondition
+        {
+            Achievement = AchievementIds.ACHIEVEMENT_13,
+            Stats = new string[] { "ACH13_WALL_CLIPPINGS_TEXT_1", "ACH13_WALL_CLIPPINGS_TEXT_1_CONTINUE", "ACH13_WALL_CLIPPINGS_TEXT_2",
+                "ACH13_WALL_CLIPPINGS_TEXT_3", "ACH13_CLUE1", "ACH13_CLUE1_CLUE2", "ACH13_CLUE3", "ACH13_CLUE3_CLUE4", "ACH13_CLUE5",
+                "ACH13_CLUE5_CLUE6", "ACH13_DLG_KAUFFMAN_CR_LOOK_NOTE_TEXT", "ACH13_DLG_KAUFFMAN_CR_LOOK_NOTE_TEXT_2",
+                "ACH13_DLG_KAUFFMAN_CR_LOOK_NOTE_TEXT_3", "ACH13_DLG_KAUFFMAN_CR_LOOK_NOTE_TEXT_4", "ACH13_BIRDSBOOK_CONTENT_1",
+                "ACH13_BIRDSBOOK_CONTENT_2", "ACH13_BIRDSBOOK_CONTENT_3", "ACH13_LIBRARY_CLUE", "ACH13_LIBRARY_CLUE_2", "ACH13_LIBRARY_CLUE_3",
+                "ACH13_COFFIN_PAPER_1", "ACH13_COFFIN_PAPER_2", "ACH13_COFFIN_PAPER_3", "ACH13_BOTTLE_LETTER" }
         }
     };
 

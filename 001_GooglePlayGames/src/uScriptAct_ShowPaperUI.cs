@@ -40,6 +40,7 @@ public class uScriptAct_ShowPaperUI : uScriptLogic
         // Marks this paper as read for the achievement, keyed by the upper-cased text, e.g.
         // "ACH13_NOTE1"; Check then tests it.
         GameManager.Instance.Stats.SetStatBool("ACH13_" + Text.ToUpper(), true);
+        GameManager.Instance.Savegame.SaveStats();
         AchievementsManager.Instance.Check(AchievementsManager.AchievementIds.ACHIEVEMENT_13);            
 	}
 	

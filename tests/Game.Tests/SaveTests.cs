@@ -82,4 +82,37 @@ public class SaveTests
             Assert.Equal(new[] { "Lines3" }, lines.Where(l => l.Icon.sprite == l.UnlockedSprite).Select(l => l.name));
         }
     }
+
+    // Issue 16: reading every paper the graphs show grants ACHIEVEMENT_13 through Check, only at the last one; the
+    // papers read are kept after a restart.
+    [Fact]
+    public void ReadingEveryPaperGrantsItsAchievement()
+    {
+        using (GameRun game = new GameRun())
+        {
+            game.AtMenu();
+            GameManager.Instance.SwitchEpisode("EP5");
+            game.Wait(1f);
+            GameManager.Instance.LoadRoom("ep5_corridor", false);
+            game.Arrive("ep5_corridor");
+            AchievementsManager.AchievementIds id = AchievementsManager.AchievementIds.ACHIEVEMENT_13;
+            string[] stats = AchievementsManager.Instance.CheckConditions.Single(c => c.Achievement == id).Stats;
+            foreach (string stat in stats)
+            {
+                Assert.False(AchievementsManager.Instance.IsGranted(id));
+                bool read = false;
+                uScriptAct_ShowPaperUI paper = new uScriptAct_ShowPaperUI();
+                paper.Finished += (o, e) => read = true;
+                paper.In(stat.Substring("ACH13_".Length), uScriptAct_ShowPaperUI.PaperSound.None, true);
+                game.Until(() => GameManager.Instance.Logic.CurrentState == LogicManager.LogicStates.PaperSkip && !GameManager.Instance.GameUI.DialogIsFading);
+                game.Click("");
+                game.Until(() => read);
+            }
+            Assert.True(AchievementsManager.Instance.IsGranted(id));
+
+            game.Restart();
+            game.AtMenu();
+            Assert.True(stats.All(GameManager.Instance.Stats.GetStatBool));
+        }
+    }
 }
