@@ -1,8 +1,11 @@
 // Stand-in for the Unity engine's AudioClip, AudioSource and AudioListener. No sound is output: a source keeps
 // its clip, volume and play position, and counts as playing until the clip's length has passed on the engine's
-// unscaled clock (a looping source plays on until stopped).
+// unscaled clock (a looping source plays on until stopped). In place of the speaker, a source writes to the log
+// what would be heard: a clip starting, stopping, pausing, resuming and its volume changing while it plays (once
+// the volume holds for a frame, so a fade shows as the volume it ends at).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace UnityEngine
 {
@@ -92,7 +95,9 @@ namespace UnityEngine
         float m_Pitch = 1f;
         readonly List<float> m_OneShotEnds = new List<float>();
 
-        public float volume = 1f;
+        float m_Volume = 1f;
+        float m_HeardVolume;     // the volume last written to the log
+        int m_VolumeFrame;       // frame of the last change of volume
         public bool loop;
         public bool mute;
         public float panStereo;
@@ -107,6 +112,33 @@ namespace UnityEngine
         public AudioSource()
         {
             lock (s_All) s_All.Add(this);
+        }
+
+        public float volume
+        {
+            get { return m_Volume; }
+            set
+            {
+                if (value != m_Volume) m_VolumeFrame = Time.frameCount;
+                m_Volume = value;
+            }
+        }
+
+        static string Level(float v) { return v.ToString("0.##", CultureInfo.InvariantCulture); }
+
+        void Say(string what) { Debug.Log("Audio: " + m_Clip.name + " " + what); }
+
+        void SayWithVolume(string what)
+        {
+            m_HeardVolume = m_Volume;
+            Say(what + "volume " + Level(m_Volume));
+        }
+
+        // Called by the engine after Update, like a script's LateUpdate.
+        void LateUpdate()
+        {
+            if (MainPlaying && !m_Paused && m_VolumeFrame != Time.frameCount && Level(m_Volume) != Level(m_HeardVolume))
+                SayWithVolume("");
         }
 
         public AudioClip clip
@@ -183,6 +215,7 @@ namespace UnityEngine
 
         public void Play()
         {
+            if (m_Clip != null) SayWithVolume(loop ? "starts looped, " : "starts once, ");
             m_Playing = true;
             m_Paused = false;
             m_StartPosition = 0f;
@@ -212,6 +245,7 @@ namespace UnityEngine
 
         public void Stop()
         {
+            if (MainPlaying) Say("stops");
             m_Playing = false;
             m_Paused = false;
             m_StartPosition = 0f;
@@ -221,6 +255,7 @@ namespace UnityEngine
         public void Pause()
         {
             if (m_Paused) return;
+            if (MainPlaying) Say("pauses");
             m_PausedPosition = RawPosition();
             m_Paused = true;
         }
@@ -228,6 +263,7 @@ namespace UnityEngine
         public void UnPause()
         {
             if (!m_Paused) return;
+            if (MainPlaying) SayWithVolume("resumes, ");
             m_Paused = false;
             m_StartPosition = m_PausedPosition;
             m_StartClock = Now;
