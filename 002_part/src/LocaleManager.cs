@@ -474,6 +474,13 @@ public class LocaleManager
 			if (GameManager.Instance.Savegame.CheckLocalTranslation(storage[idxCT].LocalUri))
 			{
 				this.CloudCatalog.Add(storage[idxCT].Locale, storage[idxCT]);
+
+				// Listed at once, so a kept translation is offered (and a saved choice of it applied) without the
+				// server.
+				AvailableLanguage language = new AvailableLanguage();
+				language.LanguageType = AvailableLanguageTypes.Cloud;
+				language.Locale = storage[idxCT].Locale;
+				this.availableLanguages.Add(language);
 			}
 			else
 			{
@@ -552,22 +559,7 @@ public class LocaleManager
 							this.pendantUrls.Enqueue(msg);
 						}
 					}
-					else
-					{
-						// The cached copy is current, so it is listed as a cloud language without
-						// downloading.
-						if (ct != null)
-						{
-							//add only cloud language only if we do not have the builtin or the builtin version is non updated
-							if (!builtin || version > LocaleManager.BUILTIN_VERSION)
-							{
-								AvailableLanguage language = new AvailableLanguage();
-								language.LanguageType = AvailableLanguageTypes.Cloud;
-								language.Locale = locale;
-								this.availableLanguages.Add(language);
-							}
-						}
-					}
+					// A current cached copy is listed already, by LoadCatalogFromStorage.
 				}
 				catch (Exception)
 				{
@@ -661,6 +653,7 @@ public class LocaleManager
 	{
 		LocalePackage package = localePackage as LocalePackage;
 		package.UrlSucceded -= cloudLanguageSucceded;
+		cntCTDownloaded++;
 
 		bool newOrUpdated = true;
 		if (package != null)
@@ -710,6 +703,7 @@ public class LocaleManager
 				language.LanguageType = AvailableLanguageTypes.Cloud;
 				language.Locale = cTCurrentlyDownloading.Locale;
 				availableLanguages.Add(language);
+				cntCTProcessed++;
 
 				// If the player is using this locale, the fresh package is applied at once.
 				if (currAvailableLanguage.Locale == cTCurrentlyDownloading.Locale)
