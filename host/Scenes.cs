@@ -237,7 +237,8 @@ static class Scenes
 
     static Dictionary<string, Type> graphs;
 
-    // The graph class of a name (case ignored): "epN_x" also finds "epN_room_x" or the one class starting so.
+    // The graph class of a name (case ignored): "epN_x" also finds "epN_room_x" or the one class going on with its last
+    // word ("ep5_room_coldOpening", "ep8_room_coldOpen2" for "ep5_coldOpen", "ep8_coldOpen").
     static Type GraphType(string name)
     {
         if (graphs == null)
@@ -250,9 +251,9 @@ static class Scenes
         int cut = name.IndexOf('_');
         string room = cut > 0 ? name.Substring(0, cut) + "_room_" + name.Substring(cut + 1) : name;
         if (graphs.TryGetValue(room, out found) || graphs.TryGetValue(name, out found)) return found;
-        // (not a numbered sibling's graph: "ep8_room_coldOpen2" belongs to the scene "ep8_coldOpen2")
+        // (not one that adds a word, which names another room: "ep6_room_cliffNightmare" is not "ep6_cliff"'s)
         List<Type> starting = graphs.Values.Where(t => t.Name.StartsWith(room, StringComparison.OrdinalIgnoreCase)
-            && (t.Name.Length == room.Length || !t.Name.Substring(room.Length).All(char.IsDigit))).ToList();
+            && (t.Name.Length == room.Length || !char.IsUpper(t.Name[room.Length]))).ToList();
         return starting.Count == 1 ? starting[0] : null;
     }
 

@@ -28,7 +28,8 @@ public class EpisodeTests
 
     // Job 10 (EP6-EP8): Start on the episode's card opens the purchase panel; bought, Start (past the warning about the
     // unfinished episode before) loads its recap, which saves on awake, reaches its start and shows its title; clicks
-    // turn its three pages and the recap loads the cold open. The purchase holds after a restart for the next episodes.
+    // turn its three pages and the recap loads the cold open (EP8's shows its title). The purchase holds after a restart
+    // for the next episodes.
     [Fact]
     public void BoughtEpisodesPlayTheirRecapIntoTheColdOpen()
     {
@@ -70,13 +71,15 @@ public class EpisodeTests
                 Assert.Equal(new[] { "PREVIOUSLY_TITLE", "PREVIOUSLY_1", "PREVIOUSLY_2", "PREVIOUSLY_3" },
                     ClickThrough(game, recap).Select(t => t.Replace("(!LOC) ", "")));
                 game.Until(() => game.Scene == ep.ToLower() + "_coldOpen" && Game.CurrentRoomName == ep.ToLower() + "_coldOpen", 10f);
+                // EP8's cold open runs its room graph, which shows the cold open's first title.
+                if (ep == "EP8") game.Until(() => game.Texts().Contains("(!LOC) COLD_OPEN_TITLE_1"));
             }
         }
     }
 
     // Job 10 (EP0): Prelude in the extras opens the purchase panel; bought, Prelude plays the ceremony: its title is
     // skipped by a click, then the chorus speaks its twelve lines (each hidden when its time is up) and the ceremony
-    // loads the stage.
+    // loads the stage, whose room graph goes on with the chorus's next four.
     [Fact]
     public void BoughtPreludePlaysTheCeremonyIntoTheStage()
     {
@@ -98,6 +101,10 @@ public class EpisodeTests
             List<string> seen = ClickThrough(game, "ep0_ceremony").Select(t => t.Replace("(!LOC) ", "")).ToList();
             Assert.Equal(new[] { "TEXT_IN_BLACK" }.Concat(Enumerable.Range(1, 12).Select(i => "CHORUS_" + i)), seen);
             game.Until(() => Game.CurrentRoomName == "ep0_stage", 10f);
+            // The stage's room graph has the chorus speak its first four lines before the player takes over.
+            List<string> lines = new List<string>();
+            game.Until(() => { lines.AddRange(game.Texts().Except(lines)); return State == Room.RoomStates.PLAYING; }, 30f);
+            Assert.Equal(Enumerable.Range(1, 4).Select(i => "(!LOC) CHORUS_0" + i), lines);
         }
     }
 }
