@@ -5,7 +5,6 @@ namespace GooglePlayGames.BasicApi
 {
 	public enum CommonStatusCodes
 	{
-		Success = 0
 	}
 
 	public class PlayerStats

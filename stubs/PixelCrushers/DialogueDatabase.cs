@@ -10,11 +10,7 @@ namespace PixelCrushers.DialogueSystem
 	/// <summary>Priority of a link or entry; links are offered highest first.</summary>
 	public enum ConditionPriority
 	{
-		Low,
-		BelowNormal,
-		Normal,
-		AboveNormal,
-		High
+		Normal
 	}
 
 	public class Actor

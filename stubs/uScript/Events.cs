@@ -97,11 +97,6 @@ public class uScript_CustomEvent : uScriptEvent
          get { return m_EventName; }
       }
 
-      public object EventValue
-      {
-         get { return m_EventValue; }
-      }
-
       public GameObject Sender
       {
          get { return m_Sender; }

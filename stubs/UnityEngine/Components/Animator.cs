@@ -14,9 +14,7 @@ namespace UnityEngine
         Once = 1,
         Loop = 2,
         PingPong = 4,
-        Default = 0,
-        ClampForever = 8,
-        Clamp = 1
+        Default = 0
     }
 
     // A call into the object's scripts, made when the clip's time passes `time` (in seconds).
@@ -25,8 +23,6 @@ namespace UnityEngine
         public float time;
         public string functionName;
         public string stringParameter;
-        public float floatParameter;
-        public int intParameter;
         public Object objectReferenceParameter;
     }
 
@@ -38,8 +34,6 @@ namespace UnityEngine
         readonly List<AnimationEvent> m_Events = new List<AnimationEvent>();
 
         public WrapMode wrapMode = WrapMode.Default;
-        public float frameRate = 60f;
-        public bool legacy;
 
         public AnimationClip() { }
 
@@ -89,8 +83,6 @@ namespace UnityEngine
             m_Clips = clips ?? new AnimationClip[0];
         }
 
-        public AnimationClip[] animationClips { get { return (AnimationClip[])m_Clips.Clone(); } }
-
         internal AnimationClip FindClip(string stateName)
         {
             foreach (AnimationClip c in m_Clips)
@@ -113,17 +105,7 @@ namespace UnityEngine
         public int fullPathHash { get { return m_FullPath; } }
         // Before Unity 5 this was the full path hash; it still equals it.
         public int nameHash { get { return m_FullPath; } }
-        public int shortNameHash { get { return m_ShortName; } }
         public float normalizedTime { get { return m_NormalizedTime; } }
-        public float length { get { return m_Length; } }
-        public float speed { get { return m_Speed; } }
-        public bool loop { get { return m_Loop; } }
-
-        public bool IsName(string name)
-        {
-            int h = Animator.StringToHash(name);
-            return h == m_FullPath || h == m_ShortName;
-        }
     }
 
     public class Animator : Behaviour
@@ -148,7 +130,6 @@ namespace UnityEngine
         float m_PendingTime;
 
         Dictionary<int, float> m_Floats;
-        Dictionary<int, int> m_Ints;
         Dictionary<int, bool> m_Bools;
         Dictionary<int, bool> m_Triggers;
 
@@ -195,10 +176,6 @@ namespace UnityEngine
             set { m_Speed = value; }
         }
 
-        public bool hasBoundPlayables { get { return m_Controller != null; } }
-
-        public int layerCount { get { return 1; } }
-
         public string GetLayerName(int layerIndex)
         {
             return layerIndex == 0 ? LayerName : null;
@@ -242,9 +219,6 @@ namespace UnityEngine
             m_PendingTime = normalizedTime;
         }
 
-        public void CrossFade(string stateName, float transitionDuration) { Play(stateName, -1, float.NegativeInfinity); }
-        public void CrossFade(int stateNameHash, float transitionDuration) { Play(stateNameHash, -1, float.NegativeInfinity); }
-
         // ---- parameters (kept; no state machine reads them) ----
 
         public void SetFloat(string name, float value) { SetFloat(StringToHash(name), value); }
@@ -252,20 +226,11 @@ namespace UnityEngine
         public float GetFloat(string name) { return GetFloat(StringToHash(name)); }
         public float GetFloat(int id) { float v; return m_Floats != null && m_Floats.TryGetValue(id, out v) ? v : 0f; }
 
-        public void SetInteger(string name, int value) { SetInteger(StringToHash(name), value); }
-        public void SetInteger(int id, int value) { if (m_Ints == null) m_Ints = new Dictionary<int, int>(); m_Ints[id] = value; }
-        public int GetInteger(string name) { return GetInteger(StringToHash(name)); }
-        public int GetInteger(int id) { int v; return m_Ints != null && m_Ints.TryGetValue(id, out v) ? v : 0; }
-
         public void SetBool(string name, bool value) { SetBool(StringToHash(name), value); }
         public void SetBool(int id, bool value) { if (m_Bools == null) m_Bools = new Dictionary<int, bool>(); m_Bools[id] = value; }
-        public bool GetBool(string name) { return GetBool(StringToHash(name)); }
-        public bool GetBool(int id) { bool v; return m_Bools != null && m_Bools.TryGetValue(id, out v) && v; }
 
         public void SetTrigger(string name) { SetTrigger(StringToHash(name)); }
         public void SetTrigger(int id) { if (m_Triggers == null) m_Triggers = new Dictionary<int, bool>(); m_Triggers[id] = true; }
-        public void ResetTrigger(string name) { ResetTrigger(StringToHash(name)); }
-        public void ResetTrigger(int id) { if (m_Triggers != null) m_Triggers.Remove(id); }
 
         // ---- the frame step ----
 

@@ -9,20 +9,11 @@ using System.Globalization;
 
 namespace UnityEngine
 {
-    public enum AudioDataLoadState
-    {
-        Unloaded,
-        Loading,
-        Loaded,
-        Failed
-    }
-
     public sealed class AudioClip : Object
     {
         public const float DefaultLength = 2f;
 
         int m_Samples;
-        int m_Channels = 1;
         int m_Frequency = 44100;
 
         // A clip made without data lasts DefaultLength seconds.
@@ -34,50 +25,12 @@ namespace UnityEngine
             m_Samples = (int)Math.Round(Math.Max(0f, lengthSeconds) * m_Frequency);
         }
 
-        public static AudioClip Create(string name, int lengthSamples, int channels, int frequency, bool stream)
-        {
-            AudioClip c = new AudioClip();
-            c.name = name ?? "";
-            c.m_Samples = lengthSamples;
-            c.m_Channels = channels;
-            c.m_Frequency = frequency > 0 ? frequency : 44100;
-            return c;
-        }
-
         public float length { get { return m_Frequency > 0 ? (float)m_Samples / m_Frequency : 0f; } }
-        public int samples { get { return m_Samples; } }
-        public int channels { get { return m_Channels; } }
         public int frequency { get { return m_Frequency; } }
-        public AudioDataLoadState loadState { get { return AudioDataLoadState.Loaded; } }
-
-        public bool LoadAudioData() { return true; }
-        public bool UnloadAudioData() { return true; }
     }
 
     public class AudioListener : Behaviour
     {
-        static float s_Volume = 1f;
-        static bool s_Pause;
-        static float s_PauseStarted;
-
-        public static float volume
-        {
-            get { return s_Volume; }
-            set { s_Volume = value; }
-        }
-
-        // Pausing the listener holds every source that does not ignore it.
-        public static bool pause
-        {
-            get { return s_Pause; }
-            set
-            {
-                if (s_Pause == value) return;
-                s_Pause = value;
-                if (value) s_PauseStarted = AudioSource.Now;
-                else AudioSource.ShiftForListenerPause(AudioSource.Now - s_PauseStarted);
-            }
-        }
     }
 
     public class AudioSource : Behaviour
@@ -99,15 +52,7 @@ namespace UnityEngine
         float m_HeardVolume;     // the volume last written to the log
         int m_VolumeFrame;       // frame of the last change of volume
         public bool loop;
-        public bool mute;
         public float panStereo;
-        public float spatialBlend;
-        public bool playOnAwake = true;
-        public bool ignoreListenerPause;
-        public bool ignoreListenerVolume;
-        public int priority = 128;
-        public float minDistance = 1f;
-        public float maxDistance = 500f;
 
         public AudioSource()
         {
@@ -147,16 +92,6 @@ namespace UnityEngine
             set { m_Clip = value; }
         }
 
-        public float pitch
-        {
-            get { return m_Pitch; }
-            set
-            {
-                if (m_Playing && !m_Paused) { m_StartPosition = RawPosition(); m_StartClock = Now; }
-                m_Pitch = value;
-            }
-        }
-
         // Seconds played since the start position, not wrapped and not clamped.
         float RawPosition()
         {
@@ -188,31 +123,6 @@ namespace UnityEngine
             }
         }
 
-        public float time
-        {
-            get
-            {
-                if (!m_Playing || m_Clip == null) return 0f;
-                float len = ClipLength;
-                float p = RawPosition();
-                if (len <= 0f) return 0f;
-                if (loop) return p % len;
-                return p < len ? p : 0f;
-            }
-            set
-            {
-                float v = Math.Max(0f, value);
-                if (m_Paused) m_PausedPosition = v;
-                else { m_StartPosition = v; m_StartClock = Now; }
-            }
-        }
-
-        public int timeSamples
-        {
-            get { return m_Clip != null ? (int)(time * m_Clip.frequency) : 0; }
-            set { if (m_Clip != null) time = (float)value / m_Clip.frequency; }
-        }
-
         public void Play()
         {
             if (m_Clip != null) SayWithVolume(loop ? "starts looped, " : "starts once, ");
@@ -231,16 +141,6 @@ namespace UnityEngine
         {
             Play();
             m_StartPosition = -Math.Max(0f, delay) * Math.Abs(m_Pitch);
-        }
-
-        public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-
-        public void PlayOneShot(AudioClip clip, float volumeScale)
-        {
-            if (clip == null) return;
-            float p = Math.Abs(m_Pitch);
-            if (p <= 0f) return;
-            m_OneShotEnds.Add(Now + clip.length / p);
         }
 
         public void Stop()
@@ -267,22 +167,6 @@ namespace UnityEngine
             m_Paused = false;
             m_StartPosition = m_PausedPosition;
             m_StartClock = Now;
-        }
-
-        internal static void ShiftForListenerPause(float pausedFor)
-        {
-            AudioSource[] all;
-            lock (s_All)
-            {
-                s_All.RemoveAll(s => s.m_Destroyed);
-                all = s_All.ToArray();
-            }
-            foreach (AudioSource s in all)
-            {
-                if (s.ignoreListenerPause) continue;
-                if (s.m_Playing && !s.m_Paused) s.m_StartClock += pausedFor;
-                for (int i = 0; i < s.m_OneShotEnds.Count; i++) s.m_OneShotEnds[i] += pausedFor;
-            }
         }
     }
 }

@@ -11,10 +11,7 @@ namespace UnityEngine
     public enum CameraClearFlags
     {
         Skybox = 1,
-        Color = 2,
-        SolidColor = 2,
-        Depth = 3,
-        Nothing = 4
+        SolidColor = 2
     }
 
     public class Camera : Behaviour
@@ -28,9 +25,6 @@ namespace UnityEngine
         public float orthographicSize = 5f;
         public float fieldOfView = 60f;
         public float nearClipPlane = 0.3f;
-        public float farClipPlane = 1000f;
-        public float depth;
-        public int cullingMask = -1;
         public Color backgroundColor = new Color(0.192156866f, 0.3019608f, 0.474509805f, 0f);
         public CameraClearFlags clearFlags = CameraClearFlags.Skybox;
         public RenderTexture targetTexture;
@@ -86,9 +80,6 @@ namespace UnityEngine
             }
         }
 
-        public int pixelWidth { get { return (int)pixelRect.width; } }
-        public int pixelHeight { get { return (int)pixelRect.height; } }
-
         public float aspect
         {
             get
@@ -99,8 +90,6 @@ namespace UnityEngine
             }
             set { m_Aspect = value; m_AspectSet = true; }
         }
-
-        public void ResetAspect() { m_AspectSet = false; }
 
         public void Render() { }
 

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's Canvas, CanvasGroup and CanvasRenderer: nothing is drawn; each keeps its values
-// (render mode, camera, sorting; group alpha and interactable; the renderer's alpha and colour, including the
+// (render mode, camera; group alpha and interactable; the renderer's alpha and colour, including the
 // fades Graphic.CrossFadeAlpha starts, which reach their target when their duration has passed on the engine clock).
 using System;
 
@@ -7,49 +7,13 @@ namespace UnityEngine
 {
     public enum RenderMode
     {
-        ScreenSpaceOverlay = 0,
-        ScreenSpaceCamera = 1,
-        WorldSpace = 2
+        ScreenSpaceOverlay = 0
     }
 
     public sealed class Canvas : Behaviour
     {
         public RenderMode renderMode = RenderMode.ScreenSpaceOverlay;
         public Camera worldCamera;
-        public float scaleFactor = 1f;
-        public float referencePixelsPerUnit = 100f;
-        public float planeDistance = 100f;
-        public bool overrideSorting;
-        public bool pixelPerfect;
-        public int sortingOrder;
-        public int sortingLayerID;
-        public string sortingLayerName = "Default";
-
-        public bool isRootCanvas
-        {
-            get
-            {
-                Transform p = transform != null ? transform.parent : null;
-                for (; p != null; p = p.parent)
-                    if (p.GetComponent<Canvas>() != null) return false;
-                return true;
-            }
-        }
-
-        public Canvas rootCanvas
-        {
-            get
-            {
-                Canvas root = this;
-                Transform p = transform != null ? transform.parent : null;
-                for (; p != null; p = p.parent)
-                {
-                    Canvas c = p.GetComponent<Canvas>();
-                    if (c != null) root = c;
-                }
-                return root;
-            }
-        }
     }
 
     public sealed class CanvasGroup : Behaviour
@@ -79,8 +43,6 @@ namespace UnityEngine
         float m_FadeDuration;
         bool m_FadeUnscaled;
 
-        public bool cull;
-
         float Clock(bool unscaled) { return unscaled ? Time.realtimeSinceStartup : Time.time; }
 
         void Settle()
@@ -104,14 +66,6 @@ namespace UnityEngine
         {
             m_Fading = false;
             m_Color.a = alpha;
-        }
-
-        public Color GetColor() { Settle(); return m_Color; }
-
-        public void SetColor(Color color)
-        {
-            m_Fading = false;
-            m_Color = color;
         }
 
         internal void FadeAlpha(float alpha, float duration, bool ignoreTimeScale)

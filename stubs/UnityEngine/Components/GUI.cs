@@ -1,46 +1,24 @@
-// Stand-in for the Unity engine's immediate-mode GUI types (GUI, GUIStyle, GUIStyleState, GUISkin, GUIContent)
+// Stand-in for the Unity engine's immediate-mode GUI types (GUI, GUIStyle, GUIStyleState, GUISkin)
 // and the text/font enums and Font. OnGUI drawing is not rendered: the calls do nothing and the values set are kept.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public enum FontStyle { Normal = 0, Bold = 1, Italic = 2, BoldAndItalic = 3 }
+    public enum FontStyle { Normal = 0 }
 
     public enum TextAnchor
     {
-        UpperLeft = 0, UpperCenter = 1, UpperRight = 2,
-        MiddleLeft = 3, MiddleCenter = 4, MiddleRight = 5,
-        LowerLeft = 6, LowerCenter = 7, LowerRight = 8
+        UpperLeft = 0
     }
 
     public enum HorizontalWrapMode { Wrap = 0, Overflow = 1 }
 
-    public enum VerticalWrapMode { Truncate = 0, Overflow = 1 }
-
-    public enum ScaleMode { StretchToFill = 0, ScaleAndCrop = 1, ScaleToFit = 2 }
+    public enum ScaleMode { ScaleToFit = 2 }
 
     public class Font : Object
     {
         public Font() { }
-        public Font(string name) { this.name = name; }
-
-        public int fontSize;
-        public bool dynamic = true;
-    }
-
-    public class GUIContent
-    {
-        public string text = "";
-        public Texture image;
-        public string tooltip = "";
-
-        public GUIContent() { }
-        public GUIContent(string text) { this.text = text; }
-        public GUIContent(string text, Texture image) { this.text = text; this.image = image; }
-        public GUIContent(Texture image) { this.image = image; }
-
-        public static GUIContent none { get { return new GUIContent(""); } }
     }
 
     public class GUIStyleState
@@ -88,8 +66,6 @@ namespace UnityEngine
             if (s != null) { c.textColor = s.textColor; c.background = s.background; }
             return c;
         }
-
-        public static GUIStyle none { get { return new GUIStyle(); } }
     }
 
     public sealed class GUISkin : ScriptableObject
@@ -100,14 +76,6 @@ namespace UnityEngine
         public GUIStyle button = new GUIStyle { name = "button" };
         public GUIStyle textField = new GUIStyle { name = "textfield" };
         public GUIStyle[] customStyles = new GUIStyle[0];
-
-        // By name, case-insensitive like Unity: the built-in styles, then the custom ones.
-        public GUIStyle GetStyle(string styleName)
-        {
-            GUIStyle s = FindStyle(styleName);
-            if (s == null) Debug.LogWarning("Unable to find style '" + styleName + "' in skin '" + name + "'");
-            return s;
-        }
 
         public GUIStyle FindStyle(string styleName)
         {
@@ -124,14 +92,8 @@ namespace UnityEngine
     public static class GUI
     {
         public static int depth;
-        public static Color color = Color.white;
-        public static bool enabled = true;
-        public static GUISkin skin;
 
         public static void Label(Rect position, string text) { }
-        public static void Label(Rect position, string text, GUIStyle style) { }
-        public static void DrawTexture(Rect position, Texture image) { }
-        public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode) { }
         public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend) { }
     }
 }

@@ -9,9 +9,6 @@ namespace UnityEngine
         bool m_Paused;
         bool m_EmissionEnabled = true;
 
-        public bool playOnAwake = true;
-        public bool loop = true;
-
         public struct EmissionModule
         {
             readonly ParticleSystem m_System;
@@ -26,11 +23,6 @@ namespace UnityEngine
         }
 
         public EmissionModule emission { get { return new EmissionModule(this); } }
-
-        public bool isPlaying { get { return m_Playing && !m_Paused; } }
-        public bool isPaused { get { return m_Paused; } }
-        public bool isStopped { get { return !m_Playing; } }
-        public bool isEmitting { get { return isPlaying && m_EmissionEnabled; } }
 
         public void Play() { m_Playing = true; m_Paused = false; }
         public void Play(bool withChildren) { Play(); }

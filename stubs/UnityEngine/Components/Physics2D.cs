@@ -79,9 +79,6 @@ namespace UnityEngine
             set { if (value != null && value.Length >= 2) m_Points = (Vector2[])value.Clone(); }
         }
 
-        public int pointCount { get { return m_Points.Length; } }
-        public int edgeCount { get { return m_Points.Length - 1; } }
-
         internal override float EdgeRadius { get { return edgeRadius; } }
 
         internal override Vector2[] WorldShape()
@@ -96,7 +93,6 @@ namespace UnityEngine
     public class Collider : Component
     {
         public bool enabled = true;
-        public bool isTrigger;
     }
 
     public static class Physics2D
@@ -152,8 +148,6 @@ namespace UnityEngine
             foreach (KeyValuePair<int, Collider2D> kv in order) hits.Add(kv.Value);
             return hits;
         }
-
-        public static int OverlapPointNonAlloc(Vector2 point, Collider2D[] results) { return OverlapPointNonAlloc(point, results, DefaultRaycastLayers); }
 
         public static int OverlapPointNonAlloc(Vector2 point, Collider2D[] results, int layerMask)
         {

@@ -1,6 +1,5 @@
 // Stand-in for the Unity engine's Component and Behaviour: a part attached to a GameObject; Behaviour adds the
 // enabled switch (turning it calls OnEnable/OnDisable while the object is active).
-using System;
 using EngineDriver;
 
 namespace UnityEngine
@@ -26,11 +25,8 @@ namespace UnityEngine
         }
 
         public T GetComponent<T>() { return m_GameObject != null ? m_GameObject.GetComponent<T>() : default(T); }
-        public Component GetComponent(Type type) { return m_GameObject != null ? m_GameObject.GetComponent(type) : null; }
-        public Component GetComponent(string type) { return m_GameObject != null ? m_GameObject.GetComponent(type) : null; }
 
         public T GetComponentInChildren<T>() { return m_GameObject != null ? m_GameObject.GetComponentInChildren<T>() : default(T); }
-        public Component GetComponentInChildren(Type type) { return m_GameObject != null ? m_GameObject.GetComponentInChildren(type) : null; }
         public T GetComponentInParent<T>() { return m_GameObject != null ? m_GameObject.GetComponentInParent<T>() : default(T); }
         public T[] GetComponentsInChildren<T>() { return m_GameObject != null ? m_GameObject.GetComponentsInChildren<T>() : new T[0]; }
         public T[] GetComponentsInChildren<T>(bool includeInactive) { return m_GameObject != null ? m_GameObject.GetComponentsInChildren<T>(includeInactive) : new T[0]; }
@@ -41,9 +37,6 @@ namespace UnityEngine
         public void SendMessage(string methodName, object value, SendMessageOptions options) { if (m_GameObject != null) m_GameObject.SendMessage(methodName, value, options); }
 
         public void SendMessageUpwards(string methodName) { if (m_GameObject != null) m_GameObject.SendMessageUpwards(methodName); }
-        public void SendMessageUpwards(string methodName, object value) { if (m_GameObject != null) m_GameObject.SendMessageUpwards(methodName, value); }
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) { if (m_GameObject != null) m_GameObject.SendMessageUpwards(methodName, options); }
-        public void SendMessageUpwards(string methodName, object value, SendMessageOptions options) { if (m_GameObject != null) m_GameObject.SendMessageUpwards(methodName, value, options); }
 
         public void BroadcastMessage(string methodName) { if (m_GameObject != null) m_GameObject.BroadcastMessage(methodName); }
         public void BroadcastMessage(string methodName, object parameter) { if (m_GameObject != null) m_GameObject.BroadcastMessage(methodName, parameter); }

@@ -46,7 +46,5 @@ namespace UnityEngine
         internal bool m_IsDone;
 
         internal AsyncOperation() { }
-
-        public bool isDone { get { return m_IsDone; } }
     }
 }

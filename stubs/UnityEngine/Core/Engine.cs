@@ -803,12 +803,6 @@ namespace EngineDriver
             return p.Operation;
         }
 
-        // Loads a scene at once (the old one unloaded, as at the end of a frame), without running a frame.
-        public static void LoadSceneNow(string name)
-        {
-            LoadScene(name ?? "", false);
-        }
-
         static void ProcessSceneLoads()
         {
             if (s_PendingLoads.Count == 0) return;

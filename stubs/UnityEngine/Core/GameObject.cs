@@ -45,8 +45,6 @@ namespace UnityEngine
             set { m_Tag = value ?? "Untagged"; }
         }
 
-        public bool activeSelf { get { return m_ActiveSelf; } }
-
         public bool activeInHierarchy
         {
             get
@@ -169,8 +167,6 @@ namespace UnityEngine
         }
 
         public void SendMessageUpwards(string methodName) { SendMessageUpwards(methodName, null, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, object value) { SendMessageUpwards(methodName, value, SendMessageOptions.RequireReceiver); }
-        public void SendMessageUpwards(string methodName, SendMessageOptions options) { SendMessageUpwards(methodName, null, options); }
         public void SendMessageUpwards(string methodName, object value, SendMessageOptions options)
         {
             bool received = false;

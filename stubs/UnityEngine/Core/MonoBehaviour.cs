@@ -43,10 +43,6 @@ namespace UnityEngine
             return Engine.StartCoroutine(this, routine, methodName);
         }
 
-        public void StopCoroutine(IEnumerator routine) { Engine.StopCoroutines(this, routine, null, null); }
-
-        public void StopCoroutine(Coroutine routine) { Engine.StopCoroutines(this, null, routine, null); }
-
         public void StopCoroutine(string methodName) { Engine.StopCoroutines(this, null, null, methodName); }
 
         public void StopAllCoroutines() { Engine.StopCoroutines(this, null, null, null); }

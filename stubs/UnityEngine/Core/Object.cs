@@ -105,11 +105,6 @@ namespace UnityEngine
             return Engine.Clone(original, null, false, default(Vector3), default(Quaternion));
         }
 
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            return Engine.Clone(original, null, true, position, rotation);
-        }
-
         public static T Instantiate<T>(T original) where T : Object
         {
             return (T)Engine.Clone(original, null, false, default(Vector3), default(Quaternion));
@@ -140,11 +135,6 @@ namespace UnityEngine
             foreach (Object o in Engine.FindAll(typeof(T)))
                 list.Add((T)o);
             return list.ToArray();
-        }
-
-        public static Object[] FindObjectsOfType(Type type)
-        {
-            return new List<Object>(Engine.FindAll(type)).ToArray();
         }
     }
 }

@@ -73,18 +73,6 @@ namespace UnityEngine
             set { Vector2 v = value; ChangeLayout(() => m_SizeDelta = v); }
         }
 
-        public Vector2 anchorMin
-        {
-            get { return m_AnchorMin; }
-            set { Vector2 v = value; ChangeLayout(() => m_AnchorMin = v); }
-        }
-
-        public Vector2 anchorMax
-        {
-            get { return m_AnchorMax; }
-            set { Vector2 v = value; ChangeLayout(() => m_AnchorMax = v); }
-        }
-
         public Vector2 pivot
         {
             get { return m_Pivot; }

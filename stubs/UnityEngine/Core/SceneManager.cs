@@ -1,16 +1,10 @@
-// Stand-in for the Unity engine's SceneManager, Scene and LoadSceneMode: scene loads are handed to Engine, which
+// Stand-in for the Unity engine's SceneManager and Scene: scene loads are handed to Engine, which
 // runs them at the end of the frame and asks Engine.SceneBuilder for the scene's objects.
 using System;
 using EngineDriver;
 
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode
-    {
-        Single = 0,
-        Additive = 1
-    }
-
     public struct Scene
     {
         readonly string m_Name;
@@ -33,11 +27,6 @@ namespace UnityEngine.SceneManagement
         public static void LoadScene(string sceneName)
         {
             Engine.RequestSceneLoad(sceneName, false);
-        }
-
-        public static void LoadScene(string sceneName, LoadSceneMode mode)
-        {
-            Engine.RequestSceneLoad(sceneName, mode == LoadSceneMode.Additive);
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's UI graphics (UnityEngine.UI): Graphic, MaskableGraphic, Text, Image, the
 // ILayoutElement interface and LayoutUtility. Nothing is drawn; the values are kept, and a Text measures its
-// preferred size from its string, font size, line spacing and width, wrapping words as Unity's text layout does
+// preferred height from its string, font size, line spacing and width, wrapping words as Unity's text layout does
 // (with an average glyph width of half the font size).
 using System;
 using System.Collections.Generic;
@@ -11,8 +11,6 @@ namespace UnityEngine.UI
 {
     public interface ILayoutElement
     {
-        float minWidth { get; }
-        float preferredWidth { get; }
         float minHeight { get; }
         float preferredHeight { get; }
         int layoutPriority { get; }
@@ -23,9 +21,6 @@ namespace UnityEngine.UI
     public abstract class Graphic : UIBehaviour
     {
         Color m_Color = Color.white;
-
-        public bool raycastTarget = true;
-        public Material material;
 
         public virtual Color color
         {
@@ -45,34 +40,16 @@ namespace UnityEngine.UI
 
         public RectTransform rectTransform { get { return transform as RectTransform; } }
 
-        public Canvas canvas
-        {
-            get
-            {
-                for (Transform t = transform; t != null; t = t.parent)
-                {
-                    Canvas c = t.GetComponent<Canvas>();
-                    if (c != null && c.isActiveAndEnabled) return c;
-                }
-                return null;
-            }
-        }
-
         // Fades the renderer's alpha to `alpha` over `duration` seconds.
         public virtual void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale)
         {
             CanvasRenderer cr = canvasRenderer;
             if (cr != null) cr.FadeAlpha(alpha, duration, ignoreTimeScale);
         }
-
-        public virtual void SetAllDirty() { }
-        public virtual void SetLayoutDirty() { }
-        public virtual void SetVerticesDirty() { }
     }
 
     public abstract class MaskableGraphic : Graphic
     {
-        public bool maskable = true;
     }
 
     public class Text : MaskableGraphic, ILayoutElement
@@ -86,9 +63,6 @@ namespace UnityEngine.UI
         public bool supportRichText = true;
         public TextAnchor alignment = TextAnchor.UpperLeft;
         public HorizontalWrapMode horizontalOverflow = HorizontalWrapMode.Wrap;
-        public VerticalWrapMode verticalOverflow = VerticalWrapMode.Truncate;
-        public bool resizeTextForBestFit;
-        public bool alignByGeometry;
 
         public virtual string text
         {
@@ -103,18 +77,6 @@ namespace UnityEngine.UI
         float GlyphWidth { get { return fontSize * 0.5f; } }
         float LineHeight { get { return fontSize * 1.15f; } }
 
-        // Width of the widest line, unwrapped.
-        public virtual float preferredWidth
-        {
-            get
-            {
-                float widest = 0f;
-                foreach (string line in Plain.Split('\n'))
-                    widest = Math.Max(widest, line.Length * GlyphWidth);
-                return widest;
-            }
-        }
-
         // Height of the lines the text takes in the rectangle's width (at least one line).
         public virtual float preferredHeight
         {
@@ -125,7 +87,6 @@ namespace UnityEngine.UI
             }
         }
 
-        public virtual float minWidth { get { return 0f; } }
         public virtual float minHeight { get { return 0f; } }
         public virtual int layoutPriority { get { return 0; } }
 
@@ -163,42 +124,14 @@ namespace UnityEngine.UI
 
     public class Image : MaskableGraphic, ILayoutElement
     {
-        public enum Type { Simple = 0, Sliced = 1, Tiled = 2, Filled = 3 }
-
-        public enum FillMethod { Horizontal = 0, Vertical = 1, Radial90 = 2, Radial180 = 3, Radial360 = 4 }
-
-        float m_FillAmount = 1f;
-
         public Sprite sprite;
         public Sprite overrideSprite;
-        public Type type = Type.Simple;
-        public FillMethod fillMethod = FillMethod.Radial360;
-        public bool fillClockwise = true;
-        public bool fillCenter = true;
-        public bool preserveAspect;
-
-        public float fillAmount
-        {
-            get { return m_FillAmount; }
-            set { m_FillAmount = Mathf.Clamp01(value); }
-        }
 
         Sprite ActiveSprite { get { return overrideSprite != null ? overrideSprite : sprite; } }
 
-        public virtual float preferredWidth { get { Sprite s = ActiveSprite; return s != null ? s.rect.width : 0f; } }
         public virtual float preferredHeight { get { Sprite s = ActiveSprite; return s != null ? s.rect.height : 0f; } }
-        public virtual float minWidth { get { return 0f; } }
         public virtual float minHeight { get { return 0f; } }
         public virtual int layoutPriority { get { return 0; } }
-
-        public void SetNativeSize()
-        {
-            RectTransform rt = rectTransform;
-            Sprite s = ActiveSprite;
-            if (rt == null || s == null) return;
-            rt.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, s.rect.width);
-            rt.SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, s.rect.height);
-        }
     }
 
     public static class LayoutUtility
@@ -224,8 +157,5 @@ namespace UnityEngine.UI
         }
 
         public static float GetPreferredHeight(RectTransform rect) { return Math.Max(Get(rect, e => e.minHeight), Get(rect, e => e.preferredHeight)); }
-        public static float GetPreferredWidth(RectTransform rect) { return Math.Max(Get(rect, e => e.minWidth), Get(rect, e => e.preferredWidth)); }
-        public static float GetMinHeight(RectTransform rect) { return Get(rect, e => e.minHeight); }
-        public static float GetMinWidth(RectTransform rect) { return Get(rect, e => e.minWidth); }
     }
 }

@@ -1,20 +1,19 @@
 // Stand-in for the Unity engine's UI controls (UnityEngine.UI): Selectable, Button, Slider and ScrollRect. A
 // button's onClick runs when it receives a click while active and interactable (its own switch and every
-// CanvasGroup above it); a slider clamps its value and raises onValueChanged when the value changes.
+// CanvasGroup above it); a slider clamps its value to its range.
 using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Selectable : UIBehaviour, IPointerDownHandler, IPointerUpHandler, IPointerEnterHandler, IPointerExitHandler, ISelectHandler, IDeselectHandler
+    public class Selectable : UIBehaviour, ISelectHandler, IDeselectHandler
     {
-        public enum Transition { None = 0, ColorTint = 1, SpriteSwap = 2, Animation = 3 }
+        public enum Transition { ColorTint = 1, Animation = 3 }
 
         bool m_Interactable = true;
 
         public Transition transition = Transition.ColorTint;
-        public Graphic targetGraphic;
 
         public bool interactable
         {
@@ -23,12 +22,6 @@ namespace UnityEngine.UI
         }
 
         public Animator animator { get { return GetComponent<Animator>(); } }
-
-        public Image image
-        {
-            get { return targetGraphic as Image; }
-            set { targetGraphic = value; }
-        }
 
         // The CanvasGroups from here up allow interaction (up to one that ignores its parents).
         bool GroupsAllowInteraction()
@@ -52,20 +45,11 @@ namespace UnityEngine.UI
             es.SetSelectedGameObject(gameObject);
         }
 
-        public virtual void OnPointerDown(PointerEventData eventData)
-        {
-            if (eventData != null && eventData.button != PointerEventData.InputButton.Left) return;
-            if (IsInteractable() && EventSystem.current != null) EventSystem.current.SetSelectedGameObject(gameObject, eventData);
-        }
-
-        public virtual void OnPointerUp(PointerEventData eventData) { }
-        public virtual void OnPointerEnter(PointerEventData eventData) { }
-        public virtual void OnPointerExit(PointerEventData eventData) { }
         public virtual void OnSelect(BaseEventData eventData) { }
         public virtual void OnDeselect(BaseEventData eventData) { }
     }
 
-    public class Button : Selectable, IPointerClickHandler, ISubmitHandler
+    public class Button : Selectable
     {
         [Serializable]
         public class ButtonClickedEvent : UnityEvent { }
@@ -89,14 +73,10 @@ namespace UnityEngine.UI
             if (eventData != null && eventData.button != PointerEventData.InputButton.Left) return;
             Press();
         }
-
-        public virtual void OnSubmit(BaseEventData eventData) { Press(); }
     }
 
     public class Slider : Selectable
     {
-        public enum Direction { LeftToRight = 0, RightToLeft = 1, BottomToTop = 2, TopToBottom = 3 }
-
         [Serializable]
         public class SliderEvent : UnityEvent<float> { }
 
@@ -106,48 +86,16 @@ namespace UnityEngine.UI
         float m_Value;
         SliderEvent m_OnValueChanged = new SliderEvent();
 
-        public Direction direction = Direction.LeftToRight;
-        public RectTransform fillRect;
-        public RectTransform handleRect;
-
-        public SliderEvent onValueChanged
-        {
-            get { return m_OnValueChanged; }
-            set { m_OnValueChanged = value; }
-        }
-
-        public float minValue
-        {
-            get { return m_MinValue; }
-            set { m_MinValue = value; Set(m_Value, true); }
-        }
-
         public float maxValue
         {
             get { return m_MaxValue; }
             set { m_MaxValue = value; Set(m_Value, true); }
         }
 
-        public bool wholeNumbers
-        {
-            get { return m_WholeNumbers; }
-            set { m_WholeNumbers = value; Set(m_Value, true); }
-        }
-
         public virtual float value
         {
             get { return m_WholeNumbers ? Mathf.Round(m_Value) : m_Value; }
             set { Set(value, true); }
-        }
-
-        public float normalizedValue
-        {
-            get
-            {
-                if (Mathf.Approximately(m_MinValue, m_MaxValue)) return 0f;
-                return Mathf.InverseLerp(m_MinValue, m_MaxValue, value);
-            }
-            set { this.value = Mathf.Lerp(m_MinValue, m_MaxValue, value); }
         }
 
         float ClampValue(float input)
@@ -169,9 +117,5 @@ namespace UnityEngine.UI
     public class ScrollRect : UIBehaviour
     {
         public RectTransform content;
-        public RectTransform viewport;
-        public bool horizontal = true;
-        public bool vertical = true;
-        public Vector2 normalizedPosition = new Vector2(0f, 1f);
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's UnityEngine.Events: UnityAction delegates and the UnityEvent lists that the UI
-// components raise (a button's onClick, a slider's onValueChanged). Listeners added in code are called in order.
+// components raise (a button's onClick). Listeners added in code are called in order.
 using System;
 using System.Collections.Generic;
 
@@ -7,15 +7,9 @@ namespace UnityEngine.Events
 {
     public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
-    public delegate void UnityAction<T0, T1>(T0 arg0, T1 arg1);
 
     public abstract class UnityEventBase
     {
-        internal abstract void ClearListeners();
-
-        public void RemoveAllListeners() { ClearListeners(); }
-
-        public int GetPersistentEventCount() { return 0; }
     }
 
     [Serializable]
@@ -24,10 +18,6 @@ namespace UnityEngine.Events
         readonly List<UnityAction> m_Calls = new List<UnityAction>();
 
         public void AddListener(UnityAction call) { if (call != null) m_Calls.Add(call); }
-
-        public void RemoveListener(UnityAction call) { m_Calls.Remove(call); }
-
-        internal override void ClearListeners() { m_Calls.Clear(); }
 
         public void Invoke()
         {
@@ -39,12 +29,6 @@ namespace UnityEngine.Events
     public abstract class UnityEvent<T0> : UnityEventBase
     {
         readonly List<UnityAction<T0>> m_Calls = new List<UnityAction<T0>>();
-
-        public void AddListener(UnityAction<T0> call) { if (call != null) m_Calls.Add(call); }
-
-        public void RemoveListener(UnityAction<T0> call) { m_Calls.Remove(call); }
-
-        internal override void ClearListeners() { m_Calls.Clear(); }
 
         public void Invoke(T0 arg0)
         {

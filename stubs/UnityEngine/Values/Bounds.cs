@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's Bounds: an axis-aligned box (center and extents) with min/max, Contains and Intersects.
+// Stand-in for the Unity engine's Bounds: an axis-aligned box (center and extents) with min/max and Intersects.
 using System;
 
 namespace UnityEngine
@@ -22,28 +22,11 @@ namespace UnityEngine
             center = min + extents;
         }
 
-        public void Encapsulate(Vector3 point) { SetMinMax(Vector3.Min(min, point), Vector3.Max(max, point)); }
-        public void Encapsulate(Bounds bounds)
-        {
-            Encapsulate(bounds.center - bounds.extents);
-            Encapsulate(bounds.center + bounds.extents);
-        }
-        public void Expand(float amount) { extents += new Vector3(amount, amount, amount) * 0.5f; }
-
-        public bool Contains(Vector3 point)
-        {
-            Vector3 mn = min, mx = max;
-            return point.x >= mn.x && point.x <= mx.x && point.y >= mn.y && point.y <= mx.y && point.z >= mn.z && point.z <= mx.z;
-        }
-
         public bool Intersects(Bounds bounds)
         {
             Vector3 mn = min, mx = max, bmn = bounds.min, bmx = bounds.max;
             return mn.x <= bmx.x && mx.x >= bmn.x && mn.y <= bmx.y && mx.y >= bmn.y && mn.z <= bmx.z && mx.z >= bmn.z;
         }
-
-        public static bool operator ==(Bounds lhs, Bounds rhs) { return lhs.center == rhs.center && lhs.extents == rhs.extents; }
-        public static bool operator !=(Bounds lhs, Bounds rhs) { return !(lhs == rhs); }
 
         public bool Equals(Bounds other) { return center.Equals(other.center) && extents.Equals(other.extents); }
         public override bool Equals(object other) { return other is Bounds && Equals((Bounds)other); }
