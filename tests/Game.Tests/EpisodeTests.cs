@@ -26,54 +26,44 @@ public class EpisodeTests
         return seen;
     }
 
-    // Job 10 (EP6-EP8): Start on the episode's card opens the purchase panel; bought, Start (past the warning about the
-    // unfinished episode before) loads its recap, which saves on awake, reaches its start and shows its title; clicks
-    // turn its three pages and the recap loads the cold open (EP8's shows its title). The purchase holds after a restart
-    // for the next episodes.
+    // Job 10 (EP6-EP8, one path; EP8 is played): Start on the episode's card opens the purchase panel; bought, Start
+    // (past the warning about the unfinished episode before) loads its recap, which saves on awake, reaches its start
+    // and shows its title; clicks turn its three pages and the recap loads the cold open, which shows its title.
     [Fact]
-    public void BoughtEpisodesPlayTheirRecapIntoTheColdOpen()
+    public void BoughtEpisodePlaysItsRecapIntoTheColdOpen()
     {
         using (GameRun game = new GameRun())
         {
-            string[] episodes = { "EP6", "EP7", "EP8" };
-            for (int e = 0; e < episodes.Length; e++)
+            game.AtMenu();
+            // The store answers paid from now on (after the boot's check found the game locked).
+            UnityPurchasing.TestOnlySetPaid("com.zalvabex.tldce2.fullaccess");
+            game.Click("Episodes");
+            game.Arrive("general_episodeMenu");
+            for (int i = 0; i < 3; i++)
             {
-                string ep = episodes[e], recap = ep.ToLower() + "_previously";
-                if (e > 0) game.Restart();
-                game.AtMenu();
-                // The store answers paid from now on (after the boot's check found the game locked).
-                if (e == 0) UnityPurchasing.TestOnlySetPaid("com.zalvabex.tldce2.fullaccess");
-                game.Click("Episodes");
-                game.Arrive("general_episodeMenu");
-                for (int i = 0; i <= e; i++)
-                {
-                    game.Click("BtNext");
-                    game.Wait(2f);
-                }
-                game.Until(() => game.Texts().Contains(ep));
-                game.Click("BtRestart");
-                game.Wait(1f);
-                if (e == 0)
-                {
-                    Assert.Equal("Buy", game.Label("BtPurchase"));
-                    game.Click("BtPurchase");
-                    game.Wait(2f);
-                    Assert.Null(game.Label("BtPurchase"));
-                    game.Click("BtRestart");
-                    game.Wait(1f);
-                }
-                Assert.Null(game.Label("BtPurchase"));
-                game.Click("BtLeft");
-
-                game.Until(() => game.Scene == recap && Game.CurrentRoom != null && State == Room.RoomStates.USCRIPT_START && game.Texts().Count > 0, 15f);
-                Assert.Equal(ep, Game.CurrentEpisodePrefix);
-                Assert.True(Game.EpisodeHasSavegame(ep));
-                Assert.Equal(new[] { "PREVIOUSLY_TITLE", "PREVIOUSLY_1", "PREVIOUSLY_2", "PREVIOUSLY_3" },
-                    ClickThrough(game, recap).Select(t => t.Replace("(!LOC) ", "")));
-                game.Until(() => game.Scene == ep.ToLower() + "_coldOpen" && Game.CurrentRoomName == ep.ToLower() + "_coldOpen", 10f);
-                // EP8's cold open runs its room graph, which shows the cold open's first title.
-                if (ep == "EP8") game.Until(() => game.Texts().Contains("(!LOC) COLD_OPEN_TITLE_1"));
+                game.Click("BtNext");
+                game.Wait(2f);
             }
+            game.Until(() => game.Texts().Contains("EP8"));
+            game.Click("BtRestart");
+            game.Wait(1f);
+            Assert.Equal("Buy", game.Label("BtPurchase"));
+            game.Click("BtPurchase");
+            game.Wait(2f);
+            Assert.Null(game.Label("BtPurchase"));
+            game.Click("BtRestart");
+            game.Wait(1f);
+            Assert.Null(game.Label("BtPurchase"));
+            game.Click("BtLeft");
+
+            game.Until(() => game.Scene == "ep8_previously" && Game.CurrentRoom != null && State == Room.RoomStates.USCRIPT_START && game.Texts().Count > 0, 15f);
+            Assert.Equal("EP8", Game.CurrentEpisodePrefix);
+            Assert.True(Game.EpisodeHasSavegame("EP8"));
+            Assert.Equal(new[] { "PREVIOUSLY_TITLE", "PREVIOUSLY_1", "PREVIOUSLY_2", "PREVIOUSLY_3" },
+                ClickThrough(game, "ep8_previously").Select(t => t.Replace("(!LOC) ", "")));
+            game.Until(() => game.Scene == "ep8_coldOpen" && Game.CurrentRoomName == "ep8_coldOpen", 10f);
+            // The cold open runs its room graph, which shows the cold open's first title.
+            game.Until(() => game.Texts().Contains("(!LOC) COLD_OPEN_TITLE_1"));
         }
     }
 

@@ -23,35 +23,23 @@ public class MenuTests
         }
     }
 
-    // Job 1: the one button says "New game" until the last episode played has a save, then "Continue".
+    // Jobs 1 and 2: the one button says "New game" until the last episode played has a save, then "Continue"; New
+    // game switches to EP5 and loads its first room, recording the episode played; Quit ends the program.
     [Fact]
-    public void MenuButtonFollowsTheLastEpisodeAndItsSave()
+    public void NewGameStartsEpisodeFiveThenContinuesAndQuitEnds()
     {
         using (GameRun game = new GameRun())
         {
             Assert.Equal("New game", game.AtMenu().Label("Continue"));
             game.Click("Continue");
             game.Until(() => game.Scene == "ep5_previously");
+            Assert.Equal("EP5", GameManager.Instance.CurrentEpisodePrefix);
+            Assert.Equal("EP5", GameManager.Instance.Stats.GetStatString("LAST_EPISODE_PLAYED"));
             game.Wait(2f);
 
             game.Restart();
             Assert.Equal("Continue", game.AtMenu().Label("Continue"));
-        }
-    }
-
-    // Job 2: New game switches to EP5 and loads its first room, recording the episode played; Quit ends the program.
-    [Fact]
-    public void NewGameStartsEpisodeFiveAndQuitEnds()
-    {
-        using (GameRun game = new GameRun())
-        {
-            game.AtMenu().Click("Continue");
-            game.Until(() => game.Scene == "ep5_previously");
-            Assert.Equal("EP5", GameManager.Instance.CurrentEpisodePrefix);
-            Assert.Equal("EP5", GameManager.Instance.Stats.GetStatString("LAST_EPISODE_PLAYED"));
-
-            game.Restart();
-            game.AtMenu().Click("Quit");
+            game.Click("Quit");
             Assert.True(Engine.QuitRequested);
         }
     }

@@ -6,14 +6,12 @@ namespace Assets.Scripts.Achievements
 {
     /// <summary>
     /// Achievement backend over Google Play Games. Granted ids are kept locally as well, so
-    /// IsAchievementGranted answers at once; an unlock the service refused is reported again from
-    /// Update.
+    /// IsAchievementGranted answers at once.
     /// </summary>
     public class PlayGamesAchievementsHelper : IAchievementsHelper
     {
         private bool achievementsLoaded = false;
         private readonly List<string> granted = new List<string>();
-        private readonly List<string> pending = new List<string>();
 
         public bool IsOnline
         {
@@ -51,23 +49,11 @@ namespace Assets.Scripts.Achievements
 
         public void Update()
         {
-            if (!IsOnline || pending.Count == 0)
-            {
-                return;
-            }
-
-            string[] retry = pending.ToArray();
-            pending.Clear();
-            foreach (string id in retry)
-            {
-                report(id);
-            }
         }
 
         public void ClearAchievements()
         {
             granted.Clear();
-            pending.Clear();
             PlayGamesPlatform.Instance.ResetAllAchievements(null);
         }
 
@@ -77,18 +63,7 @@ namespace Assets.Scripts.Achievements
             {
                 granted.Add(id);
             }
-            report(id);
-        }
-
-        private void report(string id)
-        {
-            PlayGamesPlatform.Instance.ReportProgress(id, 100.0, delegate(bool success)
-            {
-                if (!success && !pending.Contains(id))
-                {
-                    pending.Add(id);
-                }
-            });
+            PlayGamesPlatform.Instance.ReportProgress(id, 100.0, null);
         }
 
         public bool IsAchievementGranted(string id)
