@@ -201,83 +201,38 @@ public class uScriptAct_ForEachListStringAuto : uScriptLogic
 }
 
 /// <summary>Picks the first, last, a random or the Index-th GameObject of a list.</summary>
-public class uScriptAct_AccessListGameObject : uScriptLogic
+public class uScriptAct_AccessListGameObject : uScriptAct_AccessList<GameObject>
 {
-   public bool Out { get; private set; }
-
-   public void First(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
-   {
-      GameObj = ListAccess.Pick(GameObjectList, 0);
-      Out = true;
-   }
-
-   public void Last(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
-   {
-      GameObj = ListAccess.Pick(GameObjectList, GameObjectList != null ? GameObjectList.Length - 1 : -1);
-      Out = true;
-   }
-
-   public void Random(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
-   {
-      GameObj = ListAccess.Pick(GameObjectList, ListAccess.RandomIndex(GameObjectList));
-      Out = true;
-   }
-
-   public void AtIndex(GameObject[] GameObjectList, int Index, ref GameObject GameObj)
-   {
-      GameObj = ListAccess.Pick(GameObjectList, Index);
-      Out = true;
-   }
 }
 
 /// <summary>Picks the first, last, a random or the Index-th string of a list.</summary>
-public class uScriptAct_AccessListString : uScriptLogic
+public class uScriptAct_AccessListString : uScriptAct_AccessList<string>
+{
+}
+
+/// <summary>The list access both nodes share: the entry, or the default value when the list has no such entry.</summary>
+public class uScriptAct_AccessList<T> : uScriptLogic
 {
    public bool Out { get; private set; }
 
-   public void First(string[] StringList, int Index, ref string Value)
+   public void First(T[] List, int Index, ref T Value)
    {
-      Value = ListAccess.Pick(StringList, 0);
+      AtIndex(List, 0, ref Value);
+   }
+
+   public void Last(T[] List, int Index, ref T Value)
+   {
+      AtIndex(List, List != null ? List.Length - 1 : -1, ref Value);
+   }
+
+   public void Random(T[] List, int Index, ref T Value)
+   {
+      AtIndex(List, List != null && List.Length > 0 ? UnityEngine.Random.Range(0, List.Length) : -1, ref Value);
+   }
+
+   public void AtIndex(T[] List, int Index, ref T Value)
+   {
+      Value = List == null || Index < 0 || Index >= List.Length ? default(T) : List[Index];
       Out = true;
-   }
-
-   public void Last(string[] StringList, int Index, ref string Value)
-   {
-      Value = ListAccess.Pick(StringList, StringList != null ? StringList.Length - 1 : -1);
-      Out = true;
-   }
-
-   public void Random(string[] StringList, int Index, ref string Value)
-   {
-      Value = ListAccess.Pick(StringList, ListAccess.RandomIndex(StringList));
-      Out = true;
-   }
-
-   public void AtIndex(string[] StringList, int Index, ref string Value)
-   {
-      Value = ListAccess.Pick(StringList, Index);
-      Out = true;
-   }
-}
-
-internal static class ListAccess
-{
-   // The entry at index, or the default value when the list has no such entry.
-   internal static T Pick<T>(T[] list, int index)
-   {
-      if (list == null || index < 0 || index >= list.Length)
-      {
-         return default(T);
-      }
-      return list[index];
-   }
-
-   internal static int RandomIndex<T>(T[] list)
-   {
-      if (list == null || list.Length == 0)
-      {
-         return -1;
-      }
-      return UnityEngine.Random.Range(0, list.Length);
    }
 }
