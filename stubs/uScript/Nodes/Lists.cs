@@ -6,10 +6,10 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// One entry per In: Value/currentIndex get the next entry and Iteration fires; the In after the
-/// last entry fires Done and starts over. Reset starts over without firing.
+/// The step the ForEach nodes share: Value/currentIndex get the next entry and Iteration fires; the step after the
+/// last entry fires Done and starts over.
 /// </summary>
-public class uScriptAct_ForEachListString : uScriptLogic
+public class uScriptAct_ForEachList<T> : uScriptLogic
 {
    private int m_Next;
 
@@ -18,10 +18,37 @@ public class uScriptAct_ForEachListString : uScriptLogic
       m_Next = 0;
    }
 
-   public bool Immediate { get; private set; }
-   public bool Iteration { get; private set; }
-   public bool Done { get; private set; }
+   public bool Immediate { get; protected set; }
+   public bool Iteration { get; protected set; }
+   public bool Done { get; protected set; }
 
+   internal void Step(T[] list, ref T value, ref int index)
+   {
+      Immediate = true;
+      int count = list != null ? list.Length : 0;
+      if (m_Next < count)
+      {
+         index = m_Next;
+         value = list[m_Next];
+         m_Next++;
+         Iteration = true;
+         Done = false;
+      }
+      else
+      {
+         m_Next = 0;
+         Iteration = false;
+         Done = true;
+      }
+   }
+}
+
+/// <summary>
+/// One entry per In: Value/currentIndex get the next entry and Iteration fires; the In after the
+/// last entry fires Done and starts over. Reset starts over without firing.
+/// </summary>
+public class uScriptAct_ForEachListString : uScriptAct_ForEachList<string>
+{
    public void In(string[] List, ref string Value, ref int currentIndex)
    {
       Step(List, ref Value, ref currentIndex);
@@ -36,42 +63,11 @@ public class uScriptAct_ForEachListString : uScriptLogic
       Iteration = false;
       Done = false;
    }
-
-   internal void Step(string[] list, ref string value, ref int index)
-   {
-      Immediate = true;
-      int count = list != null ? list.Length : 0;
-      if (m_Next < count)
-      {
-         index = m_Next;
-         value = list[m_Next];
-         m_Next++;
-         Iteration = true;
-         Done = false;
-      }
-      else
-      {
-         m_Next = 0;
-         Iteration = false;
-         Done = true;
-      }
-   }
 }
 
 /// <summary>As uScriptAct_ForEachListString, for GameObjects.</summary>
-public class uScriptAct_ForEachListGameObject : uScriptLogic
+public class uScriptAct_ForEachListGameObject : uScriptAct_ForEachList<GameObject>
 {
-   private int m_Next;
-
-   internal void Restart()
-   {
-      m_Next = 0;
-   }
-
-   public bool Immediate { get; private set; }
-   public bool Iteration { get; private set; }
-   public bool Done { get; private set; }
-
    public void In(GameObject[] GameObjectList, out GameObject go, out int currentIndex)
    {
       go = null;
@@ -86,37 +82,11 @@ public class uScriptAct_ForEachListGameObject : uScriptLogic
       currentIndex = 0;
       Step(GameObjectList, ref go, ref currentIndex);
    }
-
-   internal void Step(GameObject[] list, ref GameObject value, ref int index)
-   {
-      Immediate = true;
-      int count = list != null ? list.Length : 0;
-      if (m_Next < count)
-      {
-         index = m_Next;
-         value = list[m_Next];
-         m_Next++;
-         Iteration = true;
-         Done = false;
-      }
-      else
-      {
-         m_Next = 0;
-         Iteration = false;
-         Done = true;
-      }
-   }
 }
 
 /// <summary>As uScriptAct_ForEachListString, for ints.</summary>
-public class uScriptAct_ForEachListInt : uScriptLogic
+public class uScriptAct_ForEachListInt : uScriptAct_ForEachList<int>
 {
-   private int m_Next;
-
-   public bool Immediate { get; private set; }
-   public bool Iteration { get; private set; }
-   public bool Done { get; private set; }
-
    public void In(int[] List, ref int Value, ref int currentIndex)
    {
       Step(List, ref Value, ref currentIndex);
@@ -124,28 +94,8 @@ public class uScriptAct_ForEachListInt : uScriptLogic
 
    public void Reset(int[] List, ref int Value, ref int currentIndex)
    {
-      m_Next = 0;
+      Restart();
       Step(List, ref Value, ref currentIndex);
-   }
-
-   private void Step(int[] list, ref int value, ref int index)
-   {
-      Immediate = true;
-      int count = list != null ? list.Length : 0;
-      if (m_Next < count)
-      {
-         index = m_Next;
-         value = list[m_Next];
-         m_Next++;
-         Iteration = true;
-         Done = false;
-      }
-      else
-      {
-         m_Next = 0;
-         Iteration = false;
-         Done = true;
-      }
    }
 }
 
