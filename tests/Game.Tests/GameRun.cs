@@ -57,6 +57,16 @@ public sealed class GameRun : IDisposable
 
     public string Scene { get { return Engine.ActiveSceneName; } }
 
+    // From the menu: switches to EP5 and loads the room as a door or a graph's LoadRoom node does.
+    public GameRun InEp5Room(string room)
+    {
+        GameManager.Instance.SwitchEpisode("EP5");
+        Wait(1f);
+        GameManager.Instance.LoadRoom(room, false);
+        Until(() => GameManager.Instance.CurrentRoomName == room && GameManager.Instance.CurrentRoom != null);
+        return this;
+    }
+
     public void Wait(float seconds)
     {
         Engine.RunSeconds(seconds);

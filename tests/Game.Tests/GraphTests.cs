@@ -8,15 +8,10 @@ public class GraphTests
 {
     static GameManager Game { get { return GameManager.Instance; } }
 
-    // Boots to the menu, switches to EP5 and loads the room as a door or a graph's LoadRoom node does.
+    // Boots to the menu, switches to EP5 and loads the room.
     static GameRun InRoom(string room)
     {
-        GameRun game = new GameRun().AtMenu();
-        Game.SwitchEpisode("EP5");
-        game.Wait(1f);
-        Game.LoadRoom(room, false);
-        game.Until(() => Game.CurrentRoomName == room && Game.CurrentRoom != null);
-        return game;
+        return new GameRun().AtMenu().InEp5Room(room);
     }
 
     // The opening's room graph plays the title sequence and waits its 58 seconds (a Delay node ticked by the

@@ -14,12 +14,7 @@ public class RoomTests
     // Boots to the menu, switches to EP5 and loads the room.
     static GameRun InRoom(string room)
     {
-        GameRun game = new GameRun().AtMenu();
-        Game.SwitchEpisode("EP5");
-        game.Wait(1f);
-        Game.LoadRoom(room, false);
-        Assert.True(game.WaitFor(() => Game.CurrentRoomName == room, 10f), room + " not loaded");
-        return game;
+        return new GameRun().AtMenu().InEp5Room(room);
     }
 
     // Until the player has control (the room faded in; taps during a fade are dropped).

@@ -90,10 +90,7 @@ public class SaveTests
     {
         using (GameRun game = new GameRun())
         {
-            game.AtMenu();
-            GameManager.Instance.SwitchEpisode("EP5");
-            game.Wait(1f);
-            GameManager.Instance.LoadRoom("ep5_corridor", false);
+            game.AtMenu().InEp5Room("ep5_corridor");
             game.Arrive("ep5_corridor");
             AchievementsManager.AchievementIds id = AchievementsManager.AchievementIds.ACHIEVEMENT_13;
             string[] stats = AchievementsManager.Instance.CheckConditions.Single(c => c.Achievement == id).Stats;
