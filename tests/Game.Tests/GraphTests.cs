@@ -1,5 +1,6 @@
 // The uScript graphs of EP5 rooms working together as the console start builds the rooms: a room graph's delay,
-// a custom event from the room graph to an object's graph, and the first-time check of the hideout's graph.
+// a custom event from the room graph to an object's graph, the first-time check of the hideout's graph and the
+// inspect branch of its machine's graph.
 using UnityEngine;
 using Xunit;
 
@@ -47,7 +48,7 @@ public class GraphTests
 
     // The hideout's graph asks TLD_flag_set_first_time whether HIDEOUT_SECRET_SEQUENCE is set for the first time:
     // not while it is unset; once set, the first visit plays the secret sequence (the SECRET_01 stat) and a later
-    // visit does not.
+    // visit does not. Then the machine, inspected, thinks of its state (stopped) and its inspect is done.
     [Fact]
     public void HideoutSecretPlaysTheFirstTimeOnlyOnce()
     {
@@ -65,6 +66,12 @@ public class GraphTests
             game.Until(() => Game.CurrentRoom != null && Game.CurrentRoom.CurrState != Room.RoomStates.USCRIPT_EXIT && string.IsNullOrEmpty(Game.RoomBeingLoaded));
             game.Wait(2f);
             Assert.False(Game.Stats.GetStatBool("SECRET_01"));
+
+            game.Click("INT_MACHINE");
+            Assert.True(game.WaitFor(() => Game.Logic.CurrentState == LogicManager.LogicStates.ThinkSkip, 5f));
+            Assert.Contains(game.Texts(), t => t.Contains("INT_MACHINE_STOPPED"));
+            game.Click("");
+            Assert.True(game.WaitFor(() => game.Log.Contains("Object INT_MACHINE Inspect Done."), 5f));
         }
     }
 }
