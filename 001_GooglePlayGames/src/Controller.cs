@@ -98,12 +98,12 @@ public class Controller : MonoBehaviour
         // The cursor tracks the pointer every frame, before any tap is handled.
         GameManager.Instance.Input.UpdateCursor(currentInput.TapPosition());
 
-        // A primary tap with exactly one touch counts as a tap; any other tap is forwarded as a
-        // cancel tap.
+        // A primary tap (with exactly one touch on touch devices) counts as a tap; any other tap is
+        // forwarded as a cancel tap.
         if (currentInput.Tap())
         {
             // Start as tap (and may become a double tap if it's quickly followed by another tap)
-            if (currentInput.IsPrimaryTap() && Input.touchCount == 1)
+            if (currentInput.IsPrimaryTap() && (!Input.touchSupported || Input.touchCount == 1))
                 GameManager.Instance.Input.DoTap(Input.mousePosition);
             else  // alternate button clicked, cancel screen
                 GameManager.Instance.Input.DoCancelTap(Input.mousePosition);
