@@ -193,7 +193,8 @@ public class DragGesture : MonoBehaviour, Gesture {
 					if(touch.phase == TouchPhase.Moved || touch.phase == TouchPhase.Stationary)
 					{
 						//sum the movement
-						sqDistanceMoved += touch.deltaPosition.sqrMagnitude;
+						float distanceMoved = Mathf.Sqrt(sqDistanceMoved) + touch.deltaPosition.magnitude;
+						sqDistanceMoved = distanceMoved * distanceMoved;
 
 						//check if the gesture is now valid
 						if( IsValid() ){
