@@ -53,6 +53,7 @@ public class MobileInventoryButton : MonoBehaviour
         if (lastButton != null && Input.touchCount == 0 && combine && inInventory)
         {
             inventory.InventoryButtonClick(lastButton);
+            lastButton = null;
         }
     }
 }
