@@ -55,7 +55,7 @@ public class MonsterBehavior : MonoBehaviour {
 			Vector3 dist = playerPosition - transform.position;
 			
 			// move the monster toward the player
-			transform.position += (dist.normalized * MonsterSpeed);
+			transform.position += Vector3.ClampMagnitude(dist, MonsterSpeed);
 			yield return 0;
 		}
 	}

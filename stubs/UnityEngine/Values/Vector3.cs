@@ -44,6 +44,11 @@ namespace UnityEngine
             float dot = Mathf.Clamp(Dot(from, to) / den, -1f, 1f);
             return (float)Math.Acos(dot) * Mathf.Rad2Deg;
         }
+        public static Vector3 ClampMagnitude(Vector3 vector, float maxLength)
+        {
+            if (vector.sqrMagnitude > maxLength * maxLength) return vector.normalized * maxLength;
+            return vector;
+        }
         public static Vector3 Min(Vector3 a, Vector3 b) { return new Vector3(Mathf.Min(a.x, b.x), Mathf.Min(a.y, b.y), Mathf.Min(a.z, b.z)); }
         public static Vector3 Max(Vector3 a, Vector3 b) { return new Vector3(Mathf.Max(a.x, b.x), Mathf.Max(a.y, b.y), Mathf.Max(a.z, b.z)); }
 
