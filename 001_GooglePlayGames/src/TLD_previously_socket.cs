@@ -271,17 +271,22 @@ public TLD_previously_socket () {}
    }
    
    /// <summary>
-   /// Only the True branch is connected. When ShowFullImage is false no further step runs, no text
-   /// is shown and Out is never raised.
+   /// When ShowFullImage is true the image fades in first. When it is false the fade-in is skipped
+   /// and the text is shown at once.
    /// </summary>
    void Relay_In_2()
    {
       logic_uScriptCon_CompareBool_Bool_2 = external_3;
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_2.In(logic_uScriptCon_CompareBool_Bool_2);
       bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_2.True;
+      bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_2.False;
       if ( test_0 == true )
       {
          Relay_In_11();
+      }
+      if ( test_1 == true )
+      {
+         Relay_In_17();
       }
    }
    
