@@ -118,7 +118,7 @@ public class TapGesture : MonoBehaviour, Gesture {
         }
         else
         {
-            // The tracked finger is assumed to still be present this frame.
+            // The tracked finger may no longer be present this frame.
             activeTimeLeft -= elapsedTime;
 
 			Touch? current = null;
@@ -130,8 +130,15 @@ public class TapGesture : MonoBehaviour, Gesture {
 			}
 
 
+            if (!current.HasValue)
+            {
+                fingerId = -1;
+                return;
+            }
+
             //process finger down while the time limit is valid or slopeCancel hit
-            sqDistanceMoved += current.Value.deltaPosition.sqrMagnitude;
+            float distanceMoved = Mathf.Sqrt(sqDistanceMoved) + current.Value.deltaPosition.magnitude;
+            sqDistanceMoved = distanceMoved * distanceMoved;
             switch (current.Value.phase)
             {
                 case TouchPhase.Began: 
