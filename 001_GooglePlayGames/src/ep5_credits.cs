@@ -542,14 +542,14 @@ public class ep5_credits : uScriptLogic
     }
 
     /// <summary>
-    /// On awake, the graph first records the episode stat as finished and then broadcasts
-    /// TRANSLATE_TEXTS to the whole send group. Awake-done is signalled only after the send reports
+    /// On awake, the graph first records the episode stat as finished, then sets INT_NEXTEPISODE by
+    /// EP6 availability and broadcasts TRANSLATE_TEXTS to the whole send group. Awake-done is signalled only after the send reports
     /// Out.
     /// </summary>
     private void Relay_OnAwake_0()
     {
         Relay_In_26();
-        Relay_SendCustomEvent_13();
+        Relay_In_28();
     }
 
     private void Relay_OnDebug_0()
@@ -678,8 +678,8 @@ public class ep5_credits : uScriptLogic
     }
 
     /// <summary>
-    /// Reached from awake and also from the enable and disable object steps. Each run sends
-    /// TRANSLATE_TEXTS again and signals awake-done again.
+    /// Reached on awake from the enable and disable object steps. It sends TRANSLATE_TEXTS and
+    /// then signals awake-done.
     /// </summary>
     private void Relay_SendCustomEvent_13()
     {
