@@ -132,7 +132,7 @@ public class ep5_ending_cts : uScriptLogic
     uScriptAct_StopSound logic_uScriptAct_StopSound_uScriptAct_StopSound_2 = new uScriptAct_StopSound();
     string logic_uScriptAct_StopSound_Id_2 = "SFX_ENDING_1";
     /// <summary>
-    /// SFX_ENDING_1 is stopped both here and by node 19. This node runs 3 s into the cutscene and
+    /// SFX_ENDING_1 is stopped here and SFX_ENDING_2 by node 19. This node runs 3 s into the cutscene and
     /// node 19 runs about 3 s later.
     /// </summary>
     float logic_uScriptAct_StopSound_Duration_2 = (float)0.2;
@@ -175,7 +175,7 @@ public class ep5_ending_cts : uScriptLogic
     bool logic_uScriptAct_Delay_AfterDelay_18 = true;
     bool logic_uScriptAct_Delay_Stopped_18 = true;
     uScriptAct_StopSound logic_uScriptAct_StopSound_uScriptAct_StopSound_19 = new uScriptAct_StopSound();
-    string logic_uScriptAct_StopSound_Id_19 = "SFX_ENDING_1";
+    string logic_uScriptAct_StopSound_Id_19 = "SFX_ENDING_2";
     float logic_uScriptAct_StopSound_Duration_19 = (float)0.2;
     bool logic_uScriptAct_StopSound_Out_19 = true;
     uScriptAct_TLDPlaySound logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_21 = new uScriptAct_TLDPlaySound();
