@@ -574,7 +574,6 @@ public class ep5_mirrorroom_mirrorpatient : uScriptLogic {
     logic_uScriptAct_EnableObject_uScriptAct_EnableObject_23.In(logic_uScriptAct_EnableObject_obj_23, logic_uScriptAct_EnableObject_ObjectName_23);
     if (logic_uScriptAct_EnableObject_uScriptAct_EnableObject_23.Out) {
       Relay_In_31();
-      Relay_Connection_17();
     }
   }
   
