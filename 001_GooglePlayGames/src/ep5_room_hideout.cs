@@ -389,7 +389,8 @@ public class ep5_room_hideout : uScriptLogic
     
     /// <summary>
     /// The machine state decides how room start ends. If the state is "stopped", PRAYING_WOMAN is
-    /// hidden and room start is reported done. Any other value starts FX_MACHINE_RUNNING looping.
+    /// hidden and room start is reported done. Any other value starts FX_MACHINE_RUNNING looping
+    /// and then reports room start done.
     /// </summary>
     void Relay_In_5()
     {
@@ -417,6 +418,13 @@ public class ep5_room_hideout : uScriptLogic
     void Relay_In_6()
     {
         logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_6.In(logic_uScriptAct_TLDPlaySound_Id_6, logic_uScriptAct_TLDPlaySound_clip_6, logic_uScriptAct_TLDPlaySound_source_6, logic_uScriptAct_TLDPlaySound_loop_6);
+        {
+            bool test = logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_6.Out;
+            if (test)
+            {
+                Relay_In_0();
+            }
+        }
     }
     
     /// <summary>
