@@ -21,7 +21,7 @@ public class ep6_basement_event_last_match : uScriptLogic
    UnityEngine.GameObject logic_uScriptAct_AbortMovement_CharacterObject_9 = default(UnityEngine.GameObject);
    UnityEngine.GameObject logic_uScriptAct_AbortMovement_CharacterObject_10 = default(UnityEngine.GameObject);
    UnityEngine.GameObject logic_uScriptAct_AbortMovement_CharacterObject_15 = default(UnityEngine.GameObject);
-   bool logic_uScriptAct_Delay_SingleFrame_17 = (bool)true;
+   bool logic_uScriptAct_Delay_SingleFrame_17 = (bool)false;
    bool logic_uScriptAct_Delay_DrivenDelay_17 = (bool)false;
    UnityEngine.AudioClip logic_uScriptAct_TLDPlaySound_clip_20 = default(UnityEngine.AudioClip);
    UnityEngine.GameObject logic_uScriptAct_TLDPlaySound_source_20 = default(UnityEngine.GameObject);
@@ -29,12 +29,12 @@ public class ep6_basement_event_last_match : uScriptLogic
    UnityEngine.AudioClip logic_uScriptAct_TLDPlaySound_clip_21 = default(UnityEngine.AudioClip);
    UnityEngine.GameObject logic_uScriptAct_TLDPlaySound_source_21 = default(UnityEngine.GameObject);
    bool logic_uScriptAct_TLDPlaySound_loop_21 = (bool)false;
-   bool logic_uScriptAct_Delay_SingleFrame_23 = (bool)true;
+   bool logic_uScriptAct_Delay_SingleFrame_23 = (bool)false;
    bool logic_uScriptAct_Delay_DrivenDelay_23 = (bool)false;
-   bool logic_uScriptAct_Delay_SingleFrame_24 = (bool)true;
+   bool logic_uScriptAct_Delay_SingleFrame_24 = (bool)false;
    bool logic_uScriptAct_Delay_DrivenDelay_24 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_AbortMovement_CharacterObject_26 = default(UnityEngine.GameObject);
-   bool logic_uScriptAct_Delay_SingleFrame_27 = (bool)true;
+   bool logic_uScriptAct_Delay_SingleFrame_27 = (bool)false;
    bool logic_uScriptAct_Delay_DrivenDelay_27 = (bool)false;
    UnityEngine.GameObject logic_uScriptAct_AbortMovement_CharacterObject_29 = default(UnityEngine.GameObject);
    UnityEngine.GameObject logic_uScriptAct_SetAnimatorState_Obj_30 = default(UnityEngine.GameObject);
