@@ -209,7 +209,7 @@ bool m_RegisteredForEvents = false;
 	private System.Single logic_uScriptAct_SetFadeDuration_Duration_52 = 1.5f;
 	private System.Boolean logic_uScriptAct_SetFadeDuration_Out_52 = true;
 	private uScriptAct_ShowInventory logic_uScriptAct_ShowInventory_uScriptAct_ShowInventory_53 = new uScriptAct_ShowInventory( );
-	private System.Boolean logic_uScriptAct_ShowInventory_visible_53 = (bool) false;
+	private System.Boolean logic_uScriptAct_ShowInventory_visible_53 = (bool) true;
 	private System.Boolean logic_uScriptAct_ShowInventory_Out_53 = true;
 	private uScriptAct_TLDPlaySound logic_uScriptAct_TLDPlaySound_uScriptAct_TLDPlaySound_54 = new uScriptAct_TLDPlaySound( );
 	private System.String logic_uScriptAct_TLDPlaySound_Id_54 = "AMB_SOFT_WIND";
@@ -1204,7 +1204,7 @@ void Relay_In_40()
 }
 
 /// <summary>
-/// When the dialogue finishes, the inventory is set hidden, the cutscene ends and RoomStartDone is
+/// When the dialogue finishes, the inventory is shown again, the cutscene ends and RoomStartDone is
 /// sent, in that order.
 /// </summary>
 void Relay_Finished_46()
