@@ -518,6 +518,7 @@ public class ep6_room_maze : uScriptLogic
 		// The soundscape node is started before the branch check, so it runs even when the branch
 		// check does not pass.
 		Relay_In_35();
+		Relay_In_36();
 		Relay_In_39();
 	}
 
