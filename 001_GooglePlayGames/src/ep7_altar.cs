@@ -673,11 +673,11 @@ public class ep7_altar : uScriptLogic
     }
     
     /// <summary>
-    /// Second inspect handler; it starts the same chain as Relay_OnInspect_0.
+    /// Second inspect handler; it shares the event source with Relay_OnInspect_0, which alone
+    /// starts the inspect chain.
     /// </summary>
     void Relay_OnInspect_20()
     {
-        Relay_In_9();
     }
     
     void Relay_In_21()
