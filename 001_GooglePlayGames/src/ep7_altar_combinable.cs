@@ -228,7 +228,7 @@ public class ep7_altar_combinable : uScriptLogic
    {
       logic_uScriptAct_CutsceneStart_uScriptAct_CutsceneStart_3.In();
       if ((bool)logic_uScriptAct_CutsceneStart_uScriptAct_CutsceneStart_3.Out)
-      {Relay_In_0();}
+      {Relay_In_0(); Relay_In_7();}
    }
    /// <summary>
    /// The cutscene end is reached only through the think node's Finished event.
