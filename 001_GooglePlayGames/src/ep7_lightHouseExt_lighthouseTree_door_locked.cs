@@ -398,11 +398,17 @@ public class ep7_lightHouseExt_lighthouseTree_door_locked : uScriptLogic
     {
         logic_uScriptCon_CompareBool_Bool_12 = PLAY_SFX;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.In(logic_uScriptCon_CompareBool_Bool_12);
-        // Only the True output is followed. With PLAY_SFX off, nothing runs after this point, so
-        // the later steps and the cutscene end are not reached.
-        if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.True)
+        bool isTrue12 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.True;
+        bool isFalse12 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_12.False;
+        // With PLAY_SFX off, the sound is skipped and the second hand-animation check runs at
+        // once.
+        if (isTrue12)
         {
             Relay_In_16();
+        }
+        if (isFalse12)
+        {
+            Relay_In_13();
         }
     }
 
