@@ -183,6 +183,7 @@ public class ep7_streetRaining_trigger_exit : uScriptLogic
 
     void Relay_AnimationFinished_0()
     {
+        Relay_In_4();
     }
 
     void Relay_In_0()
@@ -204,7 +205,7 @@ public class ep7_streetRaining_trigger_exit : uScriptLogic
     }
 
     /// <summary>
-    /// Loads ep7_arrival with the fade-out flag set; no relay in this class reaches this step.
+    /// Loads ep7_arrival with the fade-out flag set; reached from the fade duration step.
     /// </summary>
     void Relay_In_3()
     {
@@ -213,7 +214,7 @@ public class ep7_streetRaining_trigger_exit : uScriptLogic
 
     /// <summary>
     /// Sets a 2.0 second fade before the room load, and the load runs only if the setter reports
-    /// Out. No trigger path calls this step.
+    /// Out. Called when the FadeOut animation finishes.
     /// </summary>
     void Relay_In_4()
     {
