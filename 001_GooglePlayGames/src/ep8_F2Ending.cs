@@ -725,13 +725,13 @@ public class ep8_F2Ending : uScriptLogic
     }
     
     /// <summary>
-    /// The scream has finished. This sets the story flag and starts the object toggle chain that
-    /// ends in the room load.
+    /// The scream has finished. This ends the cutscene, sets the story flag and starts the object
+    /// toggle chain that ends in the room load.
     /// </summary>
     private void Relay_Finished_9()
     {
         {
-            Relay_In_18();
+            Relay_In_17();
         }
     }
     
@@ -918,7 +918,7 @@ public class ep8_F2Ending : uScriptLogic
     }
     
     /// <summary>
-    /// Node 17 (cutscene end) leads into the flag set, but nothing in this class calls it.
+    /// Node 17 (cutscene end) leads into the flag set. It runs once the scream has finished.
     /// </summary>
     private void Relay_In_17()
     {
