@@ -31,7 +31,7 @@ public class ep8_schoolBackyard_epitaph_statue : uScriptLogic {
    GameObject owner_Connection_13 = null;
    GameObject logic_uScriptAct_DisableObject_obj_8 = null;
    GameObject logic_uScriptAct_EnableObject_obj_9 = null;
-   bool logic_uScriptAct_ShowInventory_visible_14 = (bool) true;
+   bool logic_uScriptAct_ShowInventory_visible_14 = (bool) false;
    GameObject logic_uScriptAct_ShowFloatingText_obj_15 = null;
    GameObject logic_uScriptAct_HideFloatingText_obj_18 = null;
    
@@ -352,7 +352,7 @@ public class ep8_schoolBackyard_epitaph_statue : uScriptLogic {
     }
 
     /// <summary>
-    /// This passes visible = true before the floating text is shown.
+    /// This passes visible = false before the floating text is shown.
     /// </summary>
     void Relay_In_14() {
         logic_uScriptAct_ShowInventory_uScriptAct_ShowInventory_14.In(logic_uScriptAct_ShowInventory_visible_14);
