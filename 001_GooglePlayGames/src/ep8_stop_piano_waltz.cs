@@ -155,9 +155,9 @@ public class ep8_stop_piano_waltz : uScriptLogic
 
   uScript_CondNextRoom logic_uScript_CondNextRoom_uScript_CondNextRoom_2 = new uScript_CondNextRoom();
   /// <summary>
-  /// This string is compared exactly as written, newline included.
+  /// This string is compared exactly as written.
   /// </summary>
-  System.String logic_uScript_CondNextRoom_Value_2 = "ep8_maze\n";
+  System.String logic_uScript_CondNextRoom_Value_2 = "ep8_maze";
   System.Boolean logic_uScript_CondNextRoom_Equal_2 = (bool)true;
   System.Boolean logic_uScript_CondNextRoom_Differ_2 = (bool)true;
   uScriptAct_StopSound logic_uScriptAct_StopSound_uScriptAct_StopSound_3 = new uScriptAct_StopSound( );
