@@ -46,7 +46,13 @@ public class uScriptAct_FadeOutTLDAudio : uScriptLogic
          // An object without the audio component is skipped silently, and Finished never fires.
          if(aus)
          {
-            aus.Fade_OnCompleted+=new TLDAudioSource.FadeCompleted(aus_Fade_OnCompleted);
+            TLDAudioSource.FadeCompleted handler = null;
+            handler = delegate()
+            {
+               aus.Fade_OnCompleted -= handler;
+               aus_Fade_OnCompleted();
+            };
+            aus.Fade_OnCompleted+=handler;
             aus.FadeOut(time);
          }   
       }
