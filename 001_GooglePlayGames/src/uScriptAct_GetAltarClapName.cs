@@ -27,7 +27,7 @@ public class uScriptAct_GetAltarClapName : uScriptLogic
         if (!string.IsNullOrEmpty(objectName)) {
             var item = GameManager.Instance.Logic.FindIndexableItem(objectName);
             // Overwrites any object passed in with the one found by name.
-            obj = item.gameObject;
+            obj = item != null ? item.gameObject : null;
         }
         
         if (obj != null) {
