@@ -25,7 +25,7 @@ public class uScriptAct_GetAltarSymbolIndex : uScriptLogic
         symbolIndex = -1;
         if (!string.IsNullOrEmpty(objectName)) {
             var item = GameManager.Instance.Logic.FindIndexableItem(objectName);
-            obj = item.gameObject;
+            obj = item != null ? item.gameObject : null;
         }
         
         if (obj != null) {
