@@ -25,6 +25,7 @@ public class uScriptAct_InventoryTextureAnim : uScriptLogic
         timeLeft = v_frameTime = FrameTime;
         v_TextureIndexEnd = TextureIndexEnd;
         item = GameManager.Instance.Inventory.GetItemFromInventory(ItemId);
+        finish = true;
         // The animation is armed only when the item is in the inventory.
         if (item != null) {
             finish = false;    
@@ -38,7 +39,7 @@ public class uScriptAct_InventoryTextureAnim : uScriptLogic
         item.SetInventoryTextureIndex(0);
     }
     
-    private bool finish = false;
+    private bool finish = true;
     private float timeLeft;
     private int TextureIndex;
     private InventoryItem item;
@@ -47,7 +48,7 @@ public class uScriptAct_InventoryTextureAnim : uScriptLogic
     
     void Update()
     {
-        while (!finish) {
+        if (!finish) {
             timeLeft -= Time.deltaTime;
             if (timeLeft < 0.0f) {
                 item.SetInventoryTextureIndex(TextureIndex);
