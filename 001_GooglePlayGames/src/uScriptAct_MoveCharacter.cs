@@ -23,11 +23,12 @@ public class uScriptAct_MoveCharacter : uScriptLogic
 			if ((CharacterObject == null && string.IsNullOrEmpty(CharacterName) && GameManager.Instance.Logic.PlayerCharacter != null))
 				CharacterObject = GameManager.Instance.Logic.PlayerCharacter.gameObject;
 
+			charMovement = null;
 			if (CharacterObject != null)
 				charMovement = CharacterObject.GetComponent<CharacterMovement>();
 
-            // charMovement is a field, so a value left from an earlier call stays in use when the
-            // new object has no movement component.
+            // charMovement is a field; it is cleared on each call, so the name lookup runs when the
+            // new object is missing or has no movement component.
             if (charMovement == null)
             {
                 if (CharacterName != String.Empty)
