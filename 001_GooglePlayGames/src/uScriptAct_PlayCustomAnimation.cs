@@ -46,6 +46,8 @@ public class uScriptAct_PlayCustomAnimation : uScriptLogic
 			// offset is a normalized start time kept within 0..1.
 			offset = Mathf.Clamp01(offset);
 			animator.Play(animationHash, 0, offset);			
+			// Applies the requested state now, so the next Update reads it and not the previous one.
+			animator.Update(0f);
 		}
 		else
 		{

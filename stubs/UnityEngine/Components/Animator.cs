@@ -219,6 +219,9 @@ namespace UnityEngine
             m_PendingTime = normalizedTime;
         }
 
+        // Moves this Animator on by deltaTime at once, applying a Play still waiting.
+        public void Update(float deltaTime) { Step(deltaTime, true); }
+
         // ---- parameters (kept; no state machine reads them) ----
 
         public void SetFloat(string name, float value) { SetFloat(StringToHash(name), value); }
