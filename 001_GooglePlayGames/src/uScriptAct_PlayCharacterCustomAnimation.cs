@@ -43,6 +43,8 @@ public class uScriptAct_PlayCharacterCustomAnimation : uScriptLogic
 			// AnimationName is the bare state name; the layer name is prefixed here.
 			animationHash = Animator.StringToHash(animator.GetLayerName(0) + "." + AnimationName);			
 			animator.Play(animationHash, 0, offset);			
+			// Applies the requested state now, so the next Update reads it and not the previous one.
+			animator.Update(0f);
 		}
 		else
 		{
