@@ -41,9 +41,9 @@ public class uScriptAct_SetAnimatorState : uScriptLogic
                 int currentState = animator.GetCurrentAnimatorStateInfo(0).fullPathHash;
                 animationHash = Animator.StringToHash(animator.GetLayerName(0) + "." + AnimName);
 
-                // If the object is already in this state, the end can be tested at once; otherwise
-                // Update waits until the state becomes current.
-                canFinish = (currentState == animationHash);
+                // Update waits until the state is current, one frame after Play at the earliest,
+                // so an earlier pass of the same state is not taken as the end.
+                canFinish = false;
 
                 offset = Mathf.Clamp01(offset);
                 animator.Play(animationHash, 0, offset);
