@@ -23,9 +23,10 @@ public class uScriptAct_UpdateAltarPuzzle : uScriptLogic
       //get the object from an indexable name if there is one passed
       if (!string.IsNullOrEmpty(objectName))
       {
-         // A name takes priority over a wired object. The found item is dereferenced directly, so
-         // an unknown name throws here.
-         obj = GameManager.Instance.Logic.FindIndexableItem(objectName).gameObject;
+         // A name takes priority over a wired object. An unknown name leaves no object, which is
+         // reported below.
+         var item = GameManager.Instance.Logic.FindIndexableItem(objectName);
+         obj = item != null ? item.gameObject : null;
       }
 
       //verify if the game object was referenced correctly
