@@ -33,6 +33,12 @@ public class CharacterFollow : MonoBehaviour
 		selfMovement = GetComponent<CharacterMovement>();
 	}
 
+	void OnDestroy()
+	{
+		if (followMovement != null)
+			followMovement.OnTargetSet -= followMovement_OnTargetSet;
+	}
+
 	void followMovement_OnTargetSet(object param)
 	{
 		Vector2 target = (Vector2)param;
