@@ -117,9 +117,9 @@ public class CharacterManager
 		{
 			if (characters[key])
 			{
-				// This destroys the Character component, not its GameObject, so the sprite stays
-				// in the scene.
-				GameObject.Destroy(characters[key]);
+				// This destroys the character's whole GameObject, so the sprite is removed from
+				// the scene too.
+				GameObject.Destroy(characters[key].gameObject);
 			}
 		}
 
