@@ -36,6 +36,8 @@ public class DialogManager
 		{
 			dialogueDatabase = dialogueProvider.Database;
 			ready = true;
+			if (OnReady != null)
+				OnReady();
 		}
 	}
 
