@@ -124,7 +124,8 @@ public class FloatingText : MonoBehaviour
 			// the same parent.
 			shObject.transform.SetParent(theTemplate.transform.parent, false);
 			uitShadow = shObject.GetComponent<Text>();
-			if (Autohide) uitShadow.canvasRenderer.SetAlpha(0);
+			uitShadow.text = this.Text;
+			if (Autohide && !visible) uitShadow.canvasRenderer.SetAlpha(0);
 			shObject.name = name + "_shadow";
 		}
 		
@@ -133,7 +134,8 @@ public class FloatingText : MonoBehaviour
 			GameObject nmObject = (GameObject)GameObject.Instantiate( theTemplate.gameObject );
 			nmObject.transform.SetParent(theTemplate.transform.parent, false);
 			uitText = nmObject.GetComponent<Text>();
-			if (Autohide) uitText.canvasRenderer.SetAlpha(0);
+			uitText.text = this.Text;
+			if (Autohide && !visible) uitText.canvasRenderer.SetAlpha(0);
 			nmObject.name = name + "_normal";			
 		}
 
