@@ -58,13 +58,15 @@ public class FrameMonologue : MonoBehaviour
 
         fadeTimeLeft = FadeDuration;
 
+        fadingOut = false;
         fadingIn = true;
     }
 
     public void Hide()
     {
-        // Hide is immediate, fires no FadeOutDone and leaves fadingIn and fadingOut as they are,
-        // so a running fade keeps setting alpha on later frames.
+        // Hide is immediate, fires no FadeOutDone and stops any running fade.
+        fadingIn = false;
+        fadingOut = false;
         canvas.alpha = 0f;
         canvas.interactable = false;
     }
@@ -73,6 +75,7 @@ public class FrameMonologue : MonoBehaviour
     {
         fadeTimeLeft = FadeDuration;
 
+        fadingIn = false;
         fadingOut = true;
 
         // The fade-out always starts from fully opaque, whatever the current alpha.
