@@ -182,6 +182,8 @@ public class FramePopup : MonoBehaviour
 
     IEnumerator checkEscapePressedPopUp()
     {
+        // Starts checking on the next frame, so a key press already handled this frame is ignored.
+        yield return 0;
         while (true)
         {
             if (Input.GetKeyDown(KeyCode.Escape))
