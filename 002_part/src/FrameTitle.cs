@@ -55,7 +55,9 @@ public class FrameTitle : MonoBehaviour
 
     public void Hide()
     {
-        // Immediate, with no TitleFadeOutDone, and any running fade flags are left set.
+        // Immediate, with no TitleFadeOutDone, and any running fade is stopped.
+        fadingIn = false;
+        fadingOut = false;
         canvas.interactable = false;
         canvas.alpha = 0f;
     }
