@@ -230,7 +230,7 @@ public class InputManager {
                 }
                 defaultCursor = false;
             }
-        } else {
+        } else if (_underCursorDoor == null || _underCursorCustomInteractive == null) {
             if (previousCustomInt != null) {
                 previousCustomInt.Exit();
             }
