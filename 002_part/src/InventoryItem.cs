@@ -68,7 +68,7 @@ public class InventoryItem : MonoBehaviour {
     /// SupportedCombinations.
     /// </summary>
     public bool IsAutoCombinable(string Id) {
-        return !combinesWith.ContainsKey(Id) && autoCombineWith.ContainsKey(Id);
+        return (combinesWith == null || !combinesWith.ContainsKey(Id)) && autoCombineWith.ContainsKey(Id);
     }
 
     public bool IsLens {
@@ -84,7 +84,7 @@ public class InventoryItem : MonoBehaviour {
         if (itemName == "INV_LENS")
             isLens = true;
 
-        // The lens never builds combinesWith, so IsAutoCombinable would throw on it. The "*" check
+        // The lens never builds combinesWith; IsAutoCombinable treats it as empty. The "*" check
         // below also needs SupportedCombinations to be non-null.
         if (!isLens) buildCombineDictionary();
 
