@@ -706,7 +706,7 @@ public class LocaleManager
 				cntCTProcessed++;
 
 				// If the player is using this locale, the fresh package is applied at once.
-				if (currAvailableLanguage.Locale == cTCurrentlyDownloading.Locale)
+				if (currAvailableLanguage != null && currAvailableLanguage.Locale == cTCurrentlyDownloading.Locale)
 				{
 					applyLanguage(language);
 				}
