@@ -124,8 +124,12 @@ public class LocalePackage
 
 				XmlNodeList bundleNodes = xmlDocument.GetElementsByTagName ("bundle");
 
-				// Moving nodes while iterating a live node list can skip some of them.
-				foreach(XmlNode node in bundleNodes)
+				// Nodes are copied first, as moving nodes while iterating a live node list can skip some of them.
+				List<XmlNode> bundleList = new List<XmlNode>();
+				foreach(XmlNode n in bundleNodes)
+					bundleList.Add(n);
+
+				foreach(XmlNode node in bundleList)
 				{
 					xmlDocument.DocumentElement.RemoveChild(node);
 					epsi.AppendChild(node);
