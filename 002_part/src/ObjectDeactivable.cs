@@ -24,6 +24,7 @@ public class ObjectDeactivable : MonoBehaviour
     string flag;
 
     bool objectEnabled = false;
+    bool stateSet = false;
     
     void Awake()
     {
@@ -49,7 +50,7 @@ public class ObjectDeactivable : MonoBehaviour
         }
         else
         {
-            SetEnabled(EnabledAtStartup);
+            SetEnabled(stateSet ? objectEnabled : EnabledAtStartup);
         }
     }
 
@@ -58,6 +59,9 @@ public class ObjectDeactivable : MonoBehaviour
     public void SetEnabled(bool value)
     {
         objectEnabled = value;
+        stateSet = true;
+        if (flag == null)
+            flag = "_" + GetComponent<IndexableItem>().ItemName + "_ENABLED";
 
         // With Persist off nothing is written, so the state resets to EnabledAtStartup on every
         // load.
