@@ -58,6 +58,7 @@ public class PreviouslyFrame : MonoBehaviour
 
         fadeTimeLeft = FadeDuration;
 
+        fadingOut = false;
         fadingIn = true;
     }
 
