@@ -204,7 +204,7 @@ public class RoomCamera : MonoBehaviour
                 if (ScrollXAxis)
                 {
                     // Update x
-                    float curOff = Mathf.Abs(transform.position.x + XOffcenter - currTarget.position.x);
+                    float curOff = Mathf.Abs(transform.position.x - (currTarget.position.x + XOffcenter));
                     // Between SpeedDown and SpeedUp the speed is kept as it is, which gives
                     // hysteresis instead of jitter.
                     if (curOff > XThrToSpeedUp)
@@ -240,7 +240,7 @@ public class RoomCamera : MonoBehaviour
 
                     // Speed is only a magnitude; the direction is taken from which side of the
                     // target the camera is on.
-                    if (transform.position.x + XOffcenter > currTarget.position.x) cameraX -= currXSpeed * Time.deltaTime;
+                    if (transform.position.x > currTarget.position.x + XOffcenter) cameraX -= currXSpeed * Time.deltaTime;
                     else cameraX += currXSpeed * Time.deltaTime;
                     if (boundActive)
                     {
