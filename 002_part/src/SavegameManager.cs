@@ -116,9 +116,9 @@ public class SavegameManager
         //clear values:
         if (GameManager.Instance.PlayerPrefSavegame)
         {
-            // An empty string rather than DeleteKey, so HasKey still reports true and
-            // SavegameExists keeps returning true after clearing.
-            UnityEngine.PlayerPrefs.SetString(EP, "");
+            // DeleteKey removes the key, so HasKey reports false and SavegameExists
+            // returns false after clearing.
+            UnityEngine.PlayerPrefs.DeleteKey(EP);
         }
         else
         {

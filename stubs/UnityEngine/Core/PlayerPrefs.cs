@@ -57,6 +57,12 @@ namespace UnityEngine
             Save();
         }
 
+        public static void DeleteKey(string key)
+        {
+            if (key == null || !Values.Remove(key)) return;
+            Save();
+        }
+
         public static void Save()
         {
             if (s_Values == null) return;
