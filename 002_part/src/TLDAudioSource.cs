@@ -56,6 +56,7 @@ public class TLDAudioSource : MonoBehaviour
 	
 	public void FadeOut(float timeSeconds) 
 	{
+		StopAllCoroutines();
 		StartCoroutine(fadeOut(timeSeconds));
 	}
 	
