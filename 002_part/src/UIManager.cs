@@ -46,8 +46,8 @@ public class UIManager {
     private InventoryItem currentInventoryItemSelected = null;
 
     public void Initialize() {
-        // If a UIRoot already exists, no frame fade events are hooked and ccEnabled is not read
-        // from options.
+        // If a UIRoot already exists, frame fade events are hooked and ccEnabled is read from
+        // options here.
         gameUI = Object.FindObjectOfType<UIRoot>();
 
         if (gameUI == null)
@@ -59,6 +59,17 @@ public class UIManager {
             obj.StartCoroutine(injectUI());
         }
         else {
+            gameUI.InventoryFrame.ThinkFadeInDone += thinkfadein_done;
+            gameUI.InventoryFrame.ThinkFadeOutDone += thinkfadeout_done;
+            gameUI.PaperFrame.PaperFadeInDone += paperfadein_done;
+            gameUI.PaperFrame.PaperFadeOutDone += paperfadeout_done;
+            gameUI.TitleFrame.TitleFadeInDone += titlefadein_done;
+            gameUI.TitleFrame.TitleFadeOutDone += titlefadeout_done;
+            gameUI.MonologueFrame.FadeInDone += monologuefadein_done;
+            gameUI.MonologueFrame.FadeOutDone += monologuefadeout_done;
+            gameUI.FullImageFrame.FullImageFadeInDone += fullimagefadein_done;
+            gameUI.FullImageFrame.FullImageFadeOutDone += fullimagefadeout_done;
+            ccEnabled = GameManager.Instance.Options.CCEnabled;
             ready = true;
 		}
     }
@@ -304,7 +315,7 @@ public class UIManager {
 	}
 
     public void HidePaperUI() {
-		gameUI.HideThinkUI();
+		gameUI.PaperFrame.Show(false);
 	}
 
     private void paperfadein_done() {
