@@ -25,6 +25,7 @@ public class YLayerSorter : MonoBehaviour {
     {
         // Lower y draws later, in front; on equal y lower x is in front. E.g. y 1 gets order 1
         // over y 3's order 0.
+        spritesToSort.RemoveAll(sr => sr == null);
         spritesToSort.Sort(comparator);
 
         for (int i = 0; i < spritesToSort.Count; i++)
