@@ -286,4 +286,22 @@ public class RoomTests
             Assert.True(galrotro == null);
         }
     }
+
+    // A deactivable object disabled by a graph before its first frame (just made, its Start not run yet) stays
+    // disabled, with its flag stored.
+    [Fact]
+    public void DeactivableDisabledBeforeItsStartStaysDisabled()
+    {
+        using (GameRun game = InRoom("ep5_hideout"))
+        {
+            game.Arrive("ep5_hideout");
+            GameObject copy = (GameObject)Object.Instantiate(GameObject.Find("SCN_THING"));
+            copy.name = "SCN_THING_COPY";
+            new uScriptAct_DisableObject().In(copy, null);
+            game.Wait(0.1f);
+            Assert.False(copy.GetComponent<ObjectDeactivable>().ObjectEnabled);
+            Assert.False(copy.GetComponent<SpriteRenderer>().enabled);
+            Assert.True(Game.Flags.Exists("_SCN_THING_COPY_ENABLED"));
+        }
+    }
 }
