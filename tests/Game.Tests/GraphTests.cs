@@ -74,4 +74,20 @@ public class GraphTests
             Assert.True(game.WaitFor(() => game.Log.Contains("Object INT_MACHINE Inspect Done."), 5f));
         }
     }
+
+    // With the machine running, the hideout's graph starts its sound and reports its start done, as with the
+    // machine stopped: the room plays.
+    [Fact]
+    public void HideoutWithTheMachineRunningPlays()
+    {
+        using (GameRun game = InRoom("ep5_hideout"))
+        {
+            game.Arrive("ep5_hideout");
+            Room stopped = Game.CurrentRoom;
+            Game.Flags.SetFlagString("_SCN_MACHINE_STATE", "running");
+            Game.LoadRoom("ep5_hideout", false);
+            game.Until(() => Game.CurrentRoom != null && Game.CurrentRoom != stopped);
+            game.Arrive("ep5_hideout");
+        }
+    }
 }
