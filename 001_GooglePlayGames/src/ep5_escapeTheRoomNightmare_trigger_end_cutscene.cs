@@ -86,10 +86,10 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    /// SingleFrame is passed unchanged to every In and Stop call of delay 7. DrivenDelay_7 tells
    /// Update to poll that delay.
    /// </summary>
-   private bool logic_uScriptAct_Delay_SingleFrame_7 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_7 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_7 = false;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_8 = null;
-   private bool logic_uScriptAct_Delay_SingleFrame_9 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_9 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_9 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_12 = null;
    /// <summary>
@@ -98,12 +98,12 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_12 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_12 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_12 = (float)0;
-   private bool logic_uScriptAct_Delay_SingleFrame_13 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_13 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_13 = false;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_14 = null;
-   private bool logic_uScriptAct_Delay_SingleFrame_15 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_15 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_15 = false;
-   private bool logic_uScriptAct_Delay_SingleFrame_16 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_16 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_16 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_17 = null;
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_17 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
@@ -114,34 +114,34 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_20 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_20 = (float)0;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_21 = null;
-   private bool logic_uScriptAct_Delay_SingleFrame_22 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_22 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_22 = false;
-   private bool logic_uScriptAct_Delay_SingleFrame_25 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_25 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_25 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_26 = null;
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_26 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_26 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_26 = (float)0;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_27 = null;
-   private bool logic_uScriptAct_Delay_SingleFrame_28 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_28 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_28 = false;
-   private bool logic_uScriptAct_Delay_SingleFrame_31 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_31 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_31 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_32 = null;
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_32 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_32 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_32 = (float)0;
-   private bool logic_uScriptAct_Delay_SingleFrame_33 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_33 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_33 = false;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_34 = null;
-   private bool logic_uScriptAct_Delay_SingleFrame_35 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_35 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_35 = false;
    private GameObject logic_uScriptAct_PlayCharacterAnimation_CharacterObject_38 = null;
    private uScriptAct_PlayCharacterAnimation.AnimationActionStates logic_uScriptAct_PlayCharacterAnimation_animationType_38 = uScriptAct_PlayCharacterAnimation.AnimationActionStates.PlayForward;
    private bool logic_uScriptAct_PlayCharacterAnimation_backToIdle_38 = true;
    private float logic_uScriptAct_PlayCharacterAnimation_offset_38 = (float)0;
    private GameObject logic_uScriptAct_ShowFloatingText_obj_39 = null;
-   private bool logic_uScriptAct_Delay_SingleFrame_40 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_40 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_40 = false;
    private GameObject logic_uScriptAct_MakeVisible_obj_43 = null;
    private GameObject logic_uScriptAct_MakeVisible_obj_45 = null;
@@ -158,9 +158,9 @@ public class ep5_escapeTheRoomNightmare_trigger_end_cutscene : uScriptLogic
    private AudioClip logic_uScriptAct_TLDPlaySound_clip_52 = null ;
    private GameObject logic_uScriptAct_TLDPlaySound_source_52 = null ;
    private bool logic_uScriptAct_TLDPlaySound_loop_52 = (bool) false;
-   private bool logic_uScriptAct_Delay_SingleFrame_53 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_53 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_53 = false;
-   private bool logic_uScriptAct_Delay_SingleFrame_56 = true;
+   private bool logic_uScriptAct_Delay_SingleFrame_56 = false;
    private bool logic_uScriptAct_Delay_DrivenDelay_56 = false;
    private AudioClip logic_uScriptAct_TLDPlaySound_clip_57 = null ;
    private GameObject logic_uScriptAct_TLDPlaySound_source_57 = null ;
