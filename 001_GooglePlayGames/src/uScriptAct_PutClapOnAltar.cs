@@ -18,7 +18,7 @@ public class uScriptAct_PutClapOnAltar : uScriptLogic
 		{
 			IndexableItem item = GameManager.Instance.Logic.FindIndexableItem(objectName);
 
-			obj = item.gameObject;
+			obj = item != null ? item.gameObject : null;
 		}
 
 		if (obj != null)

@@ -17,7 +17,7 @@ public class uScriptAct_RemoveClap : uScriptLogic
 		{
 			IndexableItem item = GameManager.Instance.Logic.FindIndexableItem(objectName);
 
-			obj = item.gameObject;
+			obj = item != null ? item.gameObject : null;
 		}
 
 		if (obj != null)
