@@ -121,9 +121,9 @@ public class ObjectStates : MonoBehaviour
         // The animator state must be named exactly like the States entry, on layer 0. For example,
         // layer "Base Layer" and state "Open" give the hash of "Base Layer.Open".
         currAnimationHash = Animator.StringToHash(animator.GetLayerName(0) + "." + currStateDesc);
-        // If the animator is not yet in the target state, finishing is held off until Update sees
-        // it enter that state. Otherwise the old animation would count as finished at once.
-        canFinish = (stateInfo.nameHash == currAnimationHash);
+        // Finishing is held off until Update sees the target state, one frame after Play at the
+        // earliest, so the old animation or an earlier pass of the same state is not taken as the end.
+        canFinish = false;
 
         animator.Play(currAnimationHash, 0, 0);
 
