@@ -16,6 +16,7 @@ public class TLDAudioSource : MonoBehaviour
 	
 	public void FadeIn(float timeSeconds) 
 	{
+		StopAllCoroutines();
 		StartCoroutine(fadeIn(timeSeconds));
 	}
 
