@@ -349,6 +349,9 @@ public class EpisodesMenu : MonoBehaviour
     /// </summary>
     IEnumerator checkEscapePressed()
     {
+        // Starts checking on the next frame, so an Escape already handled this frame (e.g. the
+        // popup's cancel) is ignored.
+        yield return 0;
         while( true )
         {
             if( Input.GetKeyDown( KeyCode.Escape ) )
