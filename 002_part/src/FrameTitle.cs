@@ -50,6 +50,7 @@ public class FrameTitle : MonoBehaviour
 
         fadeTimeLeft = FadeDuration;
 
+        fadingOut = false;
         fadingIn = true;
     }
 
@@ -66,6 +67,7 @@ public class FrameTitle : MonoBehaviour
     {
         fadeTimeLeft = FadeDuration;
 
+        fadingIn = false;
         fadingOut = true;
 
         // FadeOut always begins from alpha 1, whatever the current alpha.

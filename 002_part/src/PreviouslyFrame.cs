@@ -64,7 +64,9 @@ public class PreviouslyFrame : MonoBehaviour
 
     public void Hide()
     {
-        // Instant: no FadeOutDone fires, and a fade still in progress keeps running.
+        // Instant: no FadeOutDone fires, and a fade still in progress is stopped.
+        fadingIn = false;
+        fadingOut = false;
         canvas.alpha = 0f;
         canvas.interactable = false;
     }
@@ -73,6 +75,7 @@ public class PreviouslyFrame : MonoBehaviour
     {
         fadeTimeLeft = FadeDuration;
 
+        fadingIn = false;
         fadingOut = true;
 
         // Fading out always starts from fully opaque.
