@@ -81,20 +81,20 @@ public class ep5_room_backyard : uScriptLogic
                 if (null != event_UnityEngine_GameObject_Instance_0)
                 {
                     // RoomEvents Register
-                    uScript_RoomEvents ues4l5 = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_RoomEvents>();
-                    if (null == ues4l5)
+                    uScript_RoomEvents component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_RoomEvents>();
+                    if (null == component)
                     {
-                        ues4l5 = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_RoomEvents>();
+                        component = event_UnityEngine_GameObject_Instance_0.AddComponent<uScript_RoomEvents>();
                     }
-                    if (null != ues4l5)
+                    if (null != component)
                     {
                         // Handlers are added with +=, so each pass through this block adds another
                         // subscription; the m_RegisteredForEvents check is what keeps Update from
                         // stacking duplicates.
-                        ues4l5.OnAwake += new uScript_RoomEvents.uScriptEventHandler(Instance_OnAwake_0);
-                        ues4l5.OnDebug += new uScript_RoomEvents.uScriptEventHandler(Instance_OnDebug_0);
-                        ues4l5.OnStart += new uScript_RoomEvents.uScriptEventHandler(Instance_OnStart_0);
-                        ues4l5.OnExit += new uScript_RoomEvents.uScriptEventHandler(Instance_OnExit_0);
+                        component.OnAwake += new uScript_RoomEvents.uScriptEventHandler(Instance_OnAwake_0);
+                        component.OnDebug += new uScript_RoomEvents.uScriptEventHandler(Instance_OnDebug_0);
+                        component.OnStart += new uScript_RoomEvents.uScriptEventHandler(Instance_OnStart_0);
+                        component.OnExit += new uScript_RoomEvents.uScriptEventHandler(Instance_OnExit_0);
                     }
                 }
             }
@@ -105,13 +105,13 @@ public class ep5_room_backyard : uScriptLogic
         if (null != event_UnityEngine_GameObject_Instance_0)
         {
             // RoomEvents Unregister
-            uScript_RoomEvents ues4l5 = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_RoomEvents>();
-            if (null != ues4l5)
+            uScript_RoomEvents component = event_UnityEngine_GameObject_Instance_0.GetComponent<uScript_RoomEvents>();
+            if (null != component)
             {
-                ues4l5.OnAwake -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnAwake_0);
-                ues4l5.OnDebug -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnDebug_0);
-                ues4l5.OnStart -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnStart_0);
-                ues4l5.OnExit -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnExit_0);
+                component.OnAwake -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnAwake_0);
+                component.OnDebug -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnDebug_0);
+                component.OnStart -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnStart_0);
+                component.OnExit -= new uScript_RoomEvents.uScriptEventHandler(Instance_OnExit_0);
             }
         }
     }
