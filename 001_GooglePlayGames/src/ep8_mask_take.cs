@@ -410,9 +410,9 @@ public class ep8_mask_take : uScriptLogic
    {
       // A fresh array built from the current ObjectsToDisable is passed on every call, Reset
       // included.
-      List<GameObject> fooobj = new List<GameObject>();
-      fooobj.AddRange(ObjectsToDisable);
-      logic_uScriptAct_ForEachListGameObject_GameObjectList_14 = fooobj.ToArray();
+      List<GameObject> list = new List<GameObject>();
+      list.AddRange(ObjectsToDisable);
+      logic_uScriptAct_ForEachListGameObject_GameObjectList_14 = list.ToArray();
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_14.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_14, out logic_uScriptAct_ForEachListGameObject_go_14, out logic_uScriptAct_ForEachListGameObject_currentIndex_14 );
       local_16_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_14;
       if (local_16_UnityEngine_GameObject_previous != local_16_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -437,9 +437,9 @@ public class ep8_mask_take : uScriptLogic
    /// </summary>
    void Relay_In_14()
    {
-      List<GameObject> fooobj = new List<GameObject>();
-      fooobj.AddRange(ObjectsToDisable);
-      logic_uScriptAct_ForEachListGameObject_GameObjectList_14 = fooobj.ToArray();
+      List<GameObject> list = new List<GameObject>();
+      list.AddRange(ObjectsToDisable);
+      logic_uScriptAct_ForEachListGameObject_GameObjectList_14 = list.ToArray();
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_14.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_14, out logic_uScriptAct_ForEachListGameObject_go_14, out logic_uScriptAct_ForEachListGameObject_currentIndex_14 );
       local_16_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_14;
       if (local_16_UnityEngine_GameObject_previous != local_16_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -479,9 +479,9 @@ public class ep8_mask_take : uScriptLogic
 
    void Relay_Reset_19()
    {
-      List<GameObject> fooobj = new List<GameObject>();
-      fooobj.AddRange(ObjectsToEnable);
-      logic_uScriptAct_ForEachListGameObject_GameObjectList_19 = fooobj.ToArray();
+      List<GameObject> list = new List<GameObject>();
+      list.AddRange(ObjectsToEnable);
+      logic_uScriptAct_ForEachListGameObject_GameObjectList_19 = list.ToArray();
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_19.Reset( logic_uScriptAct_ForEachListGameObject_GameObjectList_19, out logic_uScriptAct_ForEachListGameObject_go_19, out logic_uScriptAct_ForEachListGameObject_currentIndex_19 );
       local_20_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_19;
       if (local_20_UnityEngine_GameObject_previous != local_20_UnityEngine_GameObject || !m_RegisteredForEvents)
@@ -501,9 +501,9 @@ public class ep8_mask_take : uScriptLogic
 
    void Relay_In_19()
    {
-      List<GameObject> fooobj = new List<GameObject>();
-      fooobj.AddRange(ObjectsToEnable);
-      logic_uScriptAct_ForEachListGameObject_GameObjectList_19 = fooobj.ToArray();
+      List<GameObject> list = new List<GameObject>();
+      list.AddRange(ObjectsToEnable);
+      logic_uScriptAct_ForEachListGameObject_GameObjectList_19 = list.ToArray();
       logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_19.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_19, out logic_uScriptAct_ForEachListGameObject_go_19, out logic_uScriptAct_ForEachListGameObject_currentIndex_19 );
       local_20_UnityEngine_GameObject = logic_uScriptAct_ForEachListGameObject_go_19;
       if (local_20_UnityEngine_GameObject_previous != local_20_UnityEngine_GameObject || !m_RegisteredForEvents)
