@@ -21,7 +21,7 @@ using EngineDriver;
 
 public static class Program
 {
-    const int FramesBetweenCommands = 3;
+    public const int FramesBetweenCommands = 3;
     const float MaxMinutes = 10f;
     const float ClickWait = 10f;
 

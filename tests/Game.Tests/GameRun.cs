@@ -106,7 +106,7 @@ public sealed class GameRun : IDisposable
     public void Type(string command)
     {
         Program.Run(command);
-        Engine.RunFrames(3);
+        Engine.RunFrames(Program.FramesBetweenCommands);
     }
 
     public void Click(string what)
