@@ -9,7 +9,7 @@ using Xunit;
 [Collection("Game")]
 public class CloudTranslationTests
 {
-    // Job 28: the start downloads the catalog's new language and keeps it; the language switch reaches it and the
+    // The start downloads the catalog's new language and keeps it; the language switch reaches it and the
     // menus show its strings; after a restart without the server it is still listed and applied from storage.
     [Fact]
     public void DownloadedLanguageIsOfferedAndKeptWithoutTheServer()

@@ -26,7 +26,7 @@ public class EpisodeTests
         return seen;
     }
 
-    // Job 10 (EP6-EP8, one path; EP8 is played): Start on the episode's card opens the purchase panel; bought, Start
+    // EP6-EP8, one path; EP8 is played: Start on the episode's card opens the purchase panel; bought, Start
     // (past the warning about the unfinished episode before) loads its recap, which saves on awake, reaches its start
     // and shows its title; clicks turn its three pages and the recap loads the cold open, which shows its title.
     [Fact]
@@ -67,7 +67,7 @@ public class EpisodeTests
         }
     }
 
-    // Job 10 (EP0): Prelude in the extras opens the purchase panel; bought, Prelude plays the ceremony: its title is
+    // EP0: Prelude in the extras opens the purchase panel; bought, Prelude plays the ceremony: its title is
     // skipped by a click, then the chorus speaks its twelve lines (each hidden when its time is up) and the ceremony
     // loads the stage, whose room graph goes on with the chorus's next four.
     [Fact]

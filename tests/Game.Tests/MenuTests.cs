@@ -7,7 +7,7 @@ using EngineDriver;
 [Collection("Game")]
 public class MenuTests
 {
-    // Issue 2: the splash screen hands over to the main menu scene, MainMenu running with its buttons; Escape there
+    // The splash screen hands over to the main menu scene, MainMenu running with its buttons; Escape there
     // does not pause.
     [Fact]
     public void BootReachesTheMainMenu()
@@ -23,7 +23,7 @@ public class MenuTests
         }
     }
 
-    // Jobs 1 and 2: the one button says "New game" until the last episode played has a save, then "Continue"; New
+    // The one button says "New game" until the last episode played has a save, then "Continue"; New
     // game switches to EP5 and loads its first room, recording the episode played; Quit ends the program.
     [Fact]
     public void NewGameStartsEpisodeFiveThenContinuesAndQuitEnds()
@@ -44,7 +44,7 @@ public class MenuTests
         }
     }
 
-    // Job 3: the carousel moves to EP6, whose Start opens the purchase panel while unpaid; back on EP5, Start plays it.
+    // The carousel moves to EP6, whose Start opens the purchase panel while unpaid; back on EP5, Start plays it.
     [Fact]
     public void EpisodeMenuBrowsesLocksAndStarts()
     {
@@ -70,7 +70,7 @@ public class MenuTests
         }
     }
 
-    // Job 4: extras lead to the achievements screen (16 lines) and the credits, and back.
+    // Extras lead to the achievements screen (16 lines) and the credits, and back.
     [Fact]
     public void ExtrasShowAchievementsAndCredits()
     {
@@ -91,7 +91,7 @@ public class MenuTests
         }
     }
 
-    // Job 6: Escape pauses the room (time stopped, pause frame shown), Continue resumes, Exit goes to the main menu.
+    // Escape pauses the room (time stopped, pause frame shown), Continue resumes, Exit goes to the main menu.
     [Fact]
     public void PauseResumeAndExitToMenu()
     {
@@ -114,7 +114,7 @@ public class MenuTests
         }
     }
 
-    // Job 11: the main menu shows the version; the soundtrack button and the web hooks write to the log.
+    // The main menu shows the version; the soundtrack button and the web hooks write to the log.
     [Fact]
     public void VersionShownAndLinksLogged()
     {

@@ -10,7 +10,7 @@ public class OptionsTests
         return GameObject.Find("AudioManager").GetComponent<AudioSource>().volume;
     }
 
-    // Job 5: captions, dyslexia font, fullscreen and both volumes change at once, are saved on Back and are
+    // Captions, dyslexia font, fullscreen and both volumes change at once, are saved on Back and are
     // in force after a restart.
     [Fact]
     public void OptionsApplyAtOnceAndSurviveARestart()
@@ -59,7 +59,7 @@ public class OptionsTests
         }
     }
 
-    // Job 10: the language button cycles the built-in languages and then the translation file in data/locale;
+    // The language button cycles the built-in languages and then the translation file in data/locale;
     // the menu texts change with it and the choice is in force after a restart.
     [Fact]
     public void LanguageSwitchChangesTheMenusAndIsKept()

@@ -13,7 +13,7 @@ public class PurchaseTests
         game.Arrive("general_extras");
     }
 
-    // Job 9: the prelude opens the purchase panel; buying is refused by the store, the panel closes and the
+    // The prelude opens the purchase panel; buying is refused by the store, the panel closes and the
     // prelude stays locked, also after a restart.
     [Fact]
     public void UnpaidPreludeStaysLocked()

@@ -2,7 +2,7 @@ using System;
 using UnityEngine.Purchasing;
 using Xunit;
 
-// Issue 9 / job 9: the altar (EP7), poster (EP8) and dishes (EP0 prelude) puzzles played in their rooms through their
+// The altar (EP7), poster (EP8) and dishes (EP0 prelude) puzzles played in their rooms through their
 // components, graphs and clicks, to their flag or event. The episodes are bought first through the game's own flow.
 [Collection("Game")]
 public class PuzzleAltarPosterDishesTests : IDisposable

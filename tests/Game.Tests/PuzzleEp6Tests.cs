@@ -5,7 +5,7 @@ using UnityEngine.Purchasing;
 using UnityEngine.UI;
 using Xunit;
 
-// Issue 9 / job 9: EP6 puzzles played in their rooms through their components and graphs, the episode bought first
+// EP6 puzzles played in their rooms through their components and graphs, the episode bought first
 // through the game's own purchase flow (PuzzleTests.InRoom).
 [Collection("Game")]
 public class PuzzleEp6Tests : IDisposable

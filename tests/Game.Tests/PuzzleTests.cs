@@ -6,7 +6,7 @@ using UnityEngine.UI;
 using Xunit;
 using Object = UnityEngine.Object;
 
-// Issue 9 / job 9: each episode puzzle played in its room, through its components, graphs and clicks, to its flag
+// Each episode puzzle played in its room, through its components, graphs and clicks, to its flag
 // or event. Episodes after EP5 are bought first through the game's own purchase flow.
 [Collection("Game")]
 public class PuzzleTests : IDisposable

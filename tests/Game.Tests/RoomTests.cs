@@ -54,7 +54,7 @@ public class RoomTests
         game.Wait(0.1f);
     }
 
-    // Job 1: a click on the floor walks the player there; the cursor turns to the hand over the blanket; a click on
+    // A click on the floor walks the player there; the cursor turns to the hand over the blanket; a click on
     // it walks there and runs its react graph (think, then the catch) to its done node.
     [Fact]
     public void ClickWalksAndReactsOnObjects()
@@ -78,7 +78,7 @@ public class RoomTests
         }
     }
 
-    // Job 2: the locked door runs its locked graph (the player's thought) and leaves the door closed.
+    // The locked door runs its locked graph (the player's thought) and leaves the door closed.
     [Fact]
     public void LockedDoorRunsItsLockedGraph()
     {
@@ -93,7 +93,7 @@ public class RoomTests
         }
     }
 
-    // Job 2: a closed door opens on the first click (flag DOOR_HALL.OPEN); the next loads its room, where the player
+    // A closed door opens on the first click (flag DOOR_HALL.OPEN); the next loads its room, where the player
     // appears at the spawn point named after the room he came from.
     [Fact]
     public void DoorOpensThenLeadsToTheNextRoom()
@@ -113,7 +113,7 @@ public class RoomTests
         }
     }
 
-    // Job 3: the blanket caught shows in the inventory frame; the lens inspects it (its sentence); combined with the
+    // The blanket caught shows in the inventory frame; the lens inspects it (its sentence); combined with the
     // window its graph removes it and goes to the nightmare; on the door (a wrong combination) the door says its sentence.
     [Fact]
     public void InventoryItemsShowInspectAndCombine()
@@ -146,7 +146,7 @@ public class RoomTests
         }
     }
 
-    // Job 4: the hall guard's graph plays his conversation: his line, then the choices; the choice picked is marked
+    // The hall guard's graph plays his conversation: his line, then the choices; the choice picked is marked
     // used and its entry sets its flag; the dialogue ends back in the room.
     [Fact]
     public void TalkingToAnActorRunsItsConversation()
@@ -167,7 +167,7 @@ public class RoomTests
         }
     }
 
-    // Job 5: the cold open's title is shown by its room graph and skipped by a click; the paper, monologue and
+    // The cold open's title is shown by its room graph and skipped by a click; the paper, monologue and
     // wait-for-click nodes other graphs use each show and end with a click.
     [Fact]
     public void TextFramesShowAndAClickSkipsThem()
@@ -202,7 +202,7 @@ public class RoomTests
         }
     }
 
-    // Job 6: the room starts in a cutscene with the player out of control; then the camera follows the player
+    // The room starts in a cutscene with the player out of control; then the camera follows the player
     // across the room and stops at the room's edge (its bounds less half the view).
     [Fact]
     public void CameraFollowsThePlayerWithinTheRoom()
@@ -226,7 +226,7 @@ public class RoomTests
         }
     }
 
-    // Job 7: the corridor's graph starts its song at the music volume and its ambience at the effects volume; the
+    // The corridor's graph starts its song at the music volume and its ambience at the effects volume; the
     // pause holds the ambience; leaving the room, its exit graph stops it and the hall starts its own.
     [Fact]
     public void RoomGraphsPlayAndStopSongsAndAmbience()
@@ -255,7 +255,7 @@ public class RoomTests
         }
     }
 
-    // Job 8: the room graph spawned the player character and made it the player; an animation played on it goes on
+    // The room graph spawned the player character and made it the player; an animation played on it goes on
     // when its clip ends; the character turns to look at an object, takes a tint, and is gone once destroyed.
     [Fact]
     public void CharactersSpawnAnimateLookTintAndGo()

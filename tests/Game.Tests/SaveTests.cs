@@ -19,7 +19,7 @@ public class SaveTests
         game.Wait(1f);
     }
 
-    // Job 7: a room's progress saved by the game's save node is continued from the main menu after a restart,
+    // A room's progress saved by the game's save node is continued from the main menu after a restart,
     // with the stats kept.
     [Fact]
     public void SavedProgressIsContinuedAfterARestart()
@@ -62,7 +62,7 @@ public class SaveTests
         }
     }
 
-    // Job 8: the end credits graph grants its achievement; the achievements screen shows it granted (and only it),
+    // The end credits graph grants its achievement; the achievements screen shows it granted (and only it),
     // also after a restart.
     [Fact]
     public void AchievementGrantedByTheGameShowsOnTheScreen()
@@ -83,7 +83,7 @@ public class SaveTests
         }
     }
 
-    // Issue 16: reading every paper the graphs show grants ACHIEVEMENT_13 through Check, only at the last one; the
+    // Reading every paper the graphs show grants ACHIEVEMENT_13 through Check, only at the last one; the
     // papers read are kept after a restart.
     [Fact]
     public void ReadingEveryPaperGrantsItsAchievement()
