@@ -70,6 +70,31 @@ public class MenuTests
         }
     }
 
+    // With a save, Restart on the card asks first; Escape there picks Cancel and the menu stays, its own Escape
+    // going back to the main menu only on a later press.
+    [Fact]
+    public void EscapeOnTheRestartWarningStaysInTheEpisodeMenu()
+    {
+        using (GameRun game = new GameRun())
+        {
+            game.AtMenu().Click("Continue");
+            game.Until(() => game.Scene == "ep5_previously");
+            game.Wait(2f);
+            game.Restart();
+            game.AtMenu().Click("Episodes");
+            game.Arrive("general_episodeMenu");
+            game.Click("BtRestart");
+            game.Wait(1f);
+            Assert.Contains("Start over", game.Texts());
+            game.Type("key Escape");
+            game.Wait(2f);
+            Assert.DoesNotContain("Start over", game.Texts());
+            Assert.Equal("general_episodeMenu", game.Scene);
+            game.Type("key Escape");
+            game.Arrive("general_start");
+        }
+    }
+
     // Extras lead to the achievements screen (16 lines) and the credits, and back.
     [Fact]
     public void ExtrasShowAchievementsAndCredits()
