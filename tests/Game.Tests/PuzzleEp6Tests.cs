@@ -136,6 +136,7 @@ public class PuzzleEp6Tests : IDisposable
             float first = apart();
             game.Wait(0.5f);
             Assert.True(apart() < first);
+            Assert.Contains(game.Log, l => l.StartsWith("Audio: AMB_MONSTER starts looped"));
             // (the room's opening line skipped with a click: the event waits for the game to be playable)
             Assert.True(game.WaitFor(() =>
             {
