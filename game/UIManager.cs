@@ -59,21 +59,27 @@ public class UIManager {
             obj.StartCoroutine(injectUI());
         }
         else {
-            gameUI.InventoryFrame.ThinkFadeInDone += thinkfadein_done;
-            gameUI.InventoryFrame.ThinkFadeOutDone += thinkfadeout_done;
-            gameUI.PaperFrame.PaperFadeInDone += paperfadein_done;
-            gameUI.PaperFrame.PaperFadeOutDone += paperfadeout_done;
-            gameUI.TitleFrame.TitleFadeInDone += titlefadein_done;
-            gameUI.TitleFrame.TitleFadeOutDone += titlefadeout_done;
-            gameUI.MonologueFrame.FadeInDone += monologuefadein_done;
-            gameUI.MonologueFrame.FadeOutDone += monologuefadeout_done;
-            gameUI.FullImageFrame.FullImageFadeInDone += fullimagefadein_done;
-            gameUI.FullImageFrame.FullImageFadeOutDone += fullimagefadeout_done;
-            ccEnabled = GameManager.Instance.Options.CCEnabled;
+            hookUIRoot();
             ready = true;
 		}
     }
 	
+    void hookUIRoot() {
+        // Frame fade events are forwarded to this class's public delegates of the same name.
+        gameUI.InventoryFrame.ThinkFadeInDone += thinkfadein_done;
+        gameUI.InventoryFrame.ThinkFadeOutDone += thinkfadeout_done;
+        gameUI.PaperFrame.PaperFadeInDone += paperfadein_done;
+        gameUI.PaperFrame.PaperFadeOutDone += paperfadeout_done;
+        gameUI.TitleFrame.TitleFadeInDone += titlefadein_done;
+        gameUI.TitleFrame.TitleFadeOutDone += titlefadeout_done;
+        gameUI.MonologueFrame.FadeInDone += monologuefadein_done;
+        gameUI.MonologueFrame.FadeOutDone += monologuefadeout_done;
+        gameUI.FullImageFrame.FullImageFadeInDone += fullimagefadein_done;
+        gameUI.FullImageFrame.FullImageFadeOutDone += fullimagefadeout_done;
+
+		ccEnabled = GameManager.Instance.Options.CCEnabled;
+    }
+
 	private IEnumerator injectUI() {
 		Debug.Log("Injecting GameUI scene...");
 
@@ -88,19 +94,7 @@ public class UIManager {
 		gameUI = Object.FindObjectOfType<UIRoot>();
 		if (gameUI != null) Debug.Log ("GameUI scene SUCCESFULLY injected!");
 
-        // Frame fade events are forwarded to this class's public delegates of the same name.
-        gameUI.InventoryFrame.ThinkFadeInDone += thinkfadein_done;
-        gameUI.InventoryFrame.ThinkFadeOutDone += thinkfadeout_done;
-        gameUI.PaperFrame.PaperFadeInDone += paperfadein_done;
-        gameUI.PaperFrame.PaperFadeOutDone += paperfadeout_done;
-        gameUI.TitleFrame.TitleFadeInDone += titlefadein_done;
-        gameUI.TitleFrame.TitleFadeOutDone += titlefadeout_done;
-        gameUI.MonologueFrame.FadeInDone += monologuefadein_done;
-        gameUI.MonologueFrame.FadeOutDone += monologuefadeout_done;
-        gameUI.FullImageFrame.FullImageFadeInDone += fullimagefadein_done;
-        gameUI.FullImageFrame.FullImageFadeOutDone += fullimagefadeout_done;
-
-		ccEnabled = GameManager.Instance.Options.CCEnabled;
+        hookUIRoot();
 		ready = true;
 
 		// OnReady fires only on the injected path; callers that subscribe after Initialize found a
