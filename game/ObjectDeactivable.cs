@@ -24,7 +24,6 @@ public class ObjectDeactivable : MonoBehaviour
     string flag;
 
     bool objectEnabled = false;
-    bool stateSet = false;
     
     void Awake()
     {
@@ -35,6 +34,8 @@ public class ObjectDeactivable : MonoBehaviour
 
     void Start()
     {
+        // SetEnabled names the flag when it runs before Start; the state it set is kept.
+        bool setBeforeStart = flag != null;
         objName = GetComponent<IndexableItem>().ItemName;
         // Flag names must match SetEnabledInFlag, which builds the same key, so a state written
         // from elsewhere is picked up here.
@@ -50,7 +51,7 @@ public class ObjectDeactivable : MonoBehaviour
         }
         else
         {
-            SetEnabled(stateSet ? objectEnabled : EnabledAtStartup);
+            SetEnabled(setBeforeStart ? objectEnabled : EnabledAtStartup);
         }
     }
 
@@ -59,7 +60,6 @@ public class ObjectDeactivable : MonoBehaviour
     public void SetEnabled(bool value)
     {
         objectEnabled = value;
-        stateSet = true;
         if (flag == null)
             flag = "_" + GetComponent<IndexableItem>().ItemName + "_ENABLED";
 
