@@ -20,11 +20,11 @@ public class LoadRoomButton : MonoBehaviour
         // The button is disabled first so a second click cannot start another load.
         bt.enabled = false;
         GameManager.Instance.Logic.StartCutscene();
-        // Without a fade no room is loaded, although the cutscene has already started.
+        // The fade duration is set only for a faded load; the room is loaded either way.
         if (DoFade)
         {
             GameManager.Instance.SetFadeDuration(FadeDuration);
-            GameManager.Instance.LoadRoom(room,DoFade);
         }
+        GameManager.Instance.LoadRoom(room,DoFade);
     }
 }
